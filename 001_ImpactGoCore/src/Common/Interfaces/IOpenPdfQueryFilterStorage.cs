@@ -1,0 +1,17 @@
+using ImpactGo.Core.Common.Enums;
+using ImpactGo.Core.Common.Extensions;
+using Microsoft.Maui.Storage;
+using System.Collections.Concurrent;
+
+namespace ImpactGo.Core.Common.Interfaces
+{
+    /// <summary>
+    /// Keeps the saved preference for which viewer opens PDFs; Save and Load persist it.
+    /// </summary>
+    public interface IOpenPdfQueryFilterStorage
+    {
+        int PdfViewerPreference { get; set; }
+        void Save();
+        void Load();
+    }
+}

@@ -1,0 +1,20 @@
+using ImpactGo.Core.Common.Enums;
+using PribeDex.Impact.Common.Definitions;
+using System.Collections.Generic;
+
+namespace ImpactGo.Core.Common.Interfaces
+{
+    /// <summary>
+    /// Status definitions keyed by integer status code.
+    /// </summary>
+    public interface IStatusDefinitionsData
+    {
+        Dictionary<int, IImpactStatus > StatusDefinitions { get; }
+        IImpactStatus GetStatusByStatusType(ImpactStatusTypes statusType);
+        List<IImpactStatus> GetImpactStatuses();
+        /// <summary>
+        /// Gives the status for a code without throwing when the code is missing.
+        /// </summary>
+        bool TryGetValue(int status, out IImpactStatus result);
+    }
+}

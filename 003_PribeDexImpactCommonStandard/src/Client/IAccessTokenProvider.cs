@@ -1,0 +1,9 @@
+namespace PribeDex.Impact.Common.Standard.Client
+{
+	public interface IAccessTokenProvider
+	{
+		string GetAccessToken();
+
+		string GetIdentityToken();
+	}
+}

@@ -1,0 +1,8 @@
+namespace PribeDex.Impact.Common.Standard.Enums
+{
+    public enum CertificationType
+    {
+        ElementGroup = 0,
+        ElementType = 1
+    }
+}

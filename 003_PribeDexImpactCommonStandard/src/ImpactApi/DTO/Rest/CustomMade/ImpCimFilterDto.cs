@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.CustomMade
+{
+    /// <summary>
+    /// Paging filter matching elements by project ids and element mark strings.
+    /// </summary>
+    public class ImpCimFilterDto
+    {
+        public ImpCimFilterDto()
+        {
+            ProjectIds = new List<int>();
+            ElementMarks = new List<string>();
+            PageSize = 0;
+            PageIndex = 0;
+        }
+        public List<int> ProjectIds { get; set; }
+        public List<string> ElementMarks { get; set; }
+        public int PageSize { get; set; }
+        public int PageIndex { get; set; }
+    }
+}

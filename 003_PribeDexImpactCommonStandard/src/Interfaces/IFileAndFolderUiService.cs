@@ -1,0 +1,8 @@
+namespace PribeDex.Impact.Common.Standard.Interfaces
+{
+    public interface IFileAndFolderUiService
+    {
+        (bool result, string folderName) GetFileName(string defaultFileName, string filter, string defaultExtension,
+            bool addExtension);
+    }
+}

@@ -1,0 +1,28 @@
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project.To16;
+using Newtonsoft.Json;
+using AutoMapper;
+
+namespace PribeDex.Impact.Design.Api.DTO
+{
+    /// <summary>
+    /// Carries a wall end cap on an element side and maps both ways to the export model
+    /// ImpEndcapWall.
+    /// </summary>
+    public class ImpEndcapWallDto : IDtoMapping
+    {
+        public string Factory { get; set; }
+        public string Project { get; set; }
+        public string ElementMark { get; set; }
+        public int EndcapId { get; set; }
+        public string Side { get; set; }
+        public string Endcap { get; set; }
+        public int MirrorXz { get; set; }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            // Members map by name; unmatched ones are skipped without error.
+            profile.CreateMap<ImpEndcapWallDto, ImpEndcapWall>(MemberList.None).ReverseMap();
+        }
+    }
+}

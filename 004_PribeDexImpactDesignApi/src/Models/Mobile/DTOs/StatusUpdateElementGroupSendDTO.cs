@@ -1,0 +1,16 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.Mobile.DTOs
+{
+    /// <summary>
+    /// Derives from BaseElementGroupSendDTO and also names it in ProtoInclude; the tag 1000 must
+    /// stay fixed.
+    /// </summary>
+    [ProtoInclude(1000, typeof(BaseElementGroupSendDTO))]
+    [ProtoContract]
+    public class StatusUpdateElementGroupSendDTO : BaseElementGroupSendDTO
+    {
+        [ProtoMember(1)]
+        public int UpdatedStatus { get; set; }
+    }
+}

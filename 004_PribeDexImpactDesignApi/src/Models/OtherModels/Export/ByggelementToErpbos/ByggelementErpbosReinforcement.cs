@@ -1,0 +1,17 @@
+namespace PribeDex.Impact.Design.Api.Models.OtherModels.Export.ByggelementToErpbos {
+	/// <summary>
+	/// Covers both mesh and bar reinforcement rows, told apart by MeshType and RcType.
+	/// </summary>
+	public class ByggelementErpbosReinforcement {
+		public string ElementMark { get; set; }
+		public string MeshType { get; set; }
+		public int RcType { get; set; }
+		public double Mass { get; set; }
+		public int NumberOf { get; set; }
+		public string Quality { get; set; }
+		public double Diameter { get; set; }
+		public double RcWidth { get; set; }
+		public double CutLength { get; set; }
+		public double Area { get; set; }
+	}
+}

@@ -1,0 +1,44 @@
+using ProtoBuf;
+using System.Runtime.Serialization;
+
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.Enums
+{
+  /// <summary>
+  /// Ok is 4, not 0, so a default zero value reads as ConnectionError. Callers must test for Ok
+  /// explicitly rather than for zero.
+  /// </summary>
+  [ProtoContract]
+  public enum PlanningReturnCode
+  {
+    /// <summary>
+    /// Response was Unsuccessful
+    /// </summary>
+    [EnumMember]
+    ConnectionError = 0,
+    /// <summary>
+    /// Response was Unsuccessful
+    /// </summary>
+    [EnumMember]
+    BusinessRuleError = 1,
+    /// <summary>
+    /// Response was Unsuccessful
+    /// </summary>
+    [EnumMember]
+    GeneralError = 2,
+    /// <summary>
+    /// Response was Unsuccessful
+    /// </summary>
+    [EnumMember]
+    InvalidArgs = 3,
+    /// <summary>
+    /// Response was Successful
+    /// </summary>
+    [EnumMember]
+    Ok = 4,
+    /// <summary>
+    /// A requested resource is in use
+    /// </summary>
+    [EnumMember]
+    InUseError = 5
+  }
+}

@@ -1,0 +1,38 @@
+// ReSharper disable CheckNamespace
+namespace PribeDex.Impact.Design.Api.Models.Production.Planning
+// ReSharper restore CheckNamespace
+{
+	using System;
+
+	using ProtoBuf;
+
+	/// <summary>
+	/// Class for information about specific bed
+	/// </summary>
+	[Serializable]
+	[ProtoContract]
+	public class BedData
+	{
+		[ProtoMember(1)]
+		public ProductionCast Cast;
+
+		[ProtoMember(2)]
+		public CastUnit CastUnit;
+
+		/// <summary>
+		/// CastDate and Shift have no ProtoMember attributes, so protobuf does not transfer them
+		/// and they are lost across the wire.
+		/// </summary>
+		public DateTime? CastDate { get; set; }
+
+		public int Shift { get; set; }
+
+		public BedData(CastUnit castUnit, ProductionCast cast, DateTime? castDate, int shift)
+		{
+			this.CastUnit = castUnit;
+			this.Cast = cast;
+			this.CastDate = castDate;
+			this.Shift = shift;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace PribeDex.Impact.Design.Api.Models.Production.Planning
+{
+  /// <summary>
+  /// Rejection occurence context
+  /// </summary>
+  public enum RejectionContext
+  {
+    /// <summary>
+    /// None = 0 means no context.
+    /// </summary>
+    None = 0,
+    Cast = 1,
+    Transport = 2
+  }
+}
