@@ -4,28 +4,34 @@ namespace PribeDex.Impact.Common.Standard.Enums
 {
     /// <summary>
     /// Типы литых изделий
+    /// Cast product type.
     /// </summary>
     public enum CastProductType
     {
         #region Значения
         /// <summary>
         /// Default value, and the fallback for unknown codes.
+        /// No product
         /// </summary>
         None = 0,
         /// <summary>
         /// заказ
+        /// Ordered
         /// </summary>
         Ordered = 10,
         /// <summary>
         /// складская позиция
+        /// Other product from automatic optimization
         /// </summary>
         StockItem = 20,
         /// <summary>
         /// занятие на элемент
+        /// Allocation of production resources for element
         /// </summary>
         OccupiedForElement = 30,
         /// <summary>
         /// занятие на обслуживание
+        /// Allocation of production resources for maintenance
         /// </summary>
         OccupiedForMaintenance = 40
         #endregion

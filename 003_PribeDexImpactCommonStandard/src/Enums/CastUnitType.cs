@@ -5,6 +5,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
     /// <summary>
     /// Enum representing the Item type in a ResourceBin. This list can be extended in conjunction
     /// with Tekla Plugins to allow for further functionality.
+    /// Cast unit type.
     /// </summary>
     public enum CastUnitType
     {

@@ -1,20 +1,26 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
+    using PribeDex.Impact.Common.Standard.Attributes;
     using PribeDex.Impact.Common.Standard.Languages.PribeDex.Impact.Common.Wpf;
 
     /// <summary>
     /// Enum representing the Drawing Central File status
+    /// Central file value.
     /// </summary>
     public enum CentralFileEnum
     {
         /// <summary>
         /// The Drawing Central File is not set in DesignTool
+        /// Central file value: No
         /// </summary>
+        [LocalizedDescription(nameof(CommonWpfResources.CentralFileExtension_ToString_No), typeof(CommonWpfResources))]
         No = 0,
 
         /// <summary>
         /// The Drawing Central File is set in DesignTool
+        /// Central file value: Yes
         /// </summary>
+        [LocalizedDescription(nameof(CommonWpfResources.CentralFileExtension_ToString_Yes), typeof(CommonWpfResources))]
         Yes = 1,
     }
 

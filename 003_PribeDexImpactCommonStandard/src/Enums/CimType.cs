@@ -1,123 +1,149 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
+    using System.Runtime.Serialization;
+
     /// <summary>
     /// Represents the different cim types and the associated string value used in the database.
     /// </summary>
+    [DataContract(Name = "CimType")]
     public enum CimType
     {
         /// <summary>
         /// King Post
         /// </summary>
+        [EnumMember(Value = "Lifting")]
         Lifting,
 
         /// <summary>
         /// Wall Brace
         /// </summary>
+        [EnumMember(Value = "Bracing")]
         Bracing,
 
         /// <summary>
         /// Hand Tools
         /// </summary>
+        [EnumMember(Value = "Manual")]
         Manual,
 
         /// <summary>
         /// Electrical Duct
         /// </summary>
+        [EnumMember(Value = "ElectricDuct")]
         ElectricDuct,
 
         /// <summary>
         /// Window or Other Opening
         /// </summary>
+        [EnumMember(Value = "Opening")]
         Opening,
 
         /// <summary>
         /// Endcap
         /// </summary>
+        [EnumMember(Value = "Endcap")]
         Endcap,
 
         /// <summary>
         /// Girder Recess
         /// </summary>
+        [EnumMember(Value = "Girder")]
         Girder,
 
         /// <summary>
         /// Corbel
         /// </summary>
+        [EnumMember(Value = "RecessBox")]
         RecessBox,
 
         /// <summary>
         /// Inside Finished SideStop
         /// </summary>
+        [EnumMember(Value = "EndStop")]
         EndStop,
 
         /// <summary>
         /// Hanging Cable
         /// </summary>
+        [EnumMember(Value = "Hanger")]
         Hanger,
 
         /// <summary>
         /// Cable Strand
         /// </summary>
+        [EnumMember(Value = "Strand")]
         Strand,
 
         /// <summary>
         /// Column Foot
         /// </summary>
+        [EnumMember(Value = "ColumnFoot")]
         ColumnFoot,
 
         /// <summary>
         /// Column Top
         /// </summary>
+        [EnumMember(Value = "ColumnTop")]
         ColumnTop,
 
         /// <summary>
         /// Linear Cast-in Material
         /// </summary>
+        [EnumMember(Value = "LinearCastInMaterial")]
         LinearCastInMaterial,
 
         /// <summary>
         /// Electrical Box
         /// </summary>
+        [EnumMember(Value = "ElectricBox")]
         ElectricBox,
 
         /// <summary>
         /// Column Erection Hole
         /// </summary>
+        [EnumMember(Value = "ColumnErectionHole")]
         ColumnErectionHole,
 
         /// <summary>
         /// Wall Tie
         /// </summary>
+        [EnumMember(Value = "WallTie")]
         WallTie,
 
         /// <summary>
         /// Insulation
         /// </summary>
+        [EnumMember(Value = "Insulation")]
         Insulation,
 
         /// <summary>
         /// Shoring Beam Fixing
         /// </summary>
+        [EnumMember(Value = "ShoringBeam")]
         ShoringBeam,
 
         /// <summary>
         /// U-type CIM
         /// </summary>
+        [EnumMember(Value = "UTypeCim")]
         UTypeCim,
 
         /// <summary>
         /// V-type CIM
         /// </summary>
+        [EnumMember(Value = "VTypeCim")]
         VTypeCim,
 
         /// <summary>
         /// Dynamic CIM
         /// </summary>
+        [EnumMember(Value = "Dynamic")]
         Dynamic,
 
         /// <summary>
         /// Invalid CIM
         /// </summary>
+        [EnumMember(Value = "Invalid")]
         Invalid = -1
     }
 

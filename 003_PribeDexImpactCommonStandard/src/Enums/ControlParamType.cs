@@ -1,37 +1,59 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
     using System;
+    using System.Runtime.Serialization;
     using PribeDex.Impact.Common.Standard.Languages.Extentions;
 
     /// <summary>
     /// Enum representing the available types of control parameters.
     /// </summary>
+    [Serializable]
+    [DataContract(Name = "ControlParamType")]
     public enum ControlParamType
     {
         /// <summary>
         /// The length control param.
         /// </summary>
+        [EnumMember]
         Length = 1,
 
         /// <summary>
         /// The width control param.
         /// </summary>
+        [EnumMember]
         Width = 2,
 
         /// <summary>
         /// The height control param.
         /// </summary>
+        [EnumMember]
         Height = 3,
 
         /// <summary>
         /// The other control param.
         /// </summary>
+        [EnumMember]
         Other = 4,
 
         /// <summary>
         /// The mass control param.
         /// </summary>
-        Mass = 5
+        [EnumMember]
+        Mass = 5,
+
+        /// <summary>
+        /// The weight control param. Same value as <see cref="Mass"/>: 001 reads the type with
+        /// ToControlParamType, which only yields 1 to 5, and then tests for Weight. No
+        /// [EnumMember], so a data contract still names the value Mass.
+        /// </summary>
+        Weight = Mass,
+
+        /// <summary>
+        /// The acceptance control param, the default type of a new ControlParameterStd in 004.
+        /// The original value is unknown; 6 collides with no other member.
+        /// </summary>
+        [EnumMember]
+        Acceptance = 6
     }
 
     /// <summary>

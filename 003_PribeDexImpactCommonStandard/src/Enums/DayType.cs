@@ -1,6 +1,7 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
     using System;
+    using System.Runtime.Serialization;
     using PribeDex.Impact.Common.Standard.Languages.Extentions;
 
     /// <summary>
@@ -11,17 +12,29 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <summary>
         /// Represents an undefined status.
         /// </summary>
+        [EnumMember]
         Undefined = 0,
 
         /// <summary>
         /// Represents a day where production can take place.
+        /// Is a working day in a calendar.
         /// </summary>
+        [EnumMember]
         WorkingDay = 1,
 
         /// <summary>
         /// Represents a production holiday.
+        /// Is a holiday day in a calendar.
         /// </summary>
+        [EnumMember]
         Holiday = 2,
+
+        /// <summary>
+        /// Represents a working day that also includes Saturday (004 GeneralTypeLists.GetDayTypes).
+        /// The original value is unknown; 3 collides with no other member.
+        /// </summary>
+        [EnumMember]
+        WorkingDayPlusSaturday = 3,
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
     using System.Linq;
+    using System.Runtime.Serialization;
     using PribeDex.Impact.Common.Standard.Languages.Extentions;
 
     /// <summary>
@@ -11,11 +12,13 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <summary>
         /// The all.
         /// </summary>
+        [EnumMember]
         All = 0,
 
         /// <summary>
         /// The none.
         /// </summary>
+        [EnumMember]
         None = 1
     }
 

@@ -1,6 +1,7 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
     using System;
+    using System.Runtime.Serialization;
     using PribeDex.Impact.Common.Standard.Languages.Extentions;
 
     /// <summary>
@@ -11,21 +12,25 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <summary>
         /// Length
         /// </summary>
+        [EnumMember]
         Length = 0,
 
         /// <summary>
         /// Width
         /// </summary>
+        [EnumMember]
         Width = 1,
 
         /// <summary>
         /// Height
         /// </summary>
+        [EnumMember]
         Height = 2,
 
         /// <summary>
         /// Thickness
         /// </summary>
+        [EnumMember]
         Thickness = 3
     }
 

@@ -1,43 +1,58 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
+    using System;
+    using System.Runtime.Serialization;
+
     /// <summary>
     /// Type of dimensions to create in Tekla
     /// </summary>
+    [Serializable]
+    [DataContract(Name = "DimensionType")]
     public enum DimensionType
     {
         /// <summary>
         /// The edge dims; the dims are at the edge of the element.
         /// </summary>
+        [EnumMember(Value = "Edge")]
         Edge,
 
         /// <summary>
         /// The center dimensions; the dims are at the center of the element.
+        /// Center center position based on width or length
         /// </summary>
+        [EnumMember(Value = "Center")]
         Center,
 
         /// <summary>
         /// No Dimensions, create none.
         /// </summary>
+        [EnumMember(Value = "None")]
         None,
 
         /// <summary>
         /// The X Axis only dims; only the horizontal dims are created.
+        /// XAxisOnly Represents center position on X axis only
         /// </summary>
+        [EnumMember(Value = "XAxisOnly")]
         XAxisOnly,
 
         /// <summary>
         /// The Y Axis only dims; only the vertical dims are created.
+        /// YAxisOnly Represents center position on Y axis only
         /// </summary>
+        [EnumMember(Value = "YAxisOnly")]
         YAxisOnly,
 
         /// <summary>
         /// The edge and extents dims.
         /// </summary>
+        [EnumMember(Value = "EdgeAndExtents")]
         EdgeAndExtents,
 
         /// <summary>
         /// The invalid dims; for some reason this is invalid.
         /// </summary>
+        [EnumMember(Value = "Invalid")]
         // ReSharper disable once InconsistentNaming
         Invalid = -1
     }

@@ -21,7 +21,30 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <summary>
         /// The erection.
         /// </summary>
-        Erection
+        Erection,
+
+        // The piece had Other = 3 and Erection = 4. The main values above are kept, so the members
+        // below take the next free values. Their original values are unknown.
+
+        /// <summary>
+        /// The other. ToName already names it (and every undefined value) with the Other text.
+        /// </summary>
+        Other = 4,
+
+        /// <summary>
+        /// The drawing (004 GeneralTypeLists.GetDivisionTypes).
+        /// </summary>
+        Drawing = 5,
+
+        /// <summary>
+        /// The mounting (004 GeneralTypeLists.GetDivisionTypes).
+        /// </summary>
+        Mounting = 6,
+
+        /// <summary>
+        /// The truss production (004 GeneralTypeLists.GetDivisionTypes).
+        /// </summary>
+        TrussProduction = 7
     }
 
     /// <summary>

@@ -5,10 +5,20 @@ namespace PribeDex.Impact.Common.Standard.Enums
     /// </summary>
     public enum DrawingHistoryOriginEnum
     {
+        // Each long name comes from the merged .2.cs piece and is an alias declared right after
+        // the short name with the same value. That order keeps Enum.ToString() returning the
+        // short name (005 DrawingRemote puts it into a URL); stored ints and ToNameString are
+        // unchanged.
+
         /// <summary>
         /// PM - Drawing History Origin
         /// </summary>
         PM = 0,
+
+        /// <summary>
+        /// The project manager ElementId grid origin.
+        /// </summary>
+        ProjectManagerElementIdGrid = PM,
 
         /// <summary>
         /// BP - Empty - Drawing History Origin
@@ -16,9 +26,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
         BP1 = 1,
 
         /// <summary>
+        /// The resource manager ElementId grid origin.
+        /// </summary>
+        ResourceManagerElementIdGrid = BP1,
+
+        /// <summary>
         /// SM - Drawing History Origin
         /// </summary>
         SM = 2,
+
+        /// <summary>
+        /// The status machine origin.
+        /// </summary>
+        StatusMachine = SM,
 
         /// <summary>
         /// BP - Empty - Drawing History Origin
@@ -26,9 +46,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
         BP3 = 3,
 
         /// <summary>
+        /// The Impact Go origin.
+        /// </summary>
+        ImpactGo = BP3,
+
+        /// <summary>
         /// BP - Empty - Drawing History Origin
         /// </summary>
         BP4 = 4,
+
+        /// <summary>
+        /// The Storage origin.
+        /// </summary>
+        Storage = BP4,
 
         /// <summary>
         /// BP - Empty - Drawing History Origin
@@ -36,14 +66,29 @@ namespace PribeDex.Impact.Common.Standard.Enums
         BP5 = 5,
 
         /// <summary>
+        /// The Cast Planning origin.
+        /// </summary>
+        CastPlanning = BP5,
+
+        /// <summary>
         /// BP - Empty - Drawing History Origin
         /// </summary>
         BP6 = 6,
 
         /// <summary>
+        /// The Erection Planning origin.
+        /// </summary>
+        ErectionPlanning = BP6,
+
+        /// <summary>
         /// DE - Drawing History Origin
         /// </summary>
         DE = 7,
+
+        /// <summary>
+        /// The design origin.
+        /// </summary>
+        Design = DE,
     }
 
     /// <summary>

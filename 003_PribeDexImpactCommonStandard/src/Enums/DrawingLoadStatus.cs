@@ -1,20 +1,24 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
+    using PribeDex.Impact.Common.Standard.Attributes;
     using PribeDex.Impact.Common.Standard.Languages.PribeDex.Impact.Common.Wpf;
 
     /// <summary>
     /// Enum representing the drawing load status
+    /// Drawing load status value.
     /// </summary>
     public enum DrawingLoadStatusEnum
     {
         /// <summary>
         /// The Drawing is not loaded in DesignTool
         /// </summary>
+        [LocalizedDescription(nameof(CommonWpfResources.DrawingLoadStatusExtension_ToString_NotLoaded), typeof(CommonWpfResources))]
         NotLoaded = 0,
 
         /// <summary>
         /// The Drawing is loaded in DesignTool
         /// </summary>
+        [LocalizedDescription(nameof(CommonWpfResources.DrawingLoadStatusExtension_ToString_Loaded), typeof(CommonWpfResources))]
         Loaded = 1,
     }
 

@@ -2,6 +2,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
 {
     /// <summary>
     /// Enum representing the Drawing Template Level
+    /// Drawing template level.
     /// </summary>
     public enum DrawingTemplateLevelEnum
     {

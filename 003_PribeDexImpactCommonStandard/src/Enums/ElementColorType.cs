@@ -1,6 +1,7 @@
 namespace PribeDex.Impact.Common.Standard.Enums
 {
     using System;
+    using System.ComponentModel;
     using PribeDex.Impact.Common.Standard.Languages.Extentions;
 
     /// <summary>
@@ -11,37 +12,51 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <summary>
         /// ColorElements in color behind cast/production phase.
         /// </summary>
+        [Description("Cast")]
         Cast = 1,
 
         /// <summary>
         /// ColorElements in color behind stack phase.
         /// </summary>
+        [Description("Stack")]
         Stack,
 
         /// <summary>
         /// ColorElements in color behind transport phase.
         /// </summary>
+        [Description("Transport")]
         Transport,
 
         /// <summary>
         /// ColorElements in color behind project phase.
         /// </summary>
+        [Description("Project")]
         Project,
 
         /// <summary>
         /// ColorElements in color behind weekly tracking phase.
         /// </summary>
+        [Description("Ready for Production")]
         ReadyForProduction,
 
         /// <summary>
         /// ColorElements in color behind current element status.
         /// </summary>
+        [Description("Element Status")]
         ElementStatus,
 
         /// <summary>
         /// ColorElements in color behind erection planning phase.
         /// </summary>
-        Erection
+        [Description("Erection")]
+        Erection,
+
+        /// <summary>
+        /// ColorElements with one generic color (the default of 004 VisualStackerDrawingFilter).
+        /// The original value is unknown; 8 collides with no other member.
+        /// </summary>
+        [Description("Generic")]
+        Generic = 8
     }
 
     /// <summary>

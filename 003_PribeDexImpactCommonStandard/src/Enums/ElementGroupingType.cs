@@ -4,16 +4,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
 
     /// <summary>
     /// Enum representing the grouping type for each element code for project manager rules.
+    /// Defines different grouping types for elements.
     /// </summary>
     public enum ElementGroupingType
     {
         /// <summary>
         /// Element Mark grouping.
+        /// The mark of the element.
         /// </summary>
         ElementMark = 1,
 
         /// <summary>
         /// Element Type grouping.
+        /// The type of the element.
         /// </summary>
         ElementType = 2,
 
@@ -24,6 +27,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
 
         /// <summary>
         /// Element group grouping.
+        /// The group of the element.
         /// </summary>
         ElementGroup = 4,
 

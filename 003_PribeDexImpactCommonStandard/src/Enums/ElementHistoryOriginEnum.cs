@@ -8,10 +8,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
     /// </summary>
     public enum ElementHistoryOriginEnum
     {
+        // Each long name comes from the merged .2.cs piece and is an alias declared right after
+        // the short name with the same value. That order keeps Enum.ToString() returning the
+        // short name; stored ints and ToName are unchanged.
+
         /// <summary>
         /// Project Manager ElementId.
         /// </summary>
         PM = 0,
+
+        /// <summary>
+        /// ProjectManagerElementIdGrid
+        /// </summary>
+        ProjectManagerElementIdGrid = PM,
 
         /// <summary>
         /// Resource Manager ElementId.
@@ -19,9 +28,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
         RM = 1,
 
         /// <summary>
+        /// ResourceManagerElementIdGrid
+        /// </summary>
+        ResourceManagerElementIdGrid = RM,
+
+        /// <summary>
         /// Weekly Tracking.
         /// </summary>
         SM = 2,
+
+        /// <summary>
+        /// StatusMachine
+        /// </summary>
+        StatusMachine = SM,
 
         /// <summary>
         /// Production planning.
@@ -29,9 +48,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
         PP = 3,
 
         /// <summary>
+        /// ImpactGo
+        /// </summary>
+        ImpactGo = PP,
+
+        /// <summary>
         /// Laydown.
         /// </summary>
         LD = 4,
+
+        /// <summary>
+        /// Storage
+        /// </summary>
+        Storage = LD,
 
         /// <summary>
         /// Cast Planning.
@@ -39,9 +68,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
         CP = 5,
 
         /// <summary>
+        /// CastPlanning
+        /// </summary>
+        CastPlanning = CP,
+
+        /// <summary>
         /// Assemble Planning.
         /// </summary>
         EP = 6,
+
+        /// <summary>
+        /// ErectionPlanning
+        /// </summary>
+        ErectionPlanning = EP,
 
         /// <summary>
         /// Design modelling.
@@ -49,9 +88,19 @@ namespace PribeDex.Impact.Common.Standard.Enums
         DE = 7,
 
         /// <summary>
+        /// Design
+        /// </summary>
+        Design = DE,
+
+        /// <summary>
         /// Auto Cad.
         /// </summary>
         AC = 8,
+
+        /// <summary>
+        /// AutoCad
+        /// </summary>
+        AutoCad = AC,
 
         /// <summary>
         /// Brics Cad.
@@ -59,14 +108,29 @@ namespace PribeDex.Impact.Common.Standard.Enums
         BC = 9,
 
         /// <summary>
+        /// BricsCad
+        /// </summary>
+        BricsCad = BC,
+
+        /// <summary>
         /// Revit.
         /// </summary>
         RV = 10,
 
         /// <summary>
+        /// Revit
+        /// </summary>
+        Revit = RV,
+
+        /// <summary>
         /// Tekla Base Tools.
         /// </summary>
-        TB = 11
+        TB = 11,
+
+        /// <summary>
+        /// Tekla
+        /// </summary>
+        TeklaBaseTools = TB,
     }
 
     /// <summary>

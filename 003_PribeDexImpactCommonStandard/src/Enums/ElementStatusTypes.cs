@@ -11,14 +11,37 @@ public enum ElementStatusTypes
     /// <summary>No status</summary>
     NoStatus = 0,
 
+    /// <summary>
+    /// Same value as NoStatus; 004 EnumTypeConverter shows the stored int as "No status".
+    /// </summary>
+    Unknown = NoStatus,
+
     /// <summary>NotReadyForProduction</summary>
     NotReadyForProduction = 1,
+
+    /// <summary>
+    /// Same value as NotReadyForProduction; 004 EnumTypeConverter shows the stored int as "Not ready
+    /// for production".
+    /// </summary>
+    NotReadyProduction = NotReadyForProduction,
 
     /// <summary>ReadyForProduction</summary>
     ReadyForProduction = 2,
 
+    /// <summary>
+    /// Same value as ReadyForProduction; 004 EnumTypeConverter shows the stored int as "Ready for
+    /// production".
+    /// </summary>
+    ReadyProduction = ReadyForProduction,
+
     /// <summary>PlannedForProduction</summary>
     PlannedForProduction = 3,
+
+    /// <summary>
+    /// Same value as PlannedForProduction; 004 EnumTypeConverter shows the stored int as "Planned for
+    /// production".
+    /// </summary>
+    PlannedProduction = PlannedForProduction,
 
     /// <summary>Produced</summary>
     Produced = 4,
@@ -29,6 +52,12 @@ public enum ElementStatusTypes
     /// <summary>PlannedForDelivery</summary>
     PlannedForDelivery = 6,
 
+    /// <summary>
+    /// Same value as PlannedForDelivery; 004 EnumTypeConverter shows the stored int as "Planned for
+    /// delivery".
+    /// </summary>
+    PlannedDelivery = PlannedForDelivery,
+
     /// <summary>CallOff</summary>
     CallOff = 7,
 
@@ -37,6 +66,11 @@ public enum ElementStatusTypes
 
     /// <summary>OnWaybill</summary>
     OnWaybill = 11,
+
+    /// <summary>
+    /// Same value as OnWaybill; 004 EnumTypeConverter shows the stored int as "On Waybill".
+    /// </summary>
+    OnTransport = OnWaybill,
 
     // Planned and approved must be higher numeric than produced
     /// <summary>Planned and approved for production</summary>
@@ -47,5 +81,108 @@ public enum ElementStatusTypes
     ProducedAndApproved = 40,
 
     /// <summary>Erected</summary>
-    Erected = 60
+    Erected = 60,
+
+    // Used by 004 but missing here. The original values are unknown; they take the block 70 to 89,
+    // which holds no 'BIT' value and collides with no other member.
+
+    /// <summary>
+    /// Keep the current status (004 ElementStatusManager).
+    /// </summary>
+    Intact = 70,
+
+    /// <summary>
+    /// Planned (004 ElementStatusManager).
+    /// </summary>
+    Planned = 71,
+
+    /// <summary>
+    /// Planned with control method (004 ElementStatusManager).
+    /// </summary>
+    PlannedWithControlMethod = 72,
+
+    /// <summary>
+    /// Production started (004 ElementStatusManager).
+    /// </summary>
+    ProductionStarted = 73,
+
+    /// <summary>
+    /// Production started with control method (004 ElementStatusManager).
+    /// </summary>
+    ProductionStartedWithControlMethod = 74,
+
+    /// <summary>
+    /// Production finished (004 ElementStatusManager).
+    /// </summary>
+    ProductionFinish = 75,
+
+    /// <summary>
+    /// Transport planned (004 ElementStatusManager).
+    /// </summary>
+    TransportPlanned = 76,
+
+    /// <summary>
+    /// Loaded (004 ElementStatusManager, GeneralTypeLists).
+    /// </summary>
+    Loaded = 77,
+
+    /// <summary>
+    /// Loaded with control method (004 ElementStatusManager).
+    /// </summary>
+    LoadedWithControlMethod = 78,
+
+    /// <summary>
+    /// Normal (004 GeneralTypeLists).
+    /// </summary>
+    Normal = 79,
+
+    /// <summary>
+    /// Marked for review (004 GeneralTypeLists).
+    /// </summary>
+    MarkedForReview = 80,
+
+    /// <summary>
+    /// Charted (004 GeneralTypeLists).
+    /// </summary>
+    Charted = 81,
+
+    /// <summary>
+    /// Charted cast (004 GeneralTypeLists).
+    /// </summary>
+    ChartedCast = 82,
+
+    /// <summary>
+    /// Picked (004 GeneralTypeLists).
+    /// </summary>
+    Picked = 83,
+
+    /// <summary>
+    /// Cast (004 GeneralTypeLists).
+    /// </summary>
+    Cast = 84,
+
+    /// <summary>
+    /// Transported (004 GeneralTypeLists).
+    /// </summary>
+    Transported = 85,
+
+    /// <summary>
+    /// In structure (004 GeneralTypeLists).
+    /// </summary>
+    InStructure = 86,
+
+    /// <summary>
+    /// Approved (004 GeneralTypeLists).
+    /// </summary>
+    Approved = 87,
+
+    /// <summary>
+    /// Invoiced (004 GeneralTypeLists).
+    /// </summary>
+    Invoiced = 88,
+
+    /// <summary>
+    /// Cancelled (004 GeneralTypeLists).
+    /// </summary>
+    Cancelled = 89,
 }

@@ -11,6 +11,14 @@ namespace PribeDex.Impact.Common.Standard.Enums
         All,
         Info,
         Warning,
-        Error
+        Error,
+
+        // Used by 004 but missing here. The original values are unknown; these values collide with
+        // no other member.
+
+        /// <summary>
+        /// Open (004 MessageLog).
+        /// </summary>
+        Open = 4,
     }
 }

@@ -18,6 +18,12 @@ namespace PribeDex.Impact.Common.Standard.Enums
         [EnumMember]
         None,
 
+        /// <summary>
+        /// Unknown project status (004 EnumTypeConverter.GetProjectStatus lists it where None
+        /// would be). Same value as None.
+        /// </summary>
+        Unknown = None,
+
         [Description("In Progress")]
         [EnumMember]
         InProgress,

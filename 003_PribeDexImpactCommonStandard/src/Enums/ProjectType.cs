@@ -18,6 +18,13 @@ namespace PribeDex.Impact.Common.Standard.Enums
         [EnumMember]
         None,
 
+        /// <summary>
+        /// Unknown project type (004 EnumTypeConverter.GetProjectType lists it where None would
+        /// be). Same value as None: 004 GetProjectTypes calls ProjectTypeExtension.ToName for
+        /// every value, which throws outside None to Temp.
+        /// </summary>
+        Unknown = None,
+
         [Description("Prephase")]
         [EnumMember]
         Prephase,
@@ -29,6 +36,12 @@ namespace PribeDex.Impact.Common.Standard.Enums
         [Description("Project Template")]
         [EnumMember]
         ProjectTemplate,
+
+        /// <summary>
+        /// Project template (004 EnumTypeConverter labels it "Project Template"). Same value as
+        /// ProjectTemplate.
+        /// </summary>
+        Template = ProjectTemplate,
 
         [Description("Stock Item")]
         [EnumMember]

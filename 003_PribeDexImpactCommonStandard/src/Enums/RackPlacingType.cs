@@ -34,6 +34,39 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <summary>
         /// Inloader
         /// </summary>
-        Inloader = 5
+        Inloader = 5,
+
+        // Used by 004 but missing here. The original values are unknown; these values collide with
+        // no other member.
+
+        /// <summary>
+        /// Rack (004 VisualStackHelper).
+        /// </summary>
+        Rack = 6,
+
+        /// <summary>
+        /// Racks (004 VisualStackHelper).
+        /// </summary>
+        Racks = 7,
+
+        /// <summary>
+        /// Gable (004 VisualStackHelper).
+        /// </summary>
+        Gable = 8,
+
+        /// <summary>
+        /// Lying (004 VisualStackHelper).
+        /// </summary>
+        Lying = 9,
+
+        /// <summary>
+        /// Lying angled (004 VisualStackHelper).
+        /// </summary>
+        LyingAngled = 10,
+
+        /// <summary>
+        /// Angled (004 VisualStackHelper).
+        /// </summary>
+        Angled = 11,
     }
 }

@@ -10,8 +10,22 @@ namespace PribeDex.Impact.Common.Standard.Enums
         [EnumMember]
         NoDelivery = -2,
 
+        /// <summary>
+        /// No delivery planning (transport row -2 in 004 ElementStatusManager). Same value as
+        /// NoDelivery; declared after it so Enum.ToString() still returns NoDelivery.
+        /// </summary>
+        [EnumMember]
+        Disabled = NoDelivery,
+
         [EnumMember]
         Unplanned = -1,
+
+        /// <summary>
+        /// Not planned yet (transport row -1 in 004 ElementStatusManager). Same value as
+        /// Unplanned; declared after it so Enum.ToString() still returns Unplanned.
+        /// </summary>
+        [EnumMember]
+        NotPlanned = Unplanned,
 
         [EnumMember]
         All = 0,

@@ -32,8 +32,8 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
 
             // Relay
             return await _communicationProviderV2.PostAsync<AutomaticGeneralSettingsDto>(
-                url: url,
-                value: filter,
+                url,
+                filter,
                 timeout: timeout);
         }
 
@@ -50,8 +50,8 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
 
             // Relay
             return await _communicationProviderV2.PostAsync<AutomaticGeneralSettingsDto>(
-                url: url,
-                value: automaticGeneralSettingsDto,
+                url,
+                automaticGeneralSettingsDto,
                 timeout: timeout);
         }
 
@@ -68,8 +68,8 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
 
             // Relay
             return await _communicationProviderV2.PostAsync<AutomaticGeneralSettingsDto>(
-                url: url,
-                value: automaticGeneralSettingsDto,
+                url,
+                automaticGeneralSettingsDto,
                 timeout: timeout);
         }
     }

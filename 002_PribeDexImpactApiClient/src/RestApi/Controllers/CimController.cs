@@ -52,7 +52,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<CimDto>> RemoveCimsAsync(List<CimDto> cims, TimeSpan? timeout = null)
         {
             string url = $"api/impact/companies/projects/elements/cast-in-materials";
-            return await _communicationProviderV2.GetAsync<List<CimDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<CimDto>>(url, cims, timeout);
         }
 
     }

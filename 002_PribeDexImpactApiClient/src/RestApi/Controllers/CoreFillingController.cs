@@ -55,7 +55,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<CoreFillingDto>> RemoveAsync(List<CoreFillingDto> dtos, TimeSpan? timeout = null)
         {
             string url = $"api/impact/companies/projects/elements/core-fillings";
-            return await _communicationProviderV2.GetAsync<List<CoreFillingDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<CoreFillingDto>>(url, dtos, timeout);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<DocumentDto>> RemoveAsync(List<DocumentDto> dtos, TimeSpan? timeout = default(TimeSpan?))
         {
             var url = $"api/impact/companies/projects/documents";
-            return await _communicationProviderV2.GetAsync<List<DocumentDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<DocumentDto>>(url, dtos, timeout);
         }
     }
 }

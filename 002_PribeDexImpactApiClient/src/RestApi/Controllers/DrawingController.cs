@@ -60,7 +60,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<DrawingDto>> RemoveAsync(List<DrawingDto> drawings, TimeSpan? timeout = default(TimeSpan?))
         {
             var url = $"api/impact/companies/projects/drawings";
-            return await _communicationProviderV2.GetAsync<List<DrawingDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<DrawingDto>>(url, drawings, timeout);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<DrawingRevisionDto>> RemoveAsync(List<DrawingRevisionDto> dtos, TimeSpan? timeout = default)
         {
             var url = $"api/impact/companies/projects/drawings/revisions";
-            return await _communicationProviderV2.GetAsync<List<DrawingRevisionDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<DrawingRevisionDto>>(url, dtos, timeout);
         }
     }
 }

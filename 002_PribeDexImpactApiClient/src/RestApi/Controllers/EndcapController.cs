@@ -59,7 +59,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<EndcapDto>> RemoveEndcapsAsync(List<EndcapDto> endcaps, TimeSpan? timeout=default(TimeSpan?))
         {
             var url = $"api/impact/companies/projects/elements/endcaps";
-            return await _communicationProviderV2.GetAsync<List<EndcapDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<EndcapDto>>(url, endcaps, timeout);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<ErectionPlanningDto>> RemoveEndcapsAsync(List<ErectionPlanningDto> dtos, TimeSpan? timeout = default)
         {
             var url = $"api/impact/companies/projects/elements/erection-planning";
-            return await _communicationProviderV2.GetAsync<List<ErectionPlanningDto>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<ErectionPlanningDto>>(url, dtos, timeout);
         }
     }
 }

@@ -91,7 +91,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         {
             // This path is the same one used for create and update.
             string url = $"api/impact/components/definitions/linked";
-            return await _communicationProviderV2.GetAsync<bool>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<bool>(url, ids, timeout);
         }
     }
 }

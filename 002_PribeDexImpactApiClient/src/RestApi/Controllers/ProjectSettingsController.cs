@@ -54,7 +54,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<List<int>> RemoveSettingsAsync(List<int> ids, TimeSpan? timeout = null)
         {
             string url = $"api/impact/companies/projects/settings";
-            return await _communicationProviderV2.GetAsync<List<int>>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<List<int>>(url, ids, timeout);
         }
     }
 }

@@ -56,7 +56,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<bool> DeleteRecessesAsync(List<RecessDto> recesses, TimeSpan? timeout = null)
         {
             string url = $"api/impact/companies/projects/elements/recesses";
-            return await _communicationProviderV2.GetAsync<bool>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<bool>(url, recesses, timeout);
         }
     }
 }

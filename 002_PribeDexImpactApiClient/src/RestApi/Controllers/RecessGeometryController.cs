@@ -58,7 +58,7 @@ namespace PribeDex.Impact.Api.Client.RestApi.Controllers
         public async Task<bool> DeleteRecessGeometriesAsync(List<RecessGeometryDto> recessGeometries, TimeSpan? timeout = null)
         {
             string url = $"api/impact/companies/projects/elements/recesses/geometry";
-            return await _communicationProviderV2.GetAsync<bool>(url, timeout);
+            return await _communicationProviderV2.DeleteAsync<bool>(url, recessGeometries, timeout);
         }
     }
 }

@@ -33,8 +33,8 @@ namespace PribeDex.Impact.Api.Client.WebApi.Controllers
 
             // Relay
             return await _communicationProviderV2.PostAsync<List<HollowCoreBedExportDto>>(
-                url: url,
-                value: filter,
+                url,
+                filter,
                 timeout: timeout);
         }
     }

@@ -34,8 +34,8 @@ namespace PribeDex.Impact.Api.Client.WebApi.Controllers
 
             // Relay
             return await _communicationProviderV2.PostAsync<List<ProjectUserDto>>(
-                url: url,
-                value: includeUserWithoutCompleteInfo,
+                url,
+                includeUserWithoutCompleteInfo,
                 timeout: timeout);
         }
 
@@ -53,8 +53,8 @@ namespace PribeDex.Impact.Api.Client.WebApi.Controllers
 
             // Relay
             return await _communicationProviderV2.PostAsync<List<ProjectContactDto>>(
-                url: url,
-                value: includeUserWithoutCompleteInfo,
+                url,
+                includeUserWithoutCompleteInfo,
                 timeout: timeout);
         }
 

@@ -8,16 +8,44 @@ using System.Threading.Tasks;
 namespace PribeDex.Impact.Api.Client.RestApi.Controllers.Interfaces
 {
     /// <summary>
-    /// Mixes division and factory calls. The nullable divisionId lets a caller pass no division
-    /// when setting the favourite.
+    /// Contract for company lookups and writes. Every call takes an optional timeout, and null
+    /// leaves the choice of limit to the implementation.
     /// </summary>
     public interface ICompanyController
     {
-        Task<List<ProductionDivisionDto>> GetProductionDivisionsAsync(TimeSpan? timeout = null);
-        Task<bool> SetDivisionAsFavoriteAsync(int? divisionId, TimeSpan? timeout = null);
-        Task<ProductionDivisionLastVisitedDto> GetLastVisitedAsync(TimeSpan? timeout = null);
-        Task<FactoryDto> GetFactoryAsync(int factoryId, TimeSpan? timeout = null);
-        Task<FactoryDto> CreateFactoryAsync(FactoryDto factory, TimeSpan? timeout = null);
-        Task<FactoryDto> UpdateFactoryAsync(FactoryDto factory, TimeSpan? timeout = null);
+        #region GET
+
+        /// <summary>
+        /// Returns a list even though it looks up a single company id. Callers must handle an empty
+        /// list or several entries rather than expect exactly one.
+        /// </summary>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.CompanyDto>> GetCompanyAsync(int companyId, System.TimeSpan? timeout = null);
+        /// <summary>
+        /// The filter type comes from the CustomMade namespace, not the plain DTO namespace. The
+        /// result is a list that may be empty.
+        /// </summary>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.CompanyDto>> GetCompaniesAsync(ImpCompanyFilterDto filter, System.TimeSpan? timeout = null);
+
+        #endregion
+
+        #region PUT
+
+        /// <summary>
+        /// Takes a NewCompanyDto as input but returns a full CompanyDto. Callers should read
+        /// server-assigned fields from the returned object, not from the input.
+        /// </summary>
+        System.Threading.Tasks.Task<PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.CompanyDto> CreateCompanyAsync(NewCompanyDto inputCompany, System.TimeSpan? timeout = null);
+
+        #endregion
+
+        #region POST
+
+        /// <summary>
+        /// Takes and returns a single CompanyDto, unlike most controllers here, which work on
+        /// lists.
+        /// </summary>
+        System.Threading.Tasks.Task<PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.CompanyDto> UpdateCompanyAsync(CompanyDto inputCompany, System.TimeSpan? timeout = null);
+
+        #endregion
     }
 }

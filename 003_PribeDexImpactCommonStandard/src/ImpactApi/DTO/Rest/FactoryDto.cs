@@ -1,6 +1,5 @@
 using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
 using AutoMapper;
-using AutoMapper.Mappers;
 
 namespace PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest
 {

@@ -258,7 +258,7 @@ namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities
         /// which relation this collection belongs to when the two types could be linked more than
         /// one way.
         /// </summary>
-        [InverseProperty(nameof(ImpSlabStyleRecessStd.SectionStyle))]
+        [InverseProperty(nameof(Entities.ImpSlabStyleRecessStd.SectionStyle))]
         public virtual ICollection<ImpSlabStyleRecessStd> ImpSlabStyleRecessStd { get; set; }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.Notification;
 
 namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities
 {

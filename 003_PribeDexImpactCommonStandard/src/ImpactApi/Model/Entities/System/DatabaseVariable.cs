@@ -1,7 +1,7 @@
   using System.ComponentModel.DataAnnotations;
   using System.ComponentModel.DataAnnotations.Schema;
 
-  namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.System
+  namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.SystemEntities
   {
       [Table("DATABASE_VARIABLE", Schema = "system")]
       public partial class DatabaseVariable

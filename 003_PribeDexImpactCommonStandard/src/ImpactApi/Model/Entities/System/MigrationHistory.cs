@@ -2,7 +2,7 @@ using System;
   using System.ComponentModel.DataAnnotations;
   using System.ComponentModel.DataAnnotations.Schema;
 
-  namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.System
+  namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.SystemEntities
   {
       [Table("MIGRATION_HISTORY", Schema = "system")]
       public partial class MigrationHistory

@@ -1,8 +1,0 @@
-namespace PribeDex.Impact.Common.Standard.Enums
-{
-    public enum CertificationType
-    {
-        ElementGroup = 0,
-        ElementType = 1
-    }
-}

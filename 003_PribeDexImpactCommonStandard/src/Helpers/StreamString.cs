@@ -1,0 +1,46 @@
+using System.IO;
+using System.Text;
+
+namespace PribeDex.Impact.Common.Standard.Helpers
+{
+    /// <summary>
+    /// Reads and writes strings on a pipe stream as a 2-byte big-endian length followed by the
+    /// UTF-16 bytes of the string.
+    /// </summary>
+    public class StreamString
+    {
+        private readonly Stream _ioStream;
+        private readonly UnicodeEncoding _streamEncoding = new UnicodeEncoding();
+
+        public StreamString(Stream ioStream)
+        {
+            _ioStream = ioStream;
+        }
+
+        public string ReadString()
+        {
+            int len = _ioStream.ReadByte() * 256;
+            len += _ioStream.ReadByte();
+            var inBuffer = new byte[len];
+            _ioStream.ReadExactly(inBuffer, 0, len);
+
+            return _streamEncoding.GetString(inBuffer);
+        }
+
+        public int WriteString(string outString)
+        {
+            byte[] outBuffer = _streamEncoding.GetBytes(outString);
+            int len = outBuffer.Length;
+            if (len > ushort.MaxValue)
+            {
+                len = ushort.MaxValue;
+            }
+            _ioStream.WriteByte((byte)(len / 256));
+            _ioStream.WriteByte((byte)(len & 255));
+            _ioStream.Write(outBuffer, 0, len);
+            _ioStream.Flush();
+
+            return outBuffer.Length + 2;
+        }
+    }
+}
