@@ -83,57 +83,19 @@ public enum ElementStatusTypes
     /// <summary>Erected</summary>
     Erected = 60,
 
-    // Used by 004 but missing here. The original values are unknown; they take the block 70 to 89,
+    // The status engine's names (004 ElementStatusManager) for the statuses above: each rule row
+    // and column of the engine matches the transport or cast status value of the same number.
+    Intact = NoStatus,
+    Planned = PlannedForProduction,
+    PlannedWithControlMethod = PlannedAndApproved,
+    ProductionStarted = Produced,
+    ProductionStartedWithControlMethod = ProducedAndApproved,
+    ProductionFinish = OnStorage,
+    TransportPlanned = PlannedForDelivery,
+    Loaded = CallOff,
+    LoadedWithControlMethod = OnWaybill,
+    // Used by 004 but missing here. The original values are unknown; they take the block 79 to 89,
     // which holds no 'BIT' value and collides with no other member.
-
-    /// <summary>
-    /// Keep the current status (004 ElementStatusManager).
-    /// </summary>
-    Intact = 70,
-
-    /// <summary>
-    /// Planned (004 ElementStatusManager).
-    /// </summary>
-    Planned = 71,
-
-    /// <summary>
-    /// Planned with control method (004 ElementStatusManager).
-    /// </summary>
-    PlannedWithControlMethod = 72,
-
-    /// <summary>
-    /// Production started (004 ElementStatusManager).
-    /// </summary>
-    ProductionStarted = 73,
-
-    /// <summary>
-    /// Production started with control method (004 ElementStatusManager).
-    /// </summary>
-    ProductionStartedWithControlMethod = 74,
-
-    /// <summary>
-    /// Production finished (004 ElementStatusManager).
-    /// </summary>
-    ProductionFinish = 75,
-
-    /// <summary>
-    /// Transport planned (004 ElementStatusManager).
-    /// </summary>
-    TransportPlanned = 76,
-
-    /// <summary>
-    /// Loaded (004 ElementStatusManager, GeneralTypeLists).
-    /// </summary>
-    Loaded = 77,
-
-    /// <summary>
-    /// Loaded with control method (004 ElementStatusManager).
-    /// </summary>
-    LoadedWithControlMethod = 78,
-
-    /// <summary>
-    /// Normal (004 GeneralTypeLists).
-    /// </summary>
     Normal = 79,
 
     /// <summary>

@@ -2,6 +2,7 @@ using AutoMapper;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project.To16;
+using ImpNumGen = PribeDex.Impact.Design.Api.Models.DatabaseModels.ImpNumGen;
 using System;
 
 namespace PribeDex.Impact.Design.Api.DTO

@@ -1,5 +1,6 @@
 using AutoMapper;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;

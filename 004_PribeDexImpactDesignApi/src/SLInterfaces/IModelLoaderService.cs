@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Design.Api.Models.OtherModels.ViewPort.ModelBuilder;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ViewPort.PolygonModel;
 
 namespace PribeDex.Impact.Design.Api.SLInterfaces

@@ -6,6 +6,7 @@ using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectSummary;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Properties;
+using ProjectPropertiesTypes = PribeDex.Impact.Design.Api.Models.OtherModels.Properties.ProjectPropertiesTypes;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using System;

@@ -2,6 +2,7 @@ using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ElementIdComponent;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData;
 using System.Collections.Generic;
+using PribeDex.Impact.Common.Standard.ImpactApi.Services.Helpers.HelperClasses;
 
 namespace PribeDex.Impact.Design.Api.StoredProcedures
 {

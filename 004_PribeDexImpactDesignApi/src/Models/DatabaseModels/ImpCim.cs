@@ -2,13 +2,8 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 {
 	using System.ComponentModel.DataAnnotations;
 	using PribeDex.Impact.Design.Api.Infrastructure;
-	using PribeDex.Impact.Design.Api.Models.ModelAttributes;
-	using PribeDex.Impact.Design.Api.Interfaces;
-	using PribeDex.Impact.Design.Api.Models.ModelValidation;
 	using Newtonsoft.Json;
-    using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.DataTable;   
     using AutoMapper;
-    using PribeDex.Impact.Common.Standard.ImpactApi.Enums;
 	using ProtoBuf;
 	using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 

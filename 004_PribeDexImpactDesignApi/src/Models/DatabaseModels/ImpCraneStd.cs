@@ -9,8 +9,6 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 using PribeDex.Impact.Design.Api.Models.OtherModels.Components.StandardAdmin;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using System.ComponentModel.DataAnnotations;
-using Talrelia.Api.DataSync.Model.Entities;
-using PribeDex.Impact.Common.Standard.DomainLogic.Talrelia.Database;
 using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
 using AutoMapper;
 using PribeDex.Impact.Design.Api.Converters;

@@ -4,13 +4,10 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 {
 	using System;
 	using Newtonsoft.Json;
-	using Talrelia.Api.DataSync.Model;
 	using PribeDex.Impact.Design.Api.Infrastructure;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using System.ComponentModel.DataAnnotations;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
-using Talrelia.Api.DataSync.Model.Entities;
-using PribeDex.Impact.Common.Standard.DomainLogic.Talrelia.Database;
 using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
 using AutoMapper;
 using PribeDex.Impact.Design.Api.Converters;

@@ -8,8 +8,6 @@ using PribeDex.Impact.Design.Api.Models.OtherModels.Components.StandardAdmin;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
-using CommonData = PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.CommonData;
-using PileStyle = PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.PileStyle;
 
 namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 {

@@ -9,8 +9,6 @@ using PribeDex.Impact.Design.Api.Models.OtherModels;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
-using CommonData = PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.CommonData;
-using PileStyle = PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.PileStyle;
 
 namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 {

@@ -6,6 +6,7 @@ using AutoMapper;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using PribeDex.Impact.Design.Api.Converters;
+using DateTimeConverter = PribeDex.Impact.Design.Api.Converters.DateTimeConverter;
 using PribeDex.Impact.Design.Api.Infrastructure;
 
 namespace PribeDex.Impact.Design.Api.Models.DatabaseModels

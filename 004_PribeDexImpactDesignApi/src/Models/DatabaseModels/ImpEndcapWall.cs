@@ -1,9 +1,7 @@
 using ProtoBuf;
 using AutoMapper;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
-using PribeDex.Impact.Design.Api.Infrastructure.Diagnostic;
 using System.Linq.Expressions;
-using PribeDex.Impact.Common.Standard.Utilities.ThreeDView.StruLib;
 
 namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 {

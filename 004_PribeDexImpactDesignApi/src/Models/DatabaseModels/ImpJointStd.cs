@@ -3,6 +3,7 @@ using System.ComponentModel;
 using AutoMapper;
 using ProtoBuf;
 using PribeDex.Impact.Design.Api.Converters;
+using DateTimeConverter = PribeDex.Impact.Design.Api.Converters.DateTimeConverter;
 using PribeDex.Impact.Design.Api.Infrastructure;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Components.StandardAdmin;

@@ -1,8 +1,6 @@
 using AutoMapper;
 using ProtoBuf;
 using PribeDex.Impact.Design.Api.Infrastructure;
-using PribeDex.Impact.Design.Api.Models.Domains;
-using PribeDex.Impact.Design.Api.Models.Domains.DefaultTables;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 
 namespace PribeDex.Impact.Design.Api.Models.DatabaseModels

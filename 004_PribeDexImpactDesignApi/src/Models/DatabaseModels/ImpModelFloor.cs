@@ -2,8 +2,6 @@ using AutoMapper;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using ProtoBuf;
 using PribeDex.Impact.Design.Api.Infrastructure;
-using PribeDex.Impact.Design.Api.Models.Domains;
-using PribeDex.Impact.Design.Api.Models.Domains.DefaultTables;
 
 namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 {

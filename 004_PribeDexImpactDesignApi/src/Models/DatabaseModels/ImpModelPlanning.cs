@@ -1,7 +1,6 @@
 using ProtoBuf;
 using PribeDex.Impact.Design.Api.Infrastructure;
 using SerializeIgnore = System.Runtime.Serialization.IgnoreDataMemberAttribute;
-using ProtoIgnore = ProtoBuf.ProtoIgnoreAttribute;
 using PribeDex.Impact.Design.Api.Converters;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;

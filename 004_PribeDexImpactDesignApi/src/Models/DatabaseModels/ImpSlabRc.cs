@@ -2,7 +2,6 @@ using System;
 using AutoMapper;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
-using PribeDex.Impact.Common.Standard.ImpactApi.Model.Enums;
 using PribeDex.Impact.Design.Api.Infrastructure;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using ProtoBuf;

@@ -56,7 +56,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             // Uploading under an existing object name replaces that object, so create, publish,
             // update and restore all overwrite without checking first.
             var upload = await sc.UploadObjectAsync(
-                             bucketName: this.bucketName,
+                             bucket: this.bucketName,
                              objectName: guid.ToString(),
                              contentType: "binary/octet-stream",
                              source: stream);
@@ -71,7 +71,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             Stream stream = new MemoryStream(fileData);
 
             var upload = await sc.UploadObjectAsync(
-                             bucketName: this.bucketName,
+                             bucket: this.bucketName,
                              objectName: fileName,
                              contentType: "binary/octet-stream",
                              source: stream);
@@ -95,7 +95,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             // When the object does not exist, the client library throws instead of this method
             // returning false.
             await sc.DeleteObjectAsync(
-                       bucketName: this.bucketName,
+                       bucket: this.bucketName,
                        objectName: guid.ToString());
 
             return true;
@@ -118,7 +118,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             var stream = new MemoryStream();
 
             await sc.DownloadObjectAsync(
-                       bucketName: this.bucketName,
+                       bucket: this.bucketName,
                        objectName: guid.ToString(),
                        destination: stream);
 
@@ -144,7 +144,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             Stream stream = new MemoryStream(fileData);
 
             var upload = await sc.UploadObjectAsync(
-                             bucketName: this.bucketName,
+                             bucket: this.bucketName,
                              objectName: guid.ToString(),
                              contentType: "binary/octet-stream",
                              source: stream);
@@ -159,7 +159,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             Stream stream = new MemoryStream(fileData);
 
             var upload = await sc.UploadObjectAsync(
-                             bucketName: this.bucketName,
+                             bucket: this.bucketName,
                              objectName: guid.ToString(),
                              contentType: "binary/octet-stream",
                              source: stream);

@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
-using PribeDex.Impact.Common.Standard.ImpactApi.Model.ConstantReferences;
-using PribeDex.Impact.Design.Api.Models.DTOs.Common.Helpers;
 
 namespace PribeDex.Impact.Design.Api.Models.Mobile
 {

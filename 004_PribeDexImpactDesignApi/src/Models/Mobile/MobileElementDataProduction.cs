@@ -1,12 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Common.Standard.ImpactApi.Model.ConstantReferences;
-using PribeDex.Impact.Design.Api.Models.DTOs.Common.Helpers;
-using PribeDex.Impact.Design.Api.Models.DTOs.Erections;
-using PribeDex.Impact.Design.Api.Models.DTOs.Planning;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Planning;
 
 namespace PribeDex.Impact.Design.Api.Models.Mobile
 {

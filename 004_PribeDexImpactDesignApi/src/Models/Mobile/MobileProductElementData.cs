@@ -3,7 +3,6 @@ using AutoMapper;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
-using PribeDex.Impact.Common.Standard.ImpactApi.Model.ConstantReferences;
 using PribeDex.Impact.Common.Standard.ImpactApi.Services.Helpers.HelperClasses;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 

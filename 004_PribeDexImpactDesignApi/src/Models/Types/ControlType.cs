@@ -8,6 +8,7 @@ namespace PribeDex.Impact.Design.Api.Models.Types
     Preparation = 10,
     Production = 20,
     PostProduction = 30,
-    Extended = 40
+    Extended = 40,
+    Other = 50
   }
 }

@@ -33,6 +33,16 @@ namespace PribeDex.Impact.Design.Api.Models.Types
         /// <summary>
         /// File source type is from RALNELIA
         /// </summary>
-        Ralnelia
+        Ralnelia,
+
+        /// <summary>
+        /// File source type is a labeler file in the new format
+        /// </summary>
+        LabelerFileNew,
+
+        /// <summary>
+        /// File source type is a labeler state file
+        /// </summary>
+        LabelerStateFile
     }
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace PribeDex.Impact.Design.Api.Models.Types
 {
   /// <summary>
@@ -12,5 +14,16 @@ namespace PribeDex.Impact.Design.Api.Models.Types
     LightweightConcrete,
     Undefined,
     Concrete
+  }
+
+  public static class MaterialTypeExtension
+  {
+    /// <summary>
+    /// Numbers outside the declared values give Undefined.
+    /// </summary>
+    public static MaterialType ToMaterialType(this int value)
+    {
+      return Enum.IsDefined(typeof(MaterialType), value) ? (MaterialType)value : MaterialType.Undefined;
+    }
   }
 }

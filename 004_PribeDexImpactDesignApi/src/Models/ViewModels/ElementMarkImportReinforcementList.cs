@@ -1,6 +1,7 @@
 using ProtoBuf;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using System.Collections.Generic;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.Design.Api.Models.ViewModels
 {

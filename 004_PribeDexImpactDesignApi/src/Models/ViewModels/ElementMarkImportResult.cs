@@ -2,7 +2,6 @@ using ProtoBuf;
 using PribeDex.Impact.Design.Api.ExtensionMethods;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.Types;
-using PribeDex.Impact.Design.Api.GoogleCloudFunctions.ElementMarkImporter.Helpers;
 using System;
 using System.Collections.Generic;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;

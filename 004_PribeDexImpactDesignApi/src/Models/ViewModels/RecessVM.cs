@@ -1,11 +1,8 @@
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.Options;
 using PribeDex.Impact.Design.Api.Models.Types;
-using PribeDex.Impact.Design.Api.Services;
 using RecessType = PribeDex.Impact.Common.Standard.Enums.RecessType;
-using TreatmentType = PribeDex.Impact.Common.Standard.Enums.TreatmentType;
 
 namespace PribeDex.Impact.Design.Api.Models.ViewModels
 {

@@ -3,6 +3,7 @@ using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using PribeDex.Impact.Common.Standard.Enums;
 
 namespace PribeDex.Impact.Design.Api.Models.OtherModels.ElementIdComponent
 {

@@ -1,6 +1,7 @@
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using ProtoBuf;
 using System.Collections.Generic;
+using PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity;
 
 namespace PribeDex.Impact.Design.Api.Models.OtherModels.ElementMarkComponent
 {    

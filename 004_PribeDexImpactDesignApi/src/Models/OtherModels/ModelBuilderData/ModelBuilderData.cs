@@ -454,7 +454,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData
         /// </summary>
         public string SideTmp
         {
-            set { this.Side = SideExtension.ToSide(value); }
+            set { this.Side = Enum.Parse<SideType>(SideExtension.ToSide(value).ToString()); }
         }
 
         [ProtoMember(2)]
@@ -462,7 +462,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData
 
         public string FromSideTmp
         {
-            set { this.FromSide = SideExtension.ToSide(value); }
+            set { this.FromSide = Enum.Parse<SideType>(SideExtension.ToSide(value).ToString()); }
         }
 
         [ProtoMember(3)]
@@ -888,7 +888,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData
         [XmlIgnore]
         public string SideTmp
         {
-            set { this.Side = SideExtension.ToSide(value); }
+            set { this.Side = Enum.Parse<SideType>(SideExtension.ToSide(value).ToString()); }
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System.Collections.Generic;
+using PribeDex.Impact.Design.Api.Models.Production.ProjectBrowserData;
 
 namespace PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData
 {

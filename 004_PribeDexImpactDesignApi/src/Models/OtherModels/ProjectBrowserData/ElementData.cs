@@ -1,9 +1,6 @@
 using AutoMapper;
 using ProtoBuf;
 using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
-using PribeDex.Impact.Design.Api.Infrastructure.Extensions;
-using PribeDex.Impact.Design.Api.Model.ModelInfo.Input.Bedding;
-using PribeDex.Impact.Design.Api.Model.Production.ProductionData;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.Production;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using PribeDex.Impact.Common.Standard.Design.Interfaces;
 using System;
 using System.ComponentModel;
 using System.Reflection;

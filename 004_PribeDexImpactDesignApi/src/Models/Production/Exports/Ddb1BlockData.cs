@@ -1,7 +1,6 @@
 namespace PribeDex.Impact.Design.Api.Models.Production.Exports
 {
     using ProtoBuf;
-    using PribeDex.Impact.Common.Models;
     using System;
 
     /// <summary>

@@ -3,6 +3,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.ProjectBrowserData
 	using System;
 	using System.Runtime.Serialization;
 	using System.Collections.Generic;
+	using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData;
 
 	using ProtoBuf;
 

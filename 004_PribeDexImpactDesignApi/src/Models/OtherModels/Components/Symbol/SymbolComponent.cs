@@ -1,6 +1,5 @@
 using ProtoBuf;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels.ChangeListObjects;
 
 namespace PribeDex.Impact.Design.Api.Models.OtherModels.Components.Symbol
 {

@@ -300,10 +300,10 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Data
         /// Crane appears in Cranes.
         /// </summary>
         [ProtoMember(90)]
-        public ImpCrane Crane { get; set; }
+        public DatabaseModels.ImpCrane Crane { get; set; }
 
         [ProtoMember(91)]
-        public List<ImpCrane> Cranes { get; set; }
+        public List<DatabaseModels.ImpCrane> Cranes { get; set; }
 
         [ProtoMember(92)]
         public double NetArea { get; set; }
@@ -375,7 +375,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Data
         /// This property has no ProtoMember attribute, so it is never serialized. After a round
         /// trip it is null on the receiving side.
         /// </summary>
-        public ImpModelErection ElementModelErection { get; set; }
+        public DatabaseModels.ImpModelErection ElementModelErection { get; set; }
 
         /// <summary>
         /// Numbering continues at 112 because the property above takes no number.

@@ -41,7 +41,6 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModel
                 // Element transport Status=-2
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler // 0-0-0
                         {
                             // Each Options list runs from the most advanced status the element may
@@ -50,355 +49,271 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModel
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler // 0-0-1
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Reset, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler // 0-0-2
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler // 0-0-3
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler // 0-0-4
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler // 0-0-5
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler // 0-0-6
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionFinish, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Intact },
                         },
-                    },
                 },
                 // Element transport Status=-1
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler // 0-1-0
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler // 0-1-1
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Reset, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler // 0-1-2
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler // 0-1-3
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler // 0-1-4
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler // 0-1-5
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler // 0-1-6
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionFinish, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Reset }
                         },
-                    },
                 },
                 // Element transport Status=10
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler //0-2-0
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler //0-2-1
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Reset, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler //0-2-2
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler //0-2-3
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler //0-2-4
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler //0-2-5
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler //0-2-6
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.ProductionFinish, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Reset },
                         },
-                    },
                 },
                 // Element transport Status=6
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler // 0-3-0
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.TransportPlanned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler // 0-3-1
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler // 0-3-2
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler // 0-3-3
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler // 0-3-4
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler // 0-3-5
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.TransportPlanned, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler // 0-3-6
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.TransportPlanned, ElementStatusTypes.ProductionFinish, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Set, DateAction.Reset },
                         },
-                    },
                 },
                 // Element transport Status=7
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler // 0-4-0
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Loaded, ElementStatusTypes.TransportPlanned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler // 0-4-1
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler // 0-4-2
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler // 0-4-3
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler // 0-4-4
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler // 0-4-5
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Loaded, ElementStatusTypes.TransportPlanned, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler // 0-4-6
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Loaded, ElementStatusTypes.TransportPlanned, ElementStatusTypes.ProductionFinish, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Set, DateAction.Reset },
                         },
-                    },
                 },
                 // Element transport Status=11
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler //0-5-0
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.LoadedWithControlMethod, ElementStatusTypes.Loaded, ElementStatusTypes.TransportPlanned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler //0-5-1
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler //0-5-2
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler //0-5-3
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Set, DateAction.Reset, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler //0-5-4
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler //0-5-5
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.LoadedWithControlMethod, ElementStatusTypes.Loaded, ElementStatusTypes.TransportPlanned, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Set, DateAction.Set, DateAction.Reset },
                         },
-                    },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler //0-5-6
                         {
                             Options = new List<ElementStatusTypes>() { ElementStatusTypes.LoadedWithControlMethod, ElementStatusTypes.Loaded, ElementStatusTypes.TransportPlanned, ElementStatusTypes.ProductionFinish, ElementStatusTypes.ProductionStartedWithControlMethod, ElementStatusTypes.ProductionStarted, ElementStatusTypes.PlannedWithControlMethod, ElementStatusTypes.Planned, ElementStatusTypes.Intact },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Set, DateAction.Reset },
                         },
-                    },
                 },
                 // Element transport Status=8
                 {
                     // Element cast Status=-2
-                    {
                         new ElementStatusHandler // 0-6-0
                         {
                             // In this transport row, Delivered is the only option for every cast
@@ -408,64 +323,51 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModel
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
                         },
-                    },
                     // Element cast Status=-1
-                    {
                         new ElementStatusHandler // 0-6-1
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Delivered },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
                             IsValid = false,
-                        }
-                    },
+                        },
                     // Element cast Status=3
-                    {
                         new ElementStatusHandler // 0-6-2
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Delivered },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
                             IsValid = false,
-                        }
-                    },
+                        },
                     // Element cast Status=30
-                    {
                         new ElementStatusHandler // 0-6-3
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Delivered },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
                             IsValid = false,
-                        }
-                    },
+                        },
                     // Element cast Status=4
-                    {
                         new ElementStatusHandler // 0-6-4
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Delivered },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
-                        }
-                    },
+                        },
                     // Element cast Status=40
-                    {
                         new ElementStatusHandler // 0-6-5
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Delivered },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
-                        }
-                    },
+                        },
                     // Element cast Status=5
-                    {
                         new ElementStatusHandler // 0-6-6
                         {
                             Options = new List<ElementStatusTypes> { ElementStatusTypes.Delivered },
                             DateAction = new DateAction[] { DateAction.Intact, DateAction.Intact, DateAction.Intact, DateAction.Set },
                             UseZeroStatus = false,
-                        }
-                    },
+                        },
                 },
             }
         };

@@ -10,10 +10,10 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         {
             // Starts empty and is never null after construction, so statuses can be added without
             // a null check.
-            Items = new List<DrawingComponentData.DesignStatuses>();
+            Items = new List<OtherModels.DrawingComponentData.DesignStatuses>();
         }
 
         [ProtoMember(1)]
-        public List<DrawingComponentData.DesignStatuses> Items { get; set; }
+        public List<OtherModels.DrawingComponentData.DesignStatuses> Items { get; set; }
     }
 }

@@ -5,7 +5,6 @@
 
     using PribeDex.Impact.Design.Api.Models.Production.Common.Graphics;
     using PribeDex.Impact.Common.Standard.Enums;
-    using PribeDex.Impact.Design.Api.Models.PlanningElements;
 
     namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
     {

@@ -1,4 +1,3 @@
-using PribeDex.Impact.Common.Standard.Collections;
 using System;
 using ProtoBuf;
 

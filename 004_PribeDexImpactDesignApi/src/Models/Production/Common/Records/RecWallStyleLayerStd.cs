@@ -1,6 +1,4 @@
 using System;
-using PribeDex.Impact.Design.Api.Models.Production.TeklaModeling;
-using PribeDex.Impact.Design.Api.Models.Project;
 using ProtoBuf;
 
 namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using PribeDex.Impact.Common.GlobalNames;
 using PribeDex.LinearMath;
-using PribeDex.Impact.Common.ObjectData;
-using PribeDex.Impact.Design.Api.Code.Production.Report;
 
 namespace PribeDex.Impact.Design.Api.Models.Production.Report.Data
 {

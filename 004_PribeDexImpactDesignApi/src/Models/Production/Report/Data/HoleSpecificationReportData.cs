@@ -1,9 +1,7 @@
 using ProtoBuf;
-using PribeDex.Impact.Design.Api.Code.Util;
 using PribeDex.LinearMath;
 using System;
 using System.Collections.Generic;
-using PribeDex.Impact.Common.GlobalNames;
 
 namespace PribeDex.Impact.Design.Api.Models.Production.Report.Data
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using ProtoBuf;
 using Newtonsoft.Json;
-using PribeDex.Impact.Design.Api.Infrastructure.Attributes;
 using PribeDex.Impact.Design.Api.Infrastructure;
 using PribeDex.Impact.Design.Api.Converters;
 

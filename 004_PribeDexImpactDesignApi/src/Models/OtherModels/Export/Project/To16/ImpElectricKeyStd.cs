@@ -4,6 +4,7 @@ using System;
 using ProtoBuf;
 using Newtonsoft.Json;
 using PribeDex.Impact.Design.Api.Converters;
+using DateTimeConverter = PribeDex.Impact.Design.Api.Converters.DateTimeConverter;
 using System.ComponentModel.DataAnnotations;
 using AutoMapper;
 using System.ComponentModel;

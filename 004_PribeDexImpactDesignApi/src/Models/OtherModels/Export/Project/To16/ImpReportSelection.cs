@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using PribeDex.Impact.Design.Api.Converters;
+using DateTimeConverter = PribeDex.Impact.Design.Api.Converters.DateTimeConverter;
 using PribeDex.Impact.Design.Api.Infrastructure;
 using ProtoBuf;
 

@@ -6,6 +6,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.CEModel.Enum
     /// </summary>
     public enum MaterialTimeType
     {
+        None = 0,
         Manual = 1,
         Base = 2,
         Reinforcement = 3,

@@ -5,6 +5,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.CEModel.Enum
     /// </summary>
     public enum RecessTypes
     {
+        None = 0,
         EndCaps = 1,
         Circle = 2,
         MEP = 3,

@@ -1,0 +1,9 @@
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Marks an element container that can hold prestressing strand patterns (Beam).
+    /// </summary>
+    public interface IPrestressing
+    {
+    }
+}

@@ -1,0 +1,105 @@
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Infrastructure;
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Client-side record of the ImpactApi entity ImpElementIdStatusStd (table IMP_ELEMENT_ID_STATUS_STD).
+    /// ProtoMember tags 1 to 6 follow the column order and are the wire identity of each
+    /// field, so they must not be renumbered or reused.
+    /// </summary>
+    [ProtoContract]
+    public class ImpElementIdStatusStd : Entity, IDtoMapping
+    {
+        private int _ProductionCompanyId;
+        private int _StatusId;
+        private string _Description;
+        private int _StatusType;
+        private int _ColorIndex;
+        private int _Id;
+
+        [ProtoMember(1)]
+        public int ProductionCompanyId
+        {
+            get { return _ProductionCompanyId; }
+            set
+            {
+                if (value == _ProductionCompanyId) return;
+                _ProductionCompanyId = value;
+                OnPropertyChanged("ProductionCompanyId");
+            }
+        }
+
+        [ProtoMember(2)]
+        public int StatusId
+        {
+            get { return _StatusId; }
+            set
+            {
+                if (value == _StatusId) return;
+                _StatusId = value;
+                OnPropertyChanged("StatusId");
+            }
+        }
+
+        [ProtoMember(3)]
+        public string Description
+        {
+            get { return _Description; }
+            set
+            {
+                if (value == _Description) return;
+                _Description = value;
+                OnPropertyChanged("Description");
+            }
+        }
+
+        [ProtoMember(4)]
+        public int StatusType
+        {
+            get { return _StatusType; }
+            set
+            {
+                if (value == _StatusType) return;
+                _StatusType = value;
+                OnPropertyChanged("StatusType");
+            }
+        }
+
+        [ProtoMember(5)]
+        public int ColorIndex
+        {
+            get { return _ColorIndex; }
+            set
+            {
+                if (value == _ColorIndex) return;
+                _ColorIndex = value;
+                OnPropertyChanged("ColorIndex");
+            }
+        }
+
+        [ProtoMember(6)]
+        public int Id
+        {
+            get { return _Id; }
+            set
+            {
+                if (value == _Id) return;
+                _Id = value;
+                OnPropertyChanged("Id");
+            }
+        }
+
+        public ImpElementIdStatusStd()
+        {
+            Description = "";
+        }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            profile.CreateMap<ImpElementIdStatusStd, PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.ImpElementIdStatusStd>(MemberList.None).ReverseMap();
+        }
+    }
+}

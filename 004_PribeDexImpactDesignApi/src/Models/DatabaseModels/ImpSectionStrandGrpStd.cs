@@ -1,0 +1,122 @@
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Infrastructure;
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Client-side record of the ImpactApi entity ImpSectionStrandGrpStd (table IMP_SECTION_STRAND_GRP_STD).
+    /// ProtoMember tags 1 to 7 follow the column order and are the wire identity of each
+    /// field, so they must not be renumbered or reused.
+    /// </summary>
+    [ProtoContract]
+    public class ImpSectionStrandGrpStd : Entity, IDtoMapping
+    {
+        private string _Factory;
+        private string _Project;
+        private string _ElementType;
+        private string _Section;
+        private string _Name;
+        private int _SymbolNbr;
+        private int _Id;
+
+        [ProtoMember(1)]
+        public string Factory
+        {
+            get { return _Factory; }
+            set
+            {
+                if (value == _Factory) return;
+                _Factory = value;
+                OnPropertyChanged("Factory");
+            }
+        }
+
+        [ProtoMember(2)]
+        public string Project
+        {
+            get { return _Project; }
+            set
+            {
+                if (value == _Project) return;
+                _Project = value;
+                OnPropertyChanged("Project");
+            }
+        }
+
+        [ProtoMember(3)]
+        public string ElementType
+        {
+            get { return _ElementType; }
+            set
+            {
+                if (value == _ElementType) return;
+                _ElementType = value;
+                OnPropertyChanged("ElementType");
+            }
+        }
+
+        [ProtoMember(4)]
+        public string Section
+        {
+            get { return _Section; }
+            set
+            {
+                if (value == _Section) return;
+                _Section = value;
+                OnPropertyChanged("Section");
+            }
+        }
+
+        [ProtoMember(5)]
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                if (value == _Name) return;
+                _Name = value;
+                OnPropertyChanged("Name");
+            }
+        }
+
+        [ProtoMember(6)]
+        public int SymbolNbr
+        {
+            get { return _SymbolNbr; }
+            set
+            {
+                if (value == _SymbolNbr) return;
+                _SymbolNbr = value;
+                OnPropertyChanged("SymbolNbr");
+            }
+        }
+
+        [ProtoMember(7)]
+        public int Id
+        {
+            get { return _Id; }
+            set
+            {
+                if (value == _Id) return;
+                _Id = value;
+                OnPropertyChanged("Id");
+            }
+        }
+
+        public ImpSectionStrandGrpStd()
+        {
+            Factory = "";
+            Project = "";
+            ElementType = "";
+            Section = "";
+            Name = "";
+        }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            profile.CreateMap<ImpSectionStrandGrpStd, PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.ImpSectionStrandGrpStd>(MemberList.None).ReverseMap();
+        }
+    }
+}

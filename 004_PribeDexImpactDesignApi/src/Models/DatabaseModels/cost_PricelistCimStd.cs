@@ -1,0 +1,107 @@
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Infrastructure;
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Client-side record of the ImpactApi entity PricelistCimStd (table cost.PRICELIST_CIM_STD).
+    /// ProtoMember tags 1 to 6 follow the column order and are the wire identity of each
+    /// field, so they must not be renumbered or reused.
+    /// </summary>
+    [ProtoContract]
+    public class cost_PricelistCimStd : Entity, IDtoMapping
+    {
+        private string _Factory;
+        private string _Project;
+        private int _PricelistId;
+        private string _Cim;
+        private double? _Cost;
+        private int _Id;
+
+        [ProtoMember(1)]
+        public string Factory
+        {
+            get { return _Factory; }
+            set
+            {
+                if (value == _Factory) return;
+                _Factory = value;
+                OnPropertyChanged("Factory");
+            }
+        }
+
+        [ProtoMember(2)]
+        public string Project
+        {
+            get { return _Project; }
+            set
+            {
+                if (value == _Project) return;
+                _Project = value;
+                OnPropertyChanged("Project");
+            }
+        }
+
+        [ProtoMember(3)]
+        public int PricelistId
+        {
+            get { return _PricelistId; }
+            set
+            {
+                if (value == _PricelistId) return;
+                _PricelistId = value;
+                OnPropertyChanged("PricelistId");
+            }
+        }
+
+        [ProtoMember(4)]
+        public string Cim
+        {
+            get { return _Cim; }
+            set
+            {
+                if (value == _Cim) return;
+                _Cim = value;
+                OnPropertyChanged("Cim");
+            }
+        }
+
+        [ProtoMember(5)]
+        public double? Cost
+        {
+            get { return _Cost; }
+            set
+            {
+                if (value == _Cost) return;
+                _Cost = value;
+                OnPropertyChanged("Cost");
+            }
+        }
+
+        [ProtoMember(6)]
+        public int Id
+        {
+            get { return _Id; }
+            set
+            {
+                if (value == _Id) return;
+                _Id = value;
+                OnPropertyChanged("Id");
+            }
+        }
+
+        public cost_PricelistCimStd()
+        {
+            Factory = "";
+            Project = "";
+            Cim = "";
+        }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            profile.CreateMap<cost_PricelistCimStd, PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.PricelistCimStd>(MemberList.None).ReverseMap();
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Infrastructure;
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Client-side record of the ImpactApi entity PricelistRcStd (table cost.PRICELIST_RC_STD).
+    /// ProtoMember tags 1 to 8 follow the column order and are the wire identity of each
+    /// field, so they must not be renumbered or reused.
+    /// </summary>
+    [ProtoContract]
+    public class cost_PricelistRcStd : Entity, IDtoMapping
+    {
+        private string _Factory;
+        private string _Project;
+        private int _PricelistId;
+        private string _Quality;
+        private int _Diameter;
+        private int _RcType;
+        private double? _Cost;
+        private int _Id;
+
+        [ProtoMember(1)]
+        public string Factory
+        {
+            get { return _Factory; }
+            set
+            {
+                if (value == _Factory) return;
+                _Factory = value;
+                OnPropertyChanged("Factory");
+            }
+        }
+
+        [ProtoMember(2)]
+        public string Project
+        {
+            get { return _Project; }
+            set
+            {
+                if (value == _Project) return;
+                _Project = value;
+                OnPropertyChanged("Project");
+            }
+        }
+
+        [ProtoMember(3)]
+        public int PricelistId
+        {
+            get { return _PricelistId; }
+            set
+            {
+                if (value == _PricelistId) return;
+                _PricelistId = value;
+                OnPropertyChanged("PricelistId");
+            }
+        }
+
+        [ProtoMember(4)]
+        public string Quality
+        {
+            get { return _Quality; }
+            set
+            {
+                if (value == _Quality) return;
+                _Quality = value;
+                OnPropertyChanged("Quality");
+            }
+        }
+
+        [ProtoMember(5)]
+        public int Diameter
+        {
+            get { return _Diameter; }
+            set
+            {
+                if (value == _Diameter) return;
+                _Diameter = value;
+                OnPropertyChanged("Diameter");
+            }
+        }
+
+        [ProtoMember(6)]
+        public int RcType
+        {
+            get { return _RcType; }
+            set
+            {
+                if (value == _RcType) return;
+                _RcType = value;
+                OnPropertyChanged("RcType");
+            }
+        }
+
+        [ProtoMember(7)]
+        public double? Cost
+        {
+            get { return _Cost; }
+            set
+            {
+                if (value == _Cost) return;
+                _Cost = value;
+                OnPropertyChanged("Cost");
+            }
+        }
+
+        [ProtoMember(8)]
+        public int Id
+        {
+            get { return _Id; }
+            set
+            {
+                if (value == _Id) return;
+                _Id = value;
+                OnPropertyChanged("Id");
+            }
+        }
+
+        public cost_PricelistRcStd()
+        {
+            Factory = "";
+            Project = "";
+            Quality = "";
+        }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            profile.CreateMap<cost_PricelistRcStd, PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.PricelistRcStd>(MemberList.None).ReverseMap();
+        }
+    }
+}

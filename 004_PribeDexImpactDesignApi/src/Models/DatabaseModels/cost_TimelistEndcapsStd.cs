@@ -1,0 +1,108 @@
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Infrastructure;
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Client-side record of the ImpactApi entity TimelistEndcapsStd (table cost.TIMELIST_ENDCAPS_STD).
+    /// ProtoMember tags 1 to 6 follow the column order and are the wire identity of each
+    /// field, so they must not be renumbered or reused.
+    /// </summary>
+    [ProtoContract]
+    public class cost_TimelistEndcapsStd : Entity, IDtoMapping
+    {
+        private string _Factory;
+        private string _Project;
+        private string _ElementType;
+        private string _Endcap;
+        private double? _Duration;
+        private int _Id;
+
+        [ProtoMember(1)]
+        public string Factory
+        {
+            get { return _Factory; }
+            set
+            {
+                if (value == _Factory) return;
+                _Factory = value;
+                OnPropertyChanged("Factory");
+            }
+        }
+
+        [ProtoMember(2)]
+        public string Project
+        {
+            get { return _Project; }
+            set
+            {
+                if (value == _Project) return;
+                _Project = value;
+                OnPropertyChanged("Project");
+            }
+        }
+
+        [ProtoMember(3)]
+        public string ElementType
+        {
+            get { return _ElementType; }
+            set
+            {
+                if (value == _ElementType) return;
+                _ElementType = value;
+                OnPropertyChanged("ElementType");
+            }
+        }
+
+        [ProtoMember(4)]
+        public string Endcap
+        {
+            get { return _Endcap; }
+            set
+            {
+                if (value == _Endcap) return;
+                _Endcap = value;
+                OnPropertyChanged("Endcap");
+            }
+        }
+
+        [ProtoMember(5)]
+        public double? Duration
+        {
+            get { return _Duration; }
+            set
+            {
+                if (value == _Duration) return;
+                _Duration = value;
+                OnPropertyChanged("Duration");
+            }
+        }
+
+        [ProtoMember(6)]
+        public int Id
+        {
+            get { return _Id; }
+            set
+            {
+                if (value == _Id) return;
+                _Id = value;
+                OnPropertyChanged("Id");
+            }
+        }
+
+        public cost_TimelistEndcapsStd()
+        {
+            Factory = "";
+            Project = "";
+            ElementType = "";
+            Endcap = "";
+        }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            profile.CreateMap<cost_TimelistEndcapsStd, PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.TimelistEndcapsStd>(MemberList.None).ReverseMap();
+        }
+    }
+}

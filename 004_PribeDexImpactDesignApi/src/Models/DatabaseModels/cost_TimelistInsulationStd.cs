@@ -1,0 +1,120 @@
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.ImpactApi.DTO;
+using PribeDex.Impact.Design.Api.Infrastructure;
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
+{
+    /// <summary>
+    /// Client-side record of the ImpactApi entity TimelistInsulationStd (table cost.TIMELIST_INSULATION_STD).
+    /// ProtoMember tags 1 to 7 follow the column order and are the wire identity of each
+    /// field, so they must not be renumbered or reused.
+    /// </summary>
+    [ProtoContract]
+    public class cost_TimelistInsulationStd : Entity, IDtoMapping
+    {
+        private string _Factory;
+        private string _Project;
+        private string _Material;
+        private int _Thickness;
+        private int _ParameterType;
+        private double? _Duration;
+        private int _Id;
+
+        [ProtoMember(1)]
+        public string Factory
+        {
+            get { return _Factory; }
+            set
+            {
+                if (value == _Factory) return;
+                _Factory = value;
+                OnPropertyChanged("Factory");
+            }
+        }
+
+        [ProtoMember(2)]
+        public string Project
+        {
+            get { return _Project; }
+            set
+            {
+                if (value == _Project) return;
+                _Project = value;
+                OnPropertyChanged("Project");
+            }
+        }
+
+        [ProtoMember(3)]
+        public string Material
+        {
+            get { return _Material; }
+            set
+            {
+                if (value == _Material) return;
+                _Material = value;
+                OnPropertyChanged("Material");
+            }
+        }
+
+        [ProtoMember(4)]
+        public int Thickness
+        {
+            get { return _Thickness; }
+            set
+            {
+                if (value == _Thickness) return;
+                _Thickness = value;
+                OnPropertyChanged("Thickness");
+            }
+        }
+
+        [ProtoMember(5)]
+        public int ParameterType
+        {
+            get { return _ParameterType; }
+            set
+            {
+                if (value == _ParameterType) return;
+                _ParameterType = value;
+                OnPropertyChanged("ParameterType");
+            }
+        }
+
+        [ProtoMember(6)]
+        public double? Duration
+        {
+            get { return _Duration; }
+            set
+            {
+                if (value == _Duration) return;
+                _Duration = value;
+                OnPropertyChanged("Duration");
+            }
+        }
+
+        [ProtoMember(7)]
+        public int Id
+        {
+            get { return _Id; }
+            set
+            {
+                if (value == _Id) return;
+                _Id = value;
+                OnPropertyChanged("Id");
+            }
+        }
+
+        public cost_TimelistInsulationStd()
+        {
+            Factory = "";
+            Project = "";
+            Material = "";
+        }
+
+        public void AddMapping(IProfileExpression profile)
+        {
+            profile.CreateMap<cost_TimelistInsulationStd, PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.TimelistInsulationStd>(MemberList.None).ReverseMap();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.OtherModels.Environmental.Dtos
+{
+    [ProtoContract]
+    public class EnvironmentalArticleSelectorDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.OtherModels.Import.ElementMark
+{
+    [ProtoContract]
+    public class ImportElementMarkResult
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData
+{
+    [ProtoContract]
+    public class BeamGeometry : SectionGeometry
+    {
+        public BeamGeometry()
+        {
+        }
+
+        public BeamGeometry(ElementGeometry baseGeometry) : base(baseGeometry)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.OtherModels.Precast
+{
+    [ProtoContract]
+    public class ElementCopyKey
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.CEModel
+{
+    [ProtoContract]
+    public class ElementLog
+    {
+    }
+}

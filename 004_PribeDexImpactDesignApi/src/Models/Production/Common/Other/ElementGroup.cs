@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
+{
+    [ProtoContract]
+    public class ElementGroup
+    {
+    }
+}

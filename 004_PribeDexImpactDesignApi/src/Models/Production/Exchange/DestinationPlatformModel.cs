@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace PribeDex.Impact.Design.Api.Models.Production.Exchange
+{
+    [ProtoContract]
+    public class DestinationPlatformModel
+    {
+    }
+}

@@ -1,0 +1,83 @@
+using System.Globalization;
+using AutoMapper;
+using PribeDex.Impact.Common.Standard.Enums;
+using PribeDex.Impact.Design.Api.DTO;
+using PribeDex.Impact.Design.Api.Models.DatabaseModels;
+using PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModels;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Graphics;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
+using PribeDex.Impact.Design.Api.Models.Production.Planning;
+using PribeDex.Impact.Design.Api.Models.UnitSystem;
+using ProtoBuf;
+using Xunit;
+
+namespace ImpactGo.Tests;
+
+public class DesignApiTests
+{
+    [Fact]
+    public void Units_FormatAndParseMetricAndImperialLengths()
+    {
+        var metric = new Metric.Length(MetricUnits.Length.Meter, 2);
+        var imperial = new Imperial.Length(UnitType.Architectural, ImperialUnits.Length.Inches, 4);
+
+        var metricText = metric.Convert(1230.0, CultureInfo.InvariantCulture, true, true);
+        var imperialText = imperial.Convert(457.2, CultureInfo.InvariantCulture, true, true);
+
+        Assert.Equal("1.23 m", metricText);
+        Assert.Equal("1'-6\"", imperialText);
+        Assert.Equal(1230.0, metric.ConvertBack(metricText, CultureInfo.InvariantCulture), 6);
+        Assert.Equal(457.2, imperial.ConvertBack(imperialText, CultureInfo.InvariantCulture), 6);
+    }
+
+    [Fact]
+    public void StatusEngine_ReturnsTheStatusAllowedForTheStackTransportCastCell()
+    {
+        var settings = new List<ElementStatusSetting>
+        {
+            new() { StatusId = 21, StatusType = (int)ElementStatusTypes.PlannedAndApproved },
+            new() { StatusId = 22, StatusType = (int)ElementStatusTypes.ProducedAndApproved },
+        };
+        var info = new ElementStatusInfo
+        {
+            Stack = StackStatus.NoStack, Transport = ElementStatusManager.GetDefaultTransportStatus(true),
+            Cast = CastStatus.PlannedAndApproved, HasProductionPlanning = true, HasDeliveryPlanning = true, PlannedAndApproved = true,
+        };
+
+        var result = ElementStatusManager.GetElementStatus(info, settings);
+
+        Assert.Equal((true, 21), (result.IsValid, result.ElementStatus));
+        Assert.Equal(TransportStatus.NoDelivery, ElementStatusManager.GetDefaultTransportStatus(false));
+        Assert.Equal(StorageStatus.Stored, ElementStatusManager.GetStorageStatus("A1", CastStatus.ProductionStarted));
+    }
+
+    [Fact]
+    public void Clusters_JoinOverlappingOutlinesOnly()
+    {
+        var helper = new ClusterHelper();
+        PlanningElement Slab(int id, double x, double y) => new(true) { Id = id, Project = "P", Type = "Slab", Length = 100, Width = 50, BedX = x, BedY = y };
+
+        helper.CreateClusters(new GenericPolygonList(new[] { Slab(1, 0, 0), Slab(2, 80, 10), Slab(3, 500, 0) }));
+
+        Assert.Equal(new[] { 2, 1 }, helper.ElementClusters.Select(c => c.GenericPolygons.Count));
+    }
+
+    [Fact]
+    public void GeneratedEntity_RoundTripsThroughProtobufAndTheCollectedDtoMaps()
+    {
+        var entity = new ImpControlParameter { Id = 5, ControlId = 9, Name = "Length", DesignValue = 12.5, CreatedDate = new DateTime(2026, 3, 4, 5, 6, 7, DateTimeKind.Utc) };
+        var stream = new MemoryStream();
+        Serializer.Serialize(stream, entity);
+        stream.Position = 0;
+        var copy = Serializer.Deserialize<ImpControlParameter>(stream);
+        var mapper = new MapperConfiguration(cfg => cfg.AddProfile<DtoMappingProfile>()).CreateMapper();
+
+        var dto = mapper.Map<ImpControlParameterDto>(copy);
+        var back = mapper.Map<ImpControlParameter>(dto);
+
+        Assert.Equal((5, 9, "Length", 12.5), (copy.Id, copy.ControlId, copy.Name, copy.DesignValue));
+        Assert.Equal(entity.CreatedDate.Value.ToUniversalTime(), copy.CreatedDate.Value.ToUniversalTime());
+        Assert.Equal((5, "Length", 12.5), (dto.Id, dto.Name, dto.DesignValue));
+        Assert.Equal((9, 12.5), (back.ControlId, back.DesignValue));
+    }
+}
