@@ -3,9 +3,9 @@ namespace PribeDex.Impact.RestAPI.Remotes
 	using Common.Standard.Client;
     using System.Threading.Tasks;
     using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-    using Design.Api.Models.OtherModels;
     using Design.Api.Models.ViewModels;
     using System.Collections.Generic;
+    using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
     /// <summary>
     /// Client for casting plans; unlike the other remotes it uses the async provider calls and

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PribeDex.Impact.Common.Interfaces;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 
 namespace PribeDex.Impact.RestAPI.Remotes

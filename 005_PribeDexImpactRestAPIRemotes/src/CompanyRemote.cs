@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Common.Standard.Helpers;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

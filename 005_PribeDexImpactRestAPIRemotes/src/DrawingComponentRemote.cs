@@ -4,10 +4,10 @@ namespace PribeDex.Impact.RestAPI.Remotes
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using PribeDex.Impact.Common.Standard.Client;
-    using PribeDex.Impact.Design.Api.Extensions;
     using PribeDex.Impact.Design.Api.Models.OtherModels.DrawingComponentData;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Drawing;
     using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
+    using PribeDex.Impact.Common.Standard.Extensions.GenericEnumerableExtension;
 
     /// <summary>
     /// Uses two providers: the async export goes through the V2 provider, and every other call uses

@@ -1,13 +1,10 @@
-using PribeDex.Impact.Api.Client;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api;
 using PribeDex.Impact.Design.Api.DataTypes;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.BatchGenerateData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.DrawingComponentData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.DrawingTemplate;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using System;
 using PribeDex.Impact.Common.Standard.Enums;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using PribeDex.Impact.Api.Client;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using System;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Common.Standard.Extensions.GenericEnumerableExtension;
-using PribeDex.Impact.Design.Api;
 using PribeDex.Impact.Design.Api.Annotations;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ElementIdComponent;

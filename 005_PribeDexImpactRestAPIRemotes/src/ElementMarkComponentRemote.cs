@@ -4,13 +4,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Design.Api;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ElementMarkComponent;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.ElementMark;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Import.ElementMark;
 using PribeDex.Impact.Design.Api.Models.Types;
+using PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

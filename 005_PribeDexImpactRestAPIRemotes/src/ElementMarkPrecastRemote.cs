@@ -4,8 +4,6 @@ using PribeDex.Impact.Design.Api.Models;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
-using PribeDex.Impact.Design.Api.Remotes;
-using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
 using PribeDex.Impact.Common.Standard.Client;
 
 namespace PribeDex.Impact.RestAPI.Remotes

@@ -1,10 +1,10 @@
-using PribeDex.Impact.Api.Client.Query;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -6,13 +6,13 @@ using System.Threading.Tasks;
 using PribeDex.Impact.Api.Client;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.ByggelementToErpbos;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.erpbos;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.JsonToSysco;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.OBLATECToErpbos;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Unitechnik;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,12 +1,10 @@
-using PribeDex.Impact.Design.Api.Interfaces;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Environmental.Dtos;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using PribeDex.Impact.Common.Standard.Remotes;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api.Models.OtherModels.Environmental;
+using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData;
 
 
 namespace PribeDex.Impact.RestAPI.Remotes

@@ -5,15 +5,11 @@ using System.Threading.Tasks;
 
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Common.Standard.Client.Helpers;
-using PribeDex.Impact.Common.Standard.Remotes;
-using PribeDex.Impact.Design.Api.Interfaces;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels.ApiResult;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.ExportLinked;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 
-using PribeDex.LinearMath;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.Models.FileCloud.FileStorageTypes;
-using PribeDex.Impact.Design.Api.Models.OtherModels.FileCloud;
 using Attachment = PribeDex.Impact.Design.Api.Models.FileCloud.FileStorageTypes.Attachment;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Common.Standard.Client.Helpers;

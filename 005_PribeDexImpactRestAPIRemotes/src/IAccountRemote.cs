@@ -1,6 +1,4 @@
-using PribeDex.Impact.Api.Client.Security;
 using PribeDex.Impact.Design.Api.Models.Security;
-using PribeDex.Impact.Design.Api.Models.Settings;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

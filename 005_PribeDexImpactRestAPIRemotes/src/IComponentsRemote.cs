@@ -6,6 +6,7 @@ using PribeDex.Impact.Design.Api.Models.OtherModels.ComponentSearch;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using ComponentType = PribeDex.Impact.Design.Api.Models.OtherModels.ComponentSearch.ComponentType;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -3,16 +3,13 @@ namespace PribeDex.Impact.RestAPI.Remotes
     using PribeDex.Impact.Design.Api.Models.DatabaseModels;
     using PribeDex.Impact.Design.Api.Models.OtherModels;
     using PribeDex.Impact.Design.Api.Models.OtherModels.BatchGenerateData;
-    using PribeDex.Impact.Design.Api.Models.OtherModels.Drawing;
     using PribeDex.Impact.Design.Api.Models.OtherModels.DrawingComponentData;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Export.DrawingTemplate;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
-    using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using PribeDex.Impact.Common.Standard.Enums;
-    using PribeDex.Impact.Design.Api.DataTypes;
 
     /// <summary>
     /// Client contract for drawing operations. Most calls are scoped by factory and project

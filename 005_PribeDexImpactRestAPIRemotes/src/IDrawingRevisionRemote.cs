@@ -1,7 +1,6 @@
 namespace PribeDex.Impact.RestAPI.Remotes
 {
     using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-    using PribeDex.Impact.Design.Api.Models.OtherModels;
     using System.Threading.Tasks;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace PribeDex.Impact.RestAPI.Remotes
 {
     using PribeDex.Impact.Common.Standard.Enums;
     using PribeDex.Impact.Design.Api.Annotations;
-    using PribeDex.Impact.Design.Api.DataTypes;
     using PribeDex.Impact.Design.Api.Models.DatabaseModels;
     using PribeDex.Impact.Design.Api.Models.OtherModels.ElementIdComponent;
     using PribeDex.Impact.Design.Api.Models.Production.Planning;

@@ -2,13 +2,13 @@ namespace PribeDex.Impact.RestAPI.Remotes
 {
     using PribeDex.Impact.Common.Standard.Enums;
     using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-    using PribeDex.Impact.Design.Api.Models.OtherModels;
     using PribeDex.Impact.Design.Api.Models.OtherModels.ElementMarkComponent;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Export.ElementMark;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Import.ElementMark;
     using PribeDex.Impact.Design.Api.Models.Types;
     using System.Collections.Generic;
     using System.Threading.Tasks;
+    using PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity;
 
     /// <summary>
     /// Operations on element marks, which are identified by string within a factory and project.

@@ -5,7 +5,6 @@ namespace PribeDex.Impact.RestAPI.Remotes
     using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
     using System;
     using System.Collections.Generic;
-    using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
 
     /// <summary>
     /// Precast element persistence. Each element kind has its own Save and Select pair.

@@ -1,8 +1,8 @@
 namespace PribeDex.Impact.RestAPI.Remotes
 {
-    using PribeDex.Impact.Design.Api.Models.OtherModels;
     using PribeDex.Impact.Design.Api.Models.ViewModels;
     using System.Threading.Tasks;
+    using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
     /// <summary>
     /// Element mark import endpoints.

@@ -1,8 +1,9 @@
 namespace PribeDex.Impact.RestAPI.Remotes
 {
-    using PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities;
     using PribeDex.Impact.Design.Api.Models.DatabaseModels;
     using System.Collections.Generic;
+    using ImpElementIdMaterialPart = PribeDex.Impact.Design.Api.Models.DatabaseModels.ImpElementIdMaterialPart;
+    using ImpElementIdMaterialPartReference = PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.ImpElementIdMaterialPartReference;
 
     /// <summary>
     /// Material parts tied to element instances.

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Environmental;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Environmental.Dtos;
+using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Services.Helpers.HelperClasses;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,7 +1,7 @@
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

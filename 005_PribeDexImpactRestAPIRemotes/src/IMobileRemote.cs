@@ -12,7 +12,9 @@ using ElementExtendedSendObject = PribeDex.Impact.Design.Api.Models.Mobile.SendO
 using ElementSendObject = PribeDex.Impact.Design.Api.Models.Mobile.SendObjects.ElementSendObject;
 using MobileErectionData = PribeDex.Impact.Design.Api.Models.Mobile.MobileErectionData;
 using PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels.Export.PublishSetting;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using ProductionDivisionInput = PribeDex.Impact.Design.Api.Models.Mobile.SendObjects.ProductionDivisionInput;
+using ProductionDivisionResult = PribeDex.Impact.Design.Api.Models.Mobile.ReceiveObjects.ProductionDivisionResult;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

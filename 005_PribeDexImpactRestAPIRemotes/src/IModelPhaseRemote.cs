@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Phases;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Enums;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,4 +1,3 @@
-using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 
 namespace PribeDex.Impact.RestAPI.Remotes

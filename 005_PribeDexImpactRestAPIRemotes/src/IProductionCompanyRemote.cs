@@ -1,4 +1,3 @@
-using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData;
 using PribeDex.Impact.Design.Api.Models.UnitSystem;

@@ -2,7 +2,6 @@ using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Project;
-using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectSummary;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
@@ -14,6 +13,8 @@ using System.Threading.Tasks;
 using Import21 = PribeDex.Impact.Design.Api.Models.OtherModels.Import.Project;
 using Export21 = PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project;
 using Properties21 = PribeDex.Impact.Design.Api.Models.OtherModels.Properties.ProjectPropertiesTypes;
+using PribeDex.Impact.Design.Api.Models.CustomerSpecific.Evvera;
+using Project = PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData.Project;
 namespace PribeDex.Impact.RestAPI.Remotes
 {
     public interface IProjectRemote

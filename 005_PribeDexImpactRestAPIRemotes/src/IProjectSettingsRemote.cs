@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api.Controllers;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
 
 namespace PribeDex.Impact.RestAPI.Remotes

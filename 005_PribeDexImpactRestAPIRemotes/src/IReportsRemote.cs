@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using PribeDex.Impact.Common.Standard;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
+using PribeDex.Impact.Design.Api.Models.Production.Report;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,6 +1,8 @@
 using System.Net.Http;
 using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using Version = PribeDex.Impact.Design.Api.Models.OtherModels.Version;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

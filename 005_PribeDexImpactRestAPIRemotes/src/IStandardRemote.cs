@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

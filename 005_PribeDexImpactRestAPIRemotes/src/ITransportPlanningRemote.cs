@@ -3,8 +3,8 @@ using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.ExtensionMethods;
 using PribeDex.Impact.Design.Api.Helpers;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

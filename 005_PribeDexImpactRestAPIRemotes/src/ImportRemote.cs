@@ -1,8 +1,6 @@
 using Autofac;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Import.Pcs;
-using PribeDex.Impact.Common.Standard.Exceptions;
-using PribeDex.Impact.Common.Models;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using Autofac;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
-using PribeDex.Impact.Common.Standard.Exceptions;
-using PribeDex.Impact.Common.Models;
 using System;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.Types;
@@ -11,6 +9,8 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
+using PribeDex.Impact.Common.Standard.ImpactApi.Services.Helpers.HelperClasses;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

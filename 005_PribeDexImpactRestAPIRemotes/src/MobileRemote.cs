@@ -12,6 +12,9 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using Version = PribeDex.Impact.Design.Api.Models.OtherModels.Version;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using ProductionDivisionInput = PribeDex.Impact.Design.Api.Models.Mobile.SendObjects.ProductionDivisionInput;
+using ProductionDivisionResult = PribeDex.Impact.Design.Api.Models.Mobile.ReceiveObjects.ProductionDivisionResult;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,10 +1,11 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.BuildingsAndFloors;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

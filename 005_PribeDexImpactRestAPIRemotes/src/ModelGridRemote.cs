@@ -1,9 +1,10 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 using static PribeDex.Impact.RestAPI.Remotes.Client;
 
 namespace PribeDex.Impact.RestAPI.Remotes

@@ -5,8 +5,9 @@ using PribeDex.Impact.Design.Api.Models.OtherModels.Phases;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Enums;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 using static PribeDex.Impact.RestAPI.Remotes.Client;
 
 namespace PribeDex.Impact.RestAPI.Remotes

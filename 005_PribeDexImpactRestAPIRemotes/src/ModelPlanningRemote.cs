@@ -1,6 +1,5 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Export.Planning;
 using PribeDex.Impact.Design.Api.Models.ViewModels;
 using System;
@@ -8,6 +7,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client.Helpers;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
+using PribeDex.Impact.Design.Api.ExtensionMethods;
 using static PribeDex.Impact.RestAPI.Remotes.Client;
 
 namespace PribeDex.Impact.RestAPI.Remotes

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PribeDex.Impact.Api.Client.Services;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;

@@ -7,7 +7,6 @@ namespace PribeDex.Impact.RestAPI.Remotes
     using PribeDex.Impact.Design.Api.Models.OtherModels.Import.Project;
     using PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Project;
-    using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectBrowserData;
     using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData;
     using PribeDex.Impact.Design.Api.Models.OtherModels.ProjectSummary;
     using PribeDex.Impact.Design.Api.Models.OtherModels.Properties;
@@ -17,6 +16,8 @@ namespace PribeDex.Impact.RestAPI.Remotes
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
+    using PribeDex.Impact.Design.Api.Models.CustomerSpecific.Evvera;
+    using Project = PribeDex.Impact.Design.Api.Models.OtherModels.ProjectLoaderData.Project;
 
     /// <summary>
     /// Remote controller for projects.

@@ -1,17 +1,8 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Linq;
-using PribeDex.Impact.Api.Client;
-using PribeDex.Impact.Api.Client.Interfaces;
-using PribeDex.Impact.Api.Client.Interfaces.Requests;
-using PribeDex.Impact.Api.Client.Requests;
-using PribeDex.Impact.Api.Client.Requests.Clients;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Properties;
-using PribeDex.Impact.Design.Api.Models.OtherModels.Report;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,6 +1,7 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.OtherModels.Precast;
 using System.Collections.Generic;
+using PribeDex.Impact.Design.Api.Models.Production.Report;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -3,6 +3,7 @@ using PribeDex.Impact.Design.Api.Models.OtherModels;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,5 +1,4 @@
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

@@ -1,16 +1,9 @@
 using System;
 using System.Linq;
-using PribeDex.Impact.Api.Client.Interfaces;
-using PribeDex.Impact.Api.Client.Interfaces.Requests;
-using PribeDex.Impact.Api.Client.Requests;
-using PribeDex.Impact.Api.Client.Requests.Clients;
 using PribeDex.Impact.Common.Standard;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
-using PribeDex.Impact.Design.Api.Models.OtherModels.Gateway;
-using PribeDex.Impact.Design.Api.Models.OtherModels.Gateway.Section;
-using PribeDex.Impact.Design.Api.Models.Settings;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI.Remotes
 {

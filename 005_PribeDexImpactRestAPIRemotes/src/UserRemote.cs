@@ -154,7 +154,7 @@ namespace PribeDex.Impact.RestAPI.Remotes {
             return true;
         }
 
-        public void UpdateCurrentProject(ProjectLoaderData.CurrentProject currentProject) {
+        public void UpdateCurrentProject(Design.Api.Models.OtherModels.ProjectLoaderData.CurrentProject currentProject) {
             var path = string.Join("/", "Api", "User", "UpdateCurrentProject");
             communicationProvider.Put(path, currentProject);
         }

@@ -1,3 +1,4 @@
+using PribeDex.Impact.Design.Api.Models.Api;
 using ProtoBuf;
 
 namespace PribeDex.Impact.Design.Api.ExtensionMethods
@@ -8,5 +9,7 @@ namespace PribeDex.Impact.Design.Api.ExtensionMethods
     [ProtoContract]
     public class ResultStatus
     {
+        [ProtoMember(1)]
+        public ApiResponseCodeEnum Code { get; set; }
     }
 }

@@ -1,6 +1,5 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.Production.Common.CEModel;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Clamp;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;

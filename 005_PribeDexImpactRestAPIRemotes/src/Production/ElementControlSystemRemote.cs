@@ -2,6 +2,7 @@ using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.OtherModels;
 using PribeDex.Impact.Design.Api.Models.Production.Common.CEModel;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Container;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
-using PribeDex.Impact.Design.Api.Models.Production.Common.PEModel;
-using PribeDex.Impact.Design.Api.Models.Production.Common.PlanStructures;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -3,6 +3,7 @@ using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.Production.Common.CEModel;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using System.Collections.Generic;
+using Insulation = PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities.Insulation;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -1,5 +1,6 @@
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
 using System.Collections.Generic;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -1,6 +1,7 @@
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

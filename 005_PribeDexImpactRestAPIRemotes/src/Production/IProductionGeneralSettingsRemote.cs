@@ -4,6 +4,7 @@ using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
 using PribeDex.Impact.Design.Api.Models.Production.Planning.RM;
+using ProductionDivisionTime = PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionDivisionTime;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -1,6 +1,5 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.Mobile;
-using PribeDex.Impact.Design.Api.Models.Production.Common.CEModel;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;

@@ -1,6 +1,5 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Convert;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;

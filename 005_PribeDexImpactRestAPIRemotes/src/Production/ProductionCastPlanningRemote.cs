@@ -13,10 +13,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Design.Api.Models.Production;
 using PribeDex.Impact.Design.Api.Models.Mobile;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Other.CrossSelling;
-using PribeDex.Impact.Design.Api.Remotes;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PribeDex.Impact.Design.Api.Models.Design.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Common.Standard.Client;
 using System.Threading.Tasks;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Issues;
-using PribeDex.Impact.Design.Api.Models.Design.Common.Design;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 
-using PribeDex.Impact.Design.Api.Models.Production.Common;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Details;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

@@ -6,6 +6,7 @@ using PribeDex.Impact.Design.Api.Models.Production.Tender;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using ProductionDivisionTime = PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionDivisionTime;
 
 namespace PribeDex.Impact.RestAPI.Remotes.Production
 {

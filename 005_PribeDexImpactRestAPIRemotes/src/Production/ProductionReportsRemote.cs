@@ -1,6 +1,3 @@
-using PribeDex.Impact.Api.Client;
-using PribeDex.Impact.Api.Client.Enums;
-using PribeDex.Impact.Api.Client.Interfaces;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;

@@ -5,10 +5,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.OtherModels.ElementIdComponent;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
 using PribeDex.Impact.Design.Api.Models.Production.Planning.RM;
+using ElementIdCommonData = PribeDex.Impact.Design.Api.Models.Production.Common.Data.ElementIdCommonData;
+using ElementIdData = PribeDex.Impact.Design.Api.Models.Production.Common.Data.ElementIdData;
 
 #endregion
 

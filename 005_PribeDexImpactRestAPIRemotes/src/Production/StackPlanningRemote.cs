@@ -4,7 +4,6 @@ using PribeDex.Impact.Design.Api.Models.OtherModels.ModelBuilderData;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
-using PribeDex.Impact.RestAPI.Interfaces.Production;
 using PribeDex.LinearMath;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModels;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
-using PribeDex.Impact.Design.Api.Remotes.Production;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -2,7 +2,6 @@ using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Pallet;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
 using PribeDex.Impact.Design.Api.Models.Production.Planning.Synchronizer;
-using PribeDex.Impact.Design.Api.Remotes.Production;
 using System;
 using System.Collections.Generic;
 using PribeDex.Impact.Common.Standard.Client;

@@ -108,6 +108,7 @@ namespace PribeDex.Impact.RestAPI
         {
             var remotes = new BaseRemote(communicationProvider)
             {
+                AccountRemote = new Remotes.AccountRemote(communicationProvider),
                 ActorAddressRemote = new Remotes.Production.ActorAddressRemote(communicationProvider),
                 BatchProcessRemote = new Remotes.BatchProcessRemote(communicationProvider),
                 CalendarRemote = new Remotes.CalendarRemote(communicationProvider),
@@ -180,5 +181,31 @@ namespace PribeDex.Impact.RestAPI
             };
             return remotes;
         }
+    }
+
+    /// <summary>
+    /// Produces a configured IClient, either with defaults or with an explicit url and optional
+    /// credentials.
+    /// </summary>
+    public interface IClientFactory
+    {
+        IClient GetClient();
+        IClient GetClient(string url, string accessToken = null, string impactIdentity = null);
+    }
+
+    /// <summary>
+    /// An IClient is IDisposable, so the code that obtains one from the factory should dispose of
+    /// it.
+    /// </summary>
+    public interface IClient : IDisposable
+    {
+        IRemotes Remotes { get; }
+        Api.Client.RestApi.IRestApi RestApi { get; }
+        Api.Client.WebApi.IWebApi WebApi { get; }
+    }
+    
+    public enum ControllerName{
+        Company,
+        Factory
     }
 }

@@ -9,7 +9,7 @@ namespace PribeDex.Impact.RestAPI
     /// Contract for panel export. The two ExportBSONAsync overloads are told apart only by request
     /// type.
     /// </summary>
-    public interface IExportRemote
+    public interface IPanelExportRemote
     {
         ICommunicationProvider communicationProvider { get; set; }
         Task<List<ExportPackage>> ExportBSONAsync(AllPanelsRequest allPanelsRequest);

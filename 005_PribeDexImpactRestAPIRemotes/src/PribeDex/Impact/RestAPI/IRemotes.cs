@@ -1,7 +1,6 @@
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.RestAPI.Remotes;
 using PribeDex.Impact.RestAPI.Remotes.Production;
-using PribeDex.Impact.Design.Api;
 
 namespace PribeDex.Impact.RestAPI { 
     /// <summary>

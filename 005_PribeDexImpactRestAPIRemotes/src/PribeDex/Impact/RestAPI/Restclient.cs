@@ -4,7 +4,7 @@ using System.Linq;
 using PribeDex.Impact.Api.Client.RestApi;
 using PribeDex.Impact.Api.Client.WebApi;
 using PribeDex.Impact.Common.Standard.Client;
-using PribeDex.Impact.Design.Api.Models.OtherModels;
+using PribeDex.Impact.Common.Standard.ImpactApi.Mobile;
 
 namespace PribeDex.Impact.RestAPI
 {

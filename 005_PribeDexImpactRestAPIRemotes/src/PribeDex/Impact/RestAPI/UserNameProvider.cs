@@ -1,4 +1,3 @@
-using PribeDex.Impact.Common.Standard.Client.Helpers;
 using PribeDex.Impact.Common.Standard.Helpers;
 using System.IO;
 using System.IO.Pipes;

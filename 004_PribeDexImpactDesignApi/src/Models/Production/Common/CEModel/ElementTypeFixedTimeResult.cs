@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Clamp;
 using ProtoBuf;
 
 namespace PribeDex.Impact.Design.Api.Models.Production.Common.CEModel
@@ -8,5 +10,10 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.CEModel
     [ProtoContract]
     public class ElementTypeFixedTimeResult
     {
+        /// <summary>
+        /// Values per setting name and element type.
+        /// </summary>
+        [ProtoMember(1)]
+        public Dictionary<string, Dictionary<string, ElementTypeFixedTimeValue>> SettingValues { get; set; }
     }
 }
