@@ -1,5 +1,4 @@
 using ImpactGo.Core.Common.Enums;
-using ImpactGo.Core.Common.Extensions;
 using Microsoft.Maui.Storage;
 using System.Collections.Concurrent;
 
@@ -10,7 +9,7 @@ namespace ImpactGo.Core.Common.Interfaces
     /// </summary>
     public interface IOpenPdfQueryFilterStorage
     {
-        int PdfViewerPreference { get; set; }
+        PdfViewerPreferenceTypes PdfViewerPreference { get; set; }
         void Save();
         void Load();
     }

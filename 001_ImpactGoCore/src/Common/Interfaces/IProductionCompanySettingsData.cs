@@ -1,14 +1,13 @@
 using PribeDex.Impact.Design.Api.Models.UnitSystem;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.RestAPI;
-using PribeDex.Impact.Common.Exceptions;
 
 namespace ImpactGo.Core.Common.Interfaces;
 
 /// <summary>
 /// Exposes company-wide settings and production settings as separate read-only objects.
 /// </summary>
-public interface IProductionCompanySettingsData
+public interface IProductionCompanySettingsData : IFetchData, IErrorMessage
 {
     CompanySettings CompanySettings { get; }
     ProductionCompanySettings ProductionCompanySettings { get; }

@@ -6,7 +6,7 @@ namespace ImpactGo.Core.Common.Interfaces
     /// Factory lookups kept as names, as integer identifiers, and as an identifier-to-name
     /// dictionary.
     /// </summary>
-    public interface IProductionFactoriesData
+    public interface IProductionFactoriesData : IFetchData, IErrorMessage
     {
         List<string> FactoryList { get; }
         List<int> FactoryListAsInt { get; }

@@ -7,7 +7,7 @@ namespace ImpactGo.Core.Common.Interfaces;
 /// <summary>
 /// Project lookups limited to the factories set through SetFactories.
 /// </summary>
-public interface IProjectsData
+public interface IProjectsData : IFetchData, IErrorMessage
 {
     HashSet<string> AllStandards { get; }
     List<int> FactoryIds { get; }

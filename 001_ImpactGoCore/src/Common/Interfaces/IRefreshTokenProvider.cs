@@ -1,5 +1,4 @@
 using Microsoft.Maui.Storage;
-using ImpactGo.Core.Common.Extensions;
 
 namespace ImpactGo.Core.Common.Interfaces
 {

@@ -1,10 +1,6 @@
-using ImpactGo.Core.Common.Extensions;
 using ImpactGo.Core.NavigationServices.Interfaces;
 using Microsoft.Extensions.DependencyInjection;
-using PribeDex.Impact.Common.Exceptions;
-using PribeDex.Impact.Design.Api.Clients;
 using PribeDex.Impact.Design.Api.Models.UnitSystem;
-using PribeDex.Impact.Design.Api.Models.Users;
 using PribeDex.Impact.RestAPI;
 
 namespace ImpactGo.Core.Common.Interfaces

@@ -1,5 +1,4 @@
 using ImpactGo.Core.Common.Enums;
-using PribeDex.Impact.Common.Definitions;
 using System.Collections.Generic;
 
 namespace ImpactGo.Core.Common.Interfaces
@@ -7,7 +6,7 @@ namespace ImpactGo.Core.Common.Interfaces
     /// <summary>
     /// Status definitions keyed by integer status code.
     /// </summary>
-    public interface IStatusDefinitionsData
+    public interface IStatusDefinitionsData : IFetchData
     {
         Dictionary<int, IImpactStatus > StatusDefinitions { get; }
         IImpactStatus GetStatusByStatusType(ImpactStatusTypes statusType);

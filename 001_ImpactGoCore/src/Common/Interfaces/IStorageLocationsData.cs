@@ -5,7 +5,7 @@ namespace ImpactGo.Core.Common.Interfaces
     /// <summary>
     /// Storage locations grouped by factory identifier.
     /// </summary>
-    public interface IStorageLocationsData
+    public interface IStorageLocationsData : IFetchData
     {
         IStorageLocation GetStorageLocation(int factoryId, int stockId);
         /// <summary>

@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
 using System.ComponentModel;
-using PribeDex.Impact.Common.Exceptions;
 using IdentityModel.OidcClient;
-using ImpactGo.Core.Common.Extensions;
 
 namespace ImpactGo.Core.Common.Interfaces
 {

@@ -5,7 +5,7 @@ namespace ImpactGo.Core.Common.Internals;
 /// <summary>
 /// App version is 17.1 with revision 0; the server API must be at least major version 17 to match.
 /// </summary>
-internal class AppInfo : IAppInfo
+internal class AppInfo : Interfaces.IAppInfo
 {
     public string BuildNumber { get; } = "5555";
 

@@ -2,7 +2,6 @@ using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Enums;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.ViewModels;
-using ImpactGo.Core.Mobile.Internals;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.MinIoC;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;

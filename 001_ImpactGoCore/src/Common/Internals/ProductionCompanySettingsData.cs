@@ -8,8 +8,6 @@ using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Types;
 using PribeDex.Impact.Design.Api.Models.UnitSystem;
 using PribeDex.Impact.RestAPI;
-using PribeDex.Impact.RestAPI.Constants;
-using PribeDex.Impact.RestAPI.Enums;
 
 namespace ImpactGo.Core.Common.Internals;
 internal class ProductionCompanySettingsData : SettingsDataProvider, IProductionCompanySettingsData

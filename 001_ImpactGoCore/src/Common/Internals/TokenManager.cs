@@ -49,7 +49,7 @@ internal class TokenManager : ITokenManager, INotifyPropertyChanged
         {
             // The stored expiry is moved earlier than issued, so expiry checks lean toward
             // renewing.
-            tokenData.AccessTokenExpires = tokenData.AccessTokenExpires.Subtract(new(0, 0, 0, MunutesToCompensate));
+            tokenData.AccessTokenExpires = tokenData.AccessTokenExpires.Subtract(new TimeSpan(0, 0, 0, MunutesToCompensate));
             _tokenData = tokenData; 
             return new LoginInfo(true, tokenData);
         }

@@ -1791,6 +1791,11 @@ namespace ImpactGo.Core.Common.Languages {
                 return ResourceManager.GetString("Common_Title_DoYouWantToRemove0ElementFromList", resourceCulture);
             }
         }
+        internal static string Common_Title_ElementControl {
+            get {
+                return ResourceManager.GetString("Common_Title_ElementControl", resourceCulture);
+            }
+        }
         internal static string Common_Title_Error {
             get {
                 return ResourceManager.GetString("Common_Title_Error", resourceCulture);

@@ -11,6 +11,7 @@ using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.Mobile;
 using PribeDex.Impact.Design.Api.Models.Mobile.ReceiveObjects;
 using ImpactStatus = ImpactGo.Core.Common.Internals.ImpactStatus;
+using ErrandStatusTypes = ImpactGo.Core.Common.Enums.ErrandStatusTypes;
 
 namespace ImpactGo.Core.Common.ViewModels
 {

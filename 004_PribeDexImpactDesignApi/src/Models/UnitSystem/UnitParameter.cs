@@ -39,6 +39,7 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
     PriceUnit = 11,
     DurationUnit = 12,
     DurationUnit2 = 13,
-    OwnMass = 14
+    OwnMass = 14,
+    WeightAndForceAndLineicLoad = Weight
   }
 }

@@ -5,7 +5,6 @@ using ImpactGo.Core.Common.Collections;
 using ImpactGo.Core.Common.Enums;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Languages;
-using ImpactGo.Core.Common.Services;
 using ImpactGo.Core.Pages.LoginPage.ViewModels;
 using ImpactGo.Core.Pages.LoginPage.Views;
 using Microsoft.Extensions.DependencyInjection;

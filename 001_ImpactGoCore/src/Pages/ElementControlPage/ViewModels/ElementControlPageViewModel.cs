@@ -13,9 +13,8 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Plugin.Maui.Audio;
 using PribeDex.Impact.Common.Standard.Enums;
-using PribeDex.Impact.Design.Api.Models.Production.Attachment;
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
-using PribeDex.Impact.Design.Api.RemoteInterfaces;
+using ElementControlInput = PribeDex.Impact.Design.Api.Models.Production.Common.Other.ElementControlInput;
 using PribeDex.Impact.RestAPI;
 
 namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels;

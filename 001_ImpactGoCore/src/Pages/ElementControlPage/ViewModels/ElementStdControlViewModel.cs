@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using Microsoft.Extensions.DependencyInjection;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
+using ElementControlInput = PribeDex.Impact.Design.Api.Models.Production.Common.Other.ElementControlInput;
 using PribeDex.Impact.RestAPI;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Interfaces;

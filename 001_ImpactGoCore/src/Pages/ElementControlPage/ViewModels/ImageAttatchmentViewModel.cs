@@ -9,7 +9,7 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
     /// </summary>
     public class ImageAttatchmentViewModel : BaseViewModel
     {
-        public ImageAttatchmentViewModel(ImageSource imageSource, byte[] fileContent, int errandId, int id, string? guid = null, bool isNew = false)
+        public ImageAttatchmentViewModel(ImageSource imageSource, byte[] fileContent, int errandId = 0, int id = 0, string? guid = null, bool isNew = false)
         {
             ImageSource = imageSource;
             // The bytes are copied, so later changes to the caller's array do not reach this

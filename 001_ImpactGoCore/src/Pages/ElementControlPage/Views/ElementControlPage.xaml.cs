@@ -13,6 +13,15 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
 	/// <seealso cref="Microsoft.Maui.Controls.ContentPage" />
 	public partial class ElementControlPage : global::Microsoft.Maui.Controls.ContentPage
 	{
+		private global::Telerik.Maui.Controls.RadPopup popup;
+
+		private ElementControlPage mainECS;
+
+		public ElementControlPage()
+		{
+			InitializeComponent();
+		}
+
         /// <summary>
         /// Builds the page in code; the popup is created before the toolbar and buttons because
         /// they pass it as their command parameter, so commands can open or close it.
@@ -562,5 +571,148 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
 
             this.Content = grid;
         }
+
+		/// <summary>
+		/// State handed to the template loaders by InitializeComponent: the page's name scope for
+		/// every scope slot, the chain of parent elements and the page itself.
+		/// </summary>
+		private abstract class TemplateLoader
+		{
+			public NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9, _scope10, _scope11, _scope12, _scope13, _scope14, _scope15;
+			public NameScope _scope16, _scope17, _scope18, _scope19, _scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29, _scope30, _scope31;
+			public NameScope _scope32, _scope33, _scope34, _scope35, _scope36, _scope37, _scope38, _scope39, _scope40, _scope41, _scope42, _scope43, _scope44, _scope45, _scope46, _scope47;
+			public NameScope _scope48, _scope49, _scope50, _scope51, _scope52, _scope53, _scope54, _scope55, _scope56, _scope57, _scope58, _scope59, _scope60, _scope61, _scope62, _scope63;
+			public NameScope _scope64, _scope65, _scope66, _scope67, _scope68, _scope69, _scope70, _scope71, _scope72, _scope73, _scope74, _scope75, _scope76, _scope77, _scope78, _scope79;
+			public NameScope _scope80, _scope81, _scope82, _scope83, _scope84, _scope85, _scope86, _scope87, _scope88, _scope89, _scope90, _scope91, _scope92, _scope93, _scope94, _scope95;
+			public NameScope _scope96, _scope97, _scope98, _scope99, _scope100, _scope101, _scope102, _scope103, _scope104, _scope105, _scope106, _scope107, _scope108, _scope109, _scope110, _scope111;
+			public NameScope _scope112, _scope113, _scope114, _scope115, _scope116, _scope117, _scope118, _scope119, _scope120, _scope121, _scope122, _scope123, _scope124, _scope125, _scope126, _scope127;
+			public NameScope _scope128, _scope129, _scope130, _scope131, _scope132, _scope133, _scope134, _scope135, _scope136, _scope137, _scope138, _scope139, _scope140, _scope141, _scope142, _scope143;
+			public NameScope _scope144, _scope145, _scope146, _scope147, _scope148, _scope149, _scope150, _scope151, _scope152, _scope153, _scope154, _scope155, _scope156, _scope157, _scope158, _scope159;
+			public NameScope _scope160, _scope161, _scope162, _scope163, _scope164, _scope165, _scope166, _scope167, _scope168, _scope169, _scope170, _scope171, _scope172;
+			public object[] parentValues;
+			public object root;
+
+			public abstract object LoadDataTemplate();
+
+			protected static T FindResource<T>(string key) => (T)Application.Current.Resources[key];
+		}
+
+		/// <summary>
+		/// One standard control in the "Select Controls" popup: a check box on IsSelected with
+		/// the control's name and description.
+		/// </summary>
+		private sealed class StdControlItemTemplate : TemplateLoader
+		{
+			public override object LoadDataTemplate()
+			{
+				var checkBox = new global::Telerik.Maui.Controls.RadCheckBox { Length = 24d, VerticalOptions = LayoutOptions.Center };
+				checkBox.SetBinding(global::Telerik.Maui.Controls.RadCheckBox.IsCheckedProperty, "IsSelected", BindingMode.TwoWay);
+
+				var nameLabel = new Label { FontAttributes = FontAttributes.Bold };
+				nameLabel.SetBinding(Label.TextProperty, "Name");
+				var descriptionLabel = new Label { FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label)) };
+				descriptionLabel.SetBinding(Label.TextProperty, "Description");
+
+				var layout = new StackLayout
+				{
+					Margin = new Thickness(10d, 5d),
+					Orientation = StackOrientation.Horizontal,
+					Spacing = 10d,
+					Children = { checkBox, new StackLayout { Children = { nameLabel, descriptionLabel } } }
+				};
+				return new ViewCell { View = layout };
+			}
+		}
+
+		/// <summary>
+		/// One control of the element: status check box, name, description, who controlled it and
+		/// when, and the Inspect and Attachment buttons that call the page view model's commands
+		/// with the item.
+		/// </summary>
+		private sealed class ElementControlItemTemplate : TemplateLoader
+		{
+			public override object LoadDataTemplate()
+			{
+				var checkBox = new global::Telerik.Maui.Controls.RadCheckBox
+				{
+					HorizontalOptions = LayoutOptions.EndAndExpand,
+					Length = 30d,
+					StrokeWidth = 4d,
+					VerticalOptions = LayoutOptions.StartAndExpand
+				};
+				checkBox.SetBinding(global::Telerik.Maui.Controls.RadCheckBox.IsCheckedProperty,
+					new Binding("Status", BindingMode.TwoWay, FindResource<IValueConverter>("IntegerToBooleanConverter")));
+				checkBox.SetBinding(VisualElement.IsEnabledProperty, "IsStatusEditable");
+				var disabledTrigger = new Trigger(typeof(global::Telerik.Maui.Controls.RadCheckBox)) { Property = VisualElement.IsEnabledProperty, Value = false };
+				disabledTrigger.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = FindResource<Color>("DisabledGray") });
+				checkBox.Triggers.Add(disabledTrigger);
+
+				var nameLabel = new Label { FontAttributes = FontAttributes.Bold };
+				nameLabel.SetBinding(Label.TextProperty, "Name");
+				var headerLayout = new StackLayout
+				{
+					Margin = new Thickness(0d, 0d, 0d, 8d),
+					Orientation = StackOrientation.Horizontal,
+					Children =
+					{
+						checkBox,
+						new StackLayout { Children = { nameLabel, CaptionAndValue(global::ImpactGo.Core.Common.Languages.ImpactGoResources.Common_Text_Description, new Binding("Description")) } }
+					}
+				};
+
+				var inspectButton = CreateButton(global::ImpactGo.Core.Common.Languages.ImpactGoResources.Common_Text_Inspect, "ShowInspectionCommand", LayoutOptions.StartAndExpand);
+				var attachmentButton = CreateButton(global::ImpactGo.Core.Common.Languages.ImpactGoResources.Common_Text_Attachment, "ShowAttatchmentPopupCommand", LayoutOptions.EndAndExpand);
+
+				var frame = new Frame
+				{
+					Margin = new Thickness(4d),
+					BorderColor = FindResource<Color>("primary"),
+					CornerRadius = 5f,
+					HasShadow = false,
+					HorizontalOptions = LayoutOptions.Fill,
+					Content = new StackLayout
+					{
+						Children =
+						{
+							headerLayout,
+							CaptionAndValue(global::ImpactGo.Core.Common.Languages.ImpactGoResources.Common_Text_ControlledDate,
+								new Binding("ControlledDate", converter: FindResource<IValueConverter>("LongDateToStringConverter"))),
+							CaptionAndValue(global::ImpactGo.Core.Common.Languages.ImpactGoResources.Common_Text_ControlledBy, new Binding("ControlledBy")),
+							new StackLayout { Orientation = StackOrientation.Horizontal, Children = { inspectButton, attachmentButton } }
+						}
+					}
+				};
+				return new ViewCell { View = new Grid { Children = { frame } } };
+			}
+
+			private static StackLayout CaptionAndValue(string caption, Binding valueBinding)
+			{
+				var valueLabel = new Label();
+				valueLabel.SetBinding(Label.TextProperty, valueBinding);
+				return new StackLayout
+				{
+					Orientation = StackOrientation.Horizontal,
+					Children = { new Label { Text = caption + ":" }, valueLabel }
+				};
+			}
+
+			private Button CreateButton(string text, string commandPath, LayoutOptions horizontalOptions)
+			{
+				var button = new Button
+				{
+					BackgroundColor = FindResource<Color>("primary"),
+					HorizontalOptions = horizontalOptions,
+					Text = text,
+					TextColor = Colors.White
+				};
+				button.SetBinding(Button.CommandProperty, new Binding("BindingContext." + commandPath, source: root));
+				button.SetBinding(Button.CommandParameterProperty, ".");
+				var disabledTrigger = new Trigger(typeof(Button)) { Property = VisualElement.IsEnabledProperty, Value = false };
+				disabledTrigger.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = FindResource<Color>("DisabledGray") });
+				disabledTrigger.Setters.Add(new Setter { Property = Button.TextColorProperty, Value = Color.FromArgb("#515259") });
+				button.Triggers.Add(disabledTrigger);
+				return button;
+			}
+		}
 	}
 }

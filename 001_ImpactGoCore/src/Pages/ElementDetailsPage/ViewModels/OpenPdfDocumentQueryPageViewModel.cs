@@ -1,9 +1,9 @@
+using ImpactGo.Core.Common.Enums;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Commands;
 using ImpactGo.Core.Common.Helpers;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Languages;
-using ImpactGo.Core.Common.Utilities;
 using ImpactGo.Core.Common.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;

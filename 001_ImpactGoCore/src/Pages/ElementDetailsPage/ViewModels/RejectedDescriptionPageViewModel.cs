@@ -2,7 +2,6 @@ using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Commands;
 using ImpactGo.Core.Common.Converters;
 using ImpactGo.Core.Common.Enums;
-using ImpactGo.Core.Common.Extensions;
 using ImpactGo.Core.Common.Helpers;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Languages;

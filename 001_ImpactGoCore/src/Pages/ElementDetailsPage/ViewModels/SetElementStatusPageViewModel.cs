@@ -79,7 +79,7 @@ public class SetElementStatusPageViewModel : BaseViewModelWithDataProvider
 
         foreach (var status in statuses)
         {
-            this.StatusDefinitions.Add(new StatusDecoratorItemViewModel(status.StatusId, status.StatusColor, status.Description));
+            this.StatusDefinitions.Add(new StatusDecoratorItemViewModel(status));
         }
     }
 

@@ -4,7 +4,6 @@ using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Commands;
 using ImpactGo.Core.Common.Enums;
 using ImpactGo.Core.Common.Interfaces;
-using ImpactGo.Core.Common.Services;
 using ImpactGo.Core.Common.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

@@ -8,11 +8,9 @@ using Telerik.Maui;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Converters;
 using ImpactGo.Core.Common.Enums;
-using ImpactGo.Core.Common.Extensions;
 using ImpactGo.Core.Common.Helpers;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Languages;
-using ImpactGo.Core.Common.Notifications;
 using ImpactGo.Core.Common.ViewModels;
 using ImpactGo.Core.Pages.IssuesPage.ViewModels;
 using ImpactGo.Core.Pages.ElementControlPage.ViewModels;
@@ -615,7 +613,7 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
                 // is not delivered. In every other case null is passed, and the issue page opens
                 // without that tab.
                 var rejectionMainPageViewModel =
-                    !string.IsNullOrWhiteSpace(element.ElementData?.Planning?.CastStatus?.ToString()) &&
+                    !string.IsNullOrWhiteSpace(element.ElementData?.Planning?.CastStatus.ToString()) &&
                     element.ElementData.Planning.CastStatus == 4 && r != ImpactStatusTypes.Delivered
                         ? new RejectionMainPageViewModel(_elementGroupListService)
                         : null;

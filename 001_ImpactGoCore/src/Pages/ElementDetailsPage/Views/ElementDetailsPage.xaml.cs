@@ -5,8 +5,6 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Controls.Handlers.Items;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Languages;
-using ImpactGo.Core.Common.Launcher;
-using ImpactGo.Core.Pages.ElementDetailsPage.Helpers;
 using ImpactGo.Core.Pages.ElementDetailsPage.ViewModels;
 using ImpactGo.Core.Common.ViewModels;
 using Microsoft.Maui.Controls.Shapes;
@@ -26,9 +24,82 @@ public partial class ElementDetailsPage : ContentPage
     private Button OpenDrawingButton;
     private Button OpenErectionStatusButton;
 
+    /// <summary>
+    /// The details page opened last; ReInit refreshes it.
+    /// </summary>
+    private static ElementDetailsPage _current;
+
     public ElementDetailsPage()
     {
         InitializeComponent();
+        _current = this;
+    }
+
+    /// <summary>
+    /// Rebuilds the property groups of the details page opened last, so changes made on a page
+    /// opened from it show when that page closes.
+    /// </summary>
+    public static void ReInit()
+    {
+        switch (_current?.BindingContext)
+        {
+            case SingleElementDetailsViewModel single:
+                single.InitGroups();
+                break;
+            case MultiElementDetailsViewModel multi:
+                multi.InitGroups();
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Group header: the group name in bold accent colour.
+    /// </summary>
+    private static object LoadGroupHeaderTemplate()
+    {
+        var groupNameLabel = new Label
+        {
+            BackgroundColor = Colors.Transparent,
+            FontAttributes = FontAttributes.Bold,
+            HorizontalOptions = LayoutOptions.StartAndExpand,
+            TextColor = (Color)Application.Current.Resources["accent"],
+            VerticalOptions = LayoutOptions.End
+        };
+        groupNameLabel.SetBinding(Label.TextProperty, nameof(ElementPropertyGroupViewModel.GroupName));
+
+        return new ViewCell
+        {
+            View = new StackLayout
+            {
+                Margin = new Thickness(0d, 10d),
+                HorizontalOptions = LayoutOptions.Center,
+                Orientation = StackOrientation.Horizontal,
+                VerticalOptions = LayoutOptions.Center,
+                Children = { groupNameLabel }
+            }
+        };
+    }
+
+    /// <summary>
+    /// Property row: the name, and the value in bold, in two equal columns.
+    /// </summary>
+    private static object LoadPropertyItemTemplate()
+    {
+        var nameLabel = new Label { HorizontalOptions = LayoutOptions.StartAndExpand, VerticalOptions = LayoutOptions.Center };
+        nameLabel.SetBinding(Label.TextProperty, nameof(ElementPropertyItemViewModel.Name));
+        var valueLabel = new Label { FontAttributes = FontAttributes.Bold, HorizontalOptions = LayoutOptions.StartAndExpand, VerticalOptions = LayoutOptions.Center };
+        valueLabel.SetBinding(Label.TextProperty, nameof(ElementPropertyItemViewModel.Value));
+        Grid.SetColumn(valueLabel, 1);
+
+        return new ViewCell
+        {
+            View = new Grid
+            {
+                Margin = new Thickness(5d, 0d),
+                ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Star) },
+                Children = { nameLabel, valueLabel }
+            }
+        };
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using PribeDex.Impact.Design.Api.Models.Production.Common.StaticManager;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
@@ -11,7 +10,6 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
     using Microsoft.Maui.Devices;
     using File = System.IO.File;
     using System.Text.Json;
-    using ImpactGo.Core.Common.Services;
     using ImpactGo.Core.Common.ViewModels;
     using ImpactGo.Core.Common.Enums;
     using ImpactGo.Core.Pages.IssuesPage.Views;
@@ -32,7 +30,6 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
 
     using ImpactGo.Core.Common.Commands;
     using ImpactGo.Core.Common.Collections;
-    using ImpactGo.Core.Common.Constants;
     using PribeDex.Impact.Design.Api.Models.FileCloud.FileStorageTypes;
 
     [SuppressMessage("Maintainability", "CA1506:Avoid excessive class coupling", Justification = "<Pending>")]

@@ -1,8 +1,5 @@
 using ImpactGo.Core.Common.Models;
 using ImpactGo.Core.Common.ViewModels;
-using ImpactGo.Core.Common.ViewModels.Factories;
-using ImpactGo.Core.Common.ViewModels.Factories.UI.Common;
-using ImpactGo.Core.Controls;
 using ImpactGo.Core.Pages.IssuesPage.Views;
 using Microsoft.Maui.Platform;
 using Microsoft.Extensions.DependencyInjection;
@@ -11,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Enums;
-using ImpactGo.Core.Common.Extensions;
 using ImpactGo.Core.Common.Internals;
 using ImpactGo.Core.Common.Interfaces;
 using System;
@@ -19,12 +15,7 @@ using System.Windows.Input;
 using Microsoft.Maui.ApplicationModel;
 using ImpactGo.Core.Common.Languages;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Factory;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
-using PribeDex.Impact.Design.Api.Models.Production.Common.Construction;
-using PribeDex.Impact.Design.Api.Services;
-using PribeDex.Impact.Design.Api.Models.Production.Planning.Mobile;
-using ImpactGo.Core.Pages.IssuesPage.Views.Factories;
 using ImpactGo.Core.Common.Helpers;
 
 namespace ImpactGo.Core.Pages.IssuesPage.ViewModels

@@ -1,5 +1,3 @@
-using ImpactGo.Core.Common.Models.Converters;
-using ImpactGo.Core.Controls;
 using ImpactGo.Core.Pages.IssuesPage.Views;
 using PribeDex.Impact.Design.Api.Models.Mobile;
 using System;

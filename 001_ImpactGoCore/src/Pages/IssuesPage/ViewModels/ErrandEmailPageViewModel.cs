@@ -10,7 +10,6 @@ using System.Collections.Specialized;
 using ImpactGo.Core.Common.Base;
 using System.Windows.Input;
 using ImpactGo.Core.Common.ViewModels;
-using ImpactGo.Core.Common.Extensions;
 using Microsoft.Maui.Storage;
 using ImpactGo.Core.Common.Internals;
 using ImpactGo.Core.Common.Interfaces;
@@ -19,7 +18,6 @@ using System.Threading.Tasks;
 using Microsoft.Maui;
 using Telerik.Maui.Controls.AutoComplete;
 using Microsoft.Maui.ApplicationModel;
-using PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.Common.ProductionCompany;
 
 namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
 {

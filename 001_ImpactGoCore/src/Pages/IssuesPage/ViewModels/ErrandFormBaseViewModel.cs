@@ -731,11 +731,11 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 		List<string> result = new List<string>();
         try
         {
-            ProjectData projectData = new ProjectData { Project = project, Factory = factory };
+            var projectData = new PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest.CustomMade.ProjectData { Project = project, Factory = factory };
 
             ImpProjectSettingsFilterDto filter = new()
             {
-                ProjectDatas = new List<ProjectData> { projectData },
+                ProjectDatas = new() { projectData },
                 SettingIds = settingsIds,
             };
 
@@ -1051,7 +1051,7 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 	protected virtual void InitDefaultValues()
     {
         ErrandStatusTypes = EnumHelper.EnumToViewableList<ErrandStatusTypes>();
-        SelectedErrandStatus = ErrandStatusTypesHelper.ErrandStatusTypeToString(Enums.ErrandStatusTypes.Active);
+        SelectedErrandStatus = ErrandStatusTypesHelper.ErrandStatusTypeToString(Common.Enums.ErrandStatusTypes.Active);
         SelectedOriginType = OriginTypes.FirstOrDefault();
 
         // A new errand defaults to a deadline one week from now in local time.
@@ -1198,7 +1198,7 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 					((Command)DeleteAttachmentCommand)?.ChangeCanExecute();
 				}
 			};
-			base.NavigationService.OpenCustomDialogPopup(ImpactGoResources.Common_Title_DeleteImage, ImpactGoResources.Common_Text_AreYouSureYouWantToDeleteTheCurrentlyDisplayedImage, Enums.NotificationTypes.Decision, new CustomDialogPopupViewModel(reply));
+			base.NavigationService.OpenCustomDialogPopup(ImpactGoResources.Common_Title_DeleteImage, ImpactGoResources.Common_Text_AreYouSureYouWantToDeleteTheCurrentlyDisplayedImage, NotificationTypes.Decision, new CustomDialogPopupViewModel(reply));
 		}
 		catch (Exception)
 		{

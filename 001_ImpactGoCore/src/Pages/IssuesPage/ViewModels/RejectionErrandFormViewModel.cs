@@ -11,7 +11,6 @@ using PribeDex.Impact.Design.Api.Models.Mobile;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Enums;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
-using PribeDex.Impact.Design.Api.Services;
 
 namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
 {

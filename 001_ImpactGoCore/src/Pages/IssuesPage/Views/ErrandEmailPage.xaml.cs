@@ -13,6 +13,13 @@ namespace ImpactGo.Core.Pages.IssuesPage.Views;
 
 public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPage
 {
+	private ListView recipList;
+
+	public ErrandEmailPage()
+	{
+		InitializeComponent();
+	}
+
 	/// <summary>
 	/// Builds the whole page tree in code and assigns recipList, which the attribute promises is
 	/// non-null afterwards.
@@ -316,5 +323,154 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		object value = null;
 		Application.Current?.Resources.TryGetValue(key, out value);
 		return value;
+	}
+
+    /// <summary>
+    /// Builds the row shown while a search runs: grey "Searching..." label followed by a 24x24 busy
+    /// indicator, centred with 20 units of space above and below.
+    /// </summary>
+    private View CreateSearchingView()
+    {
+        string common_Text_Searching = ImpactGoResources.Common_Text_Searching;
+        Span span = new Span();
+        Span span2 = new Span();
+        FormattedString formattedString = new FormattedString();
+        Label label = new Label();
+        RadBusyIndicator radBusyIndicator = new RadBusyIndicator();
+        StackLayout stackLayout = new StackLayout();
+        NameScope nameScope = new NameScope();
+        // The stack gets its own name scope so "busyIndicator" is registered there, not in the
+        // page's scope.
+        NameScope.SetNameScope(stackLayout, nameScope);
+        ((INameScope)nameScope).RegisterName("busyIndicator", radBusyIndicator);
+        if (radBusyIndicator.StyleId == null)
+        {
+            radBusyIndicator.StyleId = "busyIndicator";
+        }
+        stackLayout.SetValue(View.MarginProperty, new Thickness(0.0, 20.0, 0.0, 20.0));
+        stackLayout.SetValue(View.HorizontalOptionsProperty, LayoutOptions.Center);
+        stackLayout.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
+        label.SetValue(Label.FontSizeProperty, 16.0);
+        label.SetValue(Label.TextColorProperty, Color.FromArgb("#8E8E93"));
+        span.SetValue(Span.TextProperty, common_Text_Searching);
+        formattedString.Spans.Add(span);
+        span2.SetValue(Span.TextProperty, "...");
+        formattedString.Spans.Add(span2);
+        label.SetValue(Label.FormattedTextProperty, formattedString);
+        stackLayout.Children.Add(label);
+        // Without an "accent" resource the indicator keeps its default animation colour.
+        if (TryFindAccent(out Color accent))
+        {
+            radBusyIndicator.AnimationContentColor = accent;
+        }
+        radBusyIndicator.SetValue(RadBusyIndicator.AnimationTypeProperty, AnimationType.Animation10);
+        radBusyIndicator.SetValue(VisualElement.HeightRequestProperty, 24.0);
+        // IsBusy is set to true so the indicator animates for as long as this view is shown.
+        radBusyIndicator.SetValue(RadBusyIndicator.IsBusyProperty, true);
+        radBusyIndicator.SetValue(View.VerticalOptionsProperty, LayoutOptions.Start);
+        radBusyIndicator.SetValue(VisualElement.WidthRequestProperty, 24.0);
+        stackLayout.Children.Add(radBusyIndicator);
+        return stackLayout;
+    }
+
+    private bool TryFindAccent(out Color accent)
+    {
+        accent = null;
+        object value = null;
+        // Page resources are checked first, then application resources. A page "accent" that is
+        // not a Color stops the search and gives false.
+        if ((Resources != null && Resources.TryGetValue("accent", out value))
+            || (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue("accent", out value)))
+        {
+            accent = value as Color;
+        }
+        return accent != null;
+    }
+
+	/// <summary>
+	/// State handed to the template loaders by InitializeComponent: the page's name scope for
+	/// every scope slot, the chain of parent elements and the page itself.
+	/// </summary>
+	private abstract class TemplateLoader
+	{
+		public NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9, _scope10, _scope11, _scope12, _scope13, _scope14, _scope15;
+		public NameScope _scope16, _scope17, _scope18, _scope19, _scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29, _scope30, _scope31;
+		public NameScope _scope32, _scope33, _scope34, _scope35, _scope36, _scope37, _scope38, _scope39, _scope40, _scope41, _scope42, _scope43, _scope44, _scope45, _scope46, _scope47;
+		public NameScope _scope48, _scope49, _scope50, _scope51, _scope52, _scope53, _scope54, _scope55, _scope56, _scope57, _scope58, _scope59, _scope60, _scope61, _scope62, _scope63;
+		public NameScope _scope64, _scope65, _scope66, _scope67, _scope68, _scope69, _scope70, _scope71, _scope72, _scope73, _scope74, _scope75, _scope76, _scope77, _scope78, _scope79;
+		public NameScope _scope80, _scope81, _scope82, _scope83, _scope84, _scope85, _scope86, _scope87, _scope88, _scope89, _scope90, _scope91, _scope92, _scope93, _scope94, _scope95;
+		public NameScope _scope96, _scope97, _scope98, _scope99, _scope100, _scope101, _scope102, _scope103, _scope104, _scope105, _scope106, _scope107, _scope108, _scope109, _scope110, _scope111;
+		public NameScope _scope112, _scope113, _scope114, _scope115, _scope116, _scope117, _scope118, _scope119, _scope120, _scope121, _scope122, _scope123, _scope124, _scope125, _scope126, _scope127;
+		public NameScope _scope128, _scope129, _scope130, _scope131, _scope132, _scope133, _scope134, _scope135, _scope136, _scope137, _scope138, _scope139, _scope140, _scope141, _scope142, _scope143;
+		public NameScope _scope144, _scope145, _scope146, _scope147, _scope148, _scope149, _scope150, _scope151, _scope152, _scope153, _scope154, _scope155, _scope156, _scope157, _scope158, _scope159;
+		public NameScope _scope160, _scope161, _scope162, _scope163, _scope164, _scope165, _scope166, _scope167, _scope168, _scope169, _scope170, _scope171, _scope172, _scope173, _scope174, _scope175;
+		public object[] parentValues;
+		public object root;
+
+		public abstract object LoadDataTemplate();
+	}
+
+	/// <summary>
+	/// LoadingTemplate of the search box.
+	/// </summary>
+	private sealed class gq : TemplateLoader
+	{
+		public override object LoadDataTemplate() => ((ErrandEmailPage)root).CreateSearchingView();
+	}
+
+	/// <summary>
+	/// One selected recipient: name and e-mail, with a delete button that removes it through the
+	/// page view model's DeleteItemCommand.
+	/// </summary>
+	private sealed class gr : TemplateLoader
+	{
+		public override object LoadDataTemplate()
+		{
+			var nameLabel = new Label { FontAttributes = FontAttributes.Bold, LineBreakMode = LineBreakMode.TailTruncation };
+			nameLabel.SetBinding(Label.TextProperty, new Binding("FullInfo"));
+			var emailLabel = new Label { FontSize = 12d, TextColor = (Color)GetStaticResource("secondary_text") };
+			emailLabel.SetBinding(Label.TextProperty, new Binding("UserEMail"));
+			Grid.SetRow(emailLabel, 1);
+
+			var deleteButton = new Button
+			{
+				BackgroundColor = Colors.Transparent,
+				ImageSource = new FontImageSource { FontFamily = global::Telerik.Maui.TelerikFont.Name, Glyph = global::Telerik.Maui.TelerikFont.IconDelete, Size = 18d, Color = (Color)GetStaticResource("primary") },
+				VerticalOptions = LayoutOptions.Center,
+				WidthRequest = 40d
+			};
+			deleteButton.SetBinding(Button.CommandProperty, new Binding("BindingContext.DeleteItemCommand", source: root));
+			deleteButton.SetBinding(Button.CommandParameterProperty, new Binding("."));
+			Grid.SetColumn(deleteButton, 1);
+			Grid.SetRowSpan(deleteButton, 2);
+
+			var grid = new Grid
+			{
+				Padding = new Thickness(5d, 3d),
+				ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Auto) },
+				RowDefinitions = { new RowDefinition(GridLength.Auto), new RowDefinition(GridLength.Auto) },
+				Children = { nameLabel, emailLabel, deleteButton }
+			};
+			return new ViewCell { View = grid };
+		}
+	}
+
+	/// <summary>
+	/// Header of the recipient list; its binding context is the page view model.
+	/// </summary>
+	private sealed class gs : TemplateLoader
+	{
+		public override object LoadDataTemplate()
+		{
+			var countSpan = new Span();
+			countSpan.SetBinding(Span.TextProperty, new Binding("SelectedRecipientsCopy.Count"));
+			return new Label
+			{
+				Margin = new Thickness(0d, 10d, 0d, 5d),
+				FontAttributes = FontAttributes.Bold,
+				TextColor = (Color)GetStaticResource("accent"),
+				FormattedText = new FormattedString { Spans = { new Span { Text = ImpactGoResources.Common_Text_Recipients + ": " }, countSpan } }
+			};
+		}
 	}
 }

@@ -113,12 +113,12 @@ public class LoadingPageViewModel : BaseViewModel
     {
         await MauiProgram.ServiceProvider.GetService<ITokenManager>().ClearTokenDataAsync();
         var pageModel = new LoginPageViewModel();
-        LoginPage page = _loginNavigationService.GetLoginPage(pageModel);
+        var page = _loginNavigationService.GetLoginPage(pageModel);
         Application.Current.MainPage = new NavigationPage(page);
         // Permission status is updated after the page is shown, and the scan command's CanExecute
         // is re-read so its button reflects the result.
         await pageModel.UpdatePermisionStatusAsync();
-        pageModel.QrScanCommand?.ChangeCanExecute();
+        (pageModel.QrScanCommand as Command)?.ChangeCanExecute();
     }
     #endregion
 

@@ -68,7 +68,7 @@ namespace ImpactGo.Core.Pages.LoginPage.ViewModels
             {
                 using (IClient client = _mobileClientFactory.GetClient())
                 {
-                    string[] impactUsers = await client.RestApi.UsernameController.GetImpactUsersAsync();
+                    List<string> impactUsers = await client.RestApi.UsernameController.GetImpactUsersAsync();
 
                     // Users are appended, not replaced, so a second load duplicates the list.
                     foreach (string user in impactUsers)

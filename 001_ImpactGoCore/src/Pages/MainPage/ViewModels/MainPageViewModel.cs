@@ -7,7 +7,6 @@ using ImpactGo.Core.Common.Languages;
 using ImpactGo.Core.Common.Miscellaneous;
 using ImpactGo.Core.Common.ViewModels;
 using ImpactGo.Core.Common.Interfaces;
-using ImpactGo.Core.Extensions;
 using ImpactGo.Core.Pages.ElementDetailsPage.ViewModels;
 using ImpactGo.Core.Pages.MainPage.Views;
 using Microsoft.Maui.ApplicationModel;
@@ -20,7 +19,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using ImpactGo.Core.Pages.SearchPage.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
-using PribeDex.Impact.Api.Client.KeyScanners;
 using ImpactGo.Core.Common.Messages;
 
 namespace ImpactGo.Core.Pages.MainPage.ViewModels

@@ -3,7 +3,6 @@ using ImpactGo.Core.Common.Messages;
 using System;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Messaging;
-using PribeDex.Impact.Api.Client.KeyScanners;
 using Microsoft.Maui.Controls;
 
 namespace ImpactGo.Core.Pages.MainPage.ViewModels

@@ -4,13 +4,10 @@ using ImpactGo.Core.Common.Enums;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Languages;
 using ImpactGo.Core.Common.Miscellaneous;
-using ImpactGo.Core.Common.Models.Internals;
 using ImpactGo.Core.Common.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
-using PribeDex.Impact.Api.Client.KeyScanners;
-using PribeDex.Impact.Api.Client.Services;
 using PribeDex.Impact.Common.Standard.Interfaces;
 
 namespace ImpactGo.Core.Pages.MainPage.ViewModels

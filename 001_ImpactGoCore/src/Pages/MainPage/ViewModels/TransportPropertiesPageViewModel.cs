@@ -1,3 +1,4 @@
+using PribeDex.Impact.Design.Api.Models.Types;
 using CommunityToolkit.Mvvm.Messaging;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Commands;
@@ -12,7 +13,6 @@ using ImpactGo.Core.Common.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using PribeDex.Impact.Design.Api.Models.Mobile;
 using PribeDex.Impact.Design.Api.Models.Mobile.DTOs;
-using PribeDex.Impact.Design.Api.Models.Mobile.Enums;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.UnitSystem;
 using PribeDex.Impact.RestAPI;

@@ -1,8 +1,6 @@
 using ImpactGo.Core.Common.Base;
-using ImpactGo.Core.Common.Android;
+using FontAwesome;
 using ImpactGo.Core.Common.Interfaces;
-using ImpactGo.Core.Pages.MainPage.Views.Components;
-using ImpactGo.Core.PageModels.MainPage;
 using Constraint = Microsoft.Maui.Controls.Compatibility.Constraint;
 using ConstraintExpression = Microsoft.Maui.Controls.Compatibility.ConstraintExpression;
 using ImpactGo.Core.Pages.MainPage.Views;

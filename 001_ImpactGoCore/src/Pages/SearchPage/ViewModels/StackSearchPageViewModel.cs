@@ -16,7 +16,6 @@ using ImpactGo.Core.Common.Models;
 using ImpactGo.Core.DependencyServices;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using PribeDex.Impact.Design.Api.Enums.Common;
 using PribeDex.Impact.Design.Api.Models.Mobile;
 using PribeDex.Impact.Design.Api.Models.Mobile.DTOs;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;

@@ -10,7 +10,6 @@ using ImpactGo.Core.Common.Models;
 using ImpactGo.Core.DependencyServices;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using PribeDex.Impact.Api.Client.Helpers;
 using PribeDex.Impact.Common.Standard.Client.Helpers;
 using PribeDex.Impact.Design.Api.Models.Mobile;
 using PribeDex.Impact.Design.Api.Models.Mobile.DTOs;

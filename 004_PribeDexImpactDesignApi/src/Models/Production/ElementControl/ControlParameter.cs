@@ -222,6 +222,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.ElementControl
 		public List<ControlAttachment> Attachments { get; set; }
 		[ProtoMember(20)]
 		public int Status { get; set; }
+
+		/// <summary>
+		/// Values of Status.
+		/// </summary>
+		public enum ControlStatus
+		{
+			NotControlled = 0,
+			Ok = 1,
+			Blocked = 2
+		}
 		[ProtoMember(21)]
 		public int ControlParamType { get; set; }
 		[ProtoMember(22)]

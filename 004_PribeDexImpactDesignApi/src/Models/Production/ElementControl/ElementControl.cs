@@ -308,6 +308,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.ElementControl
         [ProtoMember(7)]
         public int Status { get; set; }
 
+        /// <summary>
+        /// Values of Status; 0 is a control still waiting.
+        /// </summary>
+        public enum ControlStatus
+        {
+            Signed = 1,
+            Blocked = 2
+        }
+
         [ProtoMember(8)]
         public string Name { get; set; }
 

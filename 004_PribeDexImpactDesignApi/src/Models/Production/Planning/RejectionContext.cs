@@ -10,6 +10,8 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
     /// </summary>
     None = 0,
     Cast = 1,
-    Transport = 2
+    Transport = 2,
+    Rejection = 3,
+    ClientElementRejection = 4
   }
 }

@@ -39,6 +39,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Enums
     /// A requested resource is in use
     /// </summary>
     [EnumMember]
-    InUseError = 5
+    InUseError = 5,
+    /// <summary>
+    /// Response was Successful (the name the mobile calls use for Ok)
+    /// </summary>
+    [EnumMember]
+    Successful = Ok,
+    /// <summary>
+    /// The request was passed on, e.g. a rejection was sent
+    /// </summary>
+    [EnumMember]
+    Transmitted = 6,
+    /// <summary>
+    /// Done, but some objects were already delivered
+    /// </summary>
+    [EnumMember]
+    WarningObjectsDelivered = 7
   }
 }

@@ -1,0 +1,21 @@
+using System.Globalization;
+using PribeDex.Impact.Design.Api.Models.UnitSystem;
+
+namespace ImpactGo.Core.Common.Converters;
+
+/// <summary>
+/// A date with its time as text, in the company's date format followed by HH:mm; empty when there
+/// is no date.
+/// </summary>
+public class LongDateToStringConverter : IValueConverter
+{
+    public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        return value is DateTime date ? date.ToString(UnitSystemSettings.CompanyDateString + " HH:mm", culture ?? UnitSystemSettings.CultureInfo) : string.Empty;
+    }
+
+    public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        throw new NotSupportedException();
+    }
+}
