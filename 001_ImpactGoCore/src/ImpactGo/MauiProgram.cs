@@ -31,6 +31,7 @@ namespace ImpactGo
             services.AddSingleton<ILoginSettings, LoginSettings>();
             services.AddSingleton<IDeviceCapabilityService, DeviceCapabilityService>();
             services.AddSingleton<ITokenData, TokenData>();
+            services.AddSingleton<IManageTokens, ManageTokens>();
             services.AddSingleton<ITokenManager, TokenManager>();
             services.AddSingleton<IImpactQrTextParser, ImpactQrTextParser>();
             services.AddSingleton<IExceededElementsRemover, ExceededElementsRemover>();
