@@ -11,6 +11,7 @@ using WebApiClient = PribeDex.Impact.Api.Client.WebApi.WebApi;
 
 namespace ImpactGo.Tests;
 
+[Collection("auth")]
 public class ApiClientTests
 {
     /// <summary>

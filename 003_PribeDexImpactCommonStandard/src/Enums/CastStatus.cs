@@ -136,6 +136,10 @@ namespace PribeDex.Impact.Common.Standard.Enums
                     return ExtentionsResources.CastStatusExtension_ToName_Planned;
                 case CastStatus.Produced:
                     return ExtentionsResources.CastStatusExtension_ToName_Produced;
+                case CastStatus.ProductionFinish:
+                    return ExtentionsResources.CastStatusExtension_ToName_ProductionFinish;
+                case CastStatus.PublishedForeman:
+                    return ExtentionsResources.CastStatusExtension_ToName_PublishedForeman;
                 case CastStatus.PlannedAndApproved:
                     return ExtentionsResources.CastStatusExtension_ToName_PlannedAndApproved;
                 case CastStatus.ProducedAndApproved:

@@ -69,6 +69,12 @@ namespace PribeDex.Impact.Common.Standard.Enums
                     return ExtentionsResources.DivisionsTypesExtension_ToName_Transport;
                 case DivisionsTypes.Erection:
                     return ExtentionsResources.DivisionsTypesExtension_ToName_Erection;
+                case DivisionsTypes.Drawing:
+                    return ExtentionsResources.DivisionsTypesExtension_ToName_Drawing;
+                case DivisionsTypes.Mounting:
+                    return ExtentionsResources.DivisionsTypesExtension_ToName_Mounting;
+                case DivisionsTypes.TrussProduction:
+                    return ExtentionsResources.DivisionsTypesExtension_ToName_TrussProduction;
                 default:
                     // Values outside the enum, including 0, get a separate Other name rather than
                     // reusing one of the three types.

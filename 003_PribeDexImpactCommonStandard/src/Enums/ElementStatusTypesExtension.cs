@@ -40,6 +40,28 @@ namespace PribeDex.Impact.Common.Standard.Enums
                     return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_ProducedAndApproved;
                 case ElementStatusTypes.Erected:
                     return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Erected;
+                case ElementStatusTypes.Normal:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Normal;
+                case ElementStatusTypes.MarkedForReview:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_MarkedForReview;
+                case ElementStatusTypes.Charted:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Charted;
+                case ElementStatusTypes.ChartedCast:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_ChartedCast;
+                case ElementStatusTypes.Picked:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Picked;
+                case ElementStatusTypes.Cast:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Cast;
+                case ElementStatusTypes.Transported:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Transported;
+                case ElementStatusTypes.InStructure:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_InStructure;
+                case ElementStatusTypes.Approved:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Approved;
+                case ElementStatusTypes.Invoiced:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Invoiced;
+                case ElementStatusTypes.Cancelled:
+                    return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_Cancelled;
                 default:
                     return ExtentionsResources.ElementStatusTypesExtension_ToElementStatusTypeString_InvalidStatus;
             }

@@ -15,6 +15,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
                 case LogStatusType.Info: return ExtentionsResources.LogStatusTypeExtension_ToName_Info; 
                 case LogStatusType.Warning: return ExtentionsResources.LogStatusTypeExtension_ToName_Warning; 
                 case LogStatusType.Error: return ExtentionsResources.LogStatusTypeExtension_ToName_Error; 
+                case LogStatusType.Open: return ExtentionsResources.LogStatusTypeExtension_ToName_Open;
                 // Unknown values read as All, the widest filter, so nothing is shown with a blank
                 // label.
                 default: return ExtentionsResources.LogStatusTypeExtension_ToName_All;

@@ -36,37 +36,37 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// </summary>
         Inloader = 5,
 
-        // Used by 004 but missing here. The original values are unknown; these values collide with
-        // no other member.
+        // Used by 004, which reads stored codes through ToRackPlacingType (1 to 5) and compares
+        // them with these names, so each is another name for one of the codes above.
 
         /// <summary>
         /// Rack (004 VisualStackHelper).
         /// </summary>
-        Rack = 6,
+        Rack = RackDoubleSided,
 
         /// <summary>
         /// Racks (004 VisualStackHelper).
         /// </summary>
-        Racks = 7,
+        Racks = RackSingleSided,
 
         /// <summary>
         /// Gable (004 VisualStackHelper).
         /// </summary>
-        Gable = 8,
+        Gable = Vertical,
 
         /// <summary>
         /// Lying (004 VisualStackHelper).
         /// </summary>
-        Lying = 9,
+        Lying = Horizontal,
 
         /// <summary>
         /// Lying angled (004 VisualStackHelper).
         /// </summary>
-        LyingAngled = 10,
+        LyingAngled = RackSingleSided,
 
         /// <summary>
         /// Angled (004 VisualStackHelper).
         /// </summary>
-        Angled = 11,
+        Angled = RackDoubleSided,
     }
 }

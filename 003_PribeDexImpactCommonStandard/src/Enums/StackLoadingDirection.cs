@@ -11,22 +11,22 @@ namespace PribeDex.Impact.Common.Standard.Enums
         Right,
         Center,
 
-        // Used by 004 but missing here. The original values are unknown; these values collide with
-        // no other member.
+        // Used by 004, which compares stored codes (1 left, 2 right, 3 centre) with these names,
+        // so each is another name for one of the codes above.
 
         /// <summary>
         /// Loading to the left (004 VisualStackHelper).
         /// </summary>
-        ToTheLeft = 4,
+        ToTheLeft = Left,
 
         /// <summary>
         /// Loading to the right (004 VisualStackHelper).
         /// </summary>
-        ToTheRight = 5,
+        ToTheRight = Right,
 
         /// <summary>
         /// Loading in both directions (004 VisualStackHelper).
         /// </summary>
-        Both = 6,
+        Both = Center,
     }
 }

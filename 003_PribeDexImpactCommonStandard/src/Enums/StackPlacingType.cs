@@ -10,57 +10,57 @@ namespace PribeDex.Impact.Common.Standard.Enums
         Vertical,
         Rack,
 
-        // Used by 004 but missing here. The original values are unknown; these values collide with
-        // no other member.
+        // Used by 004, which reads stored codes through ToStackPlacingType (1 to 3) and compares
+        // them with these names, so each is another name for one of the four codes above.
 
         /// <summary>
         /// Trolleys (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        Trolleys = 4,
+        Trolleys = Rack,
 
         /// <summary>
         /// Stands (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        Stands = 5,
+        Stands = Vertical,
 
         /// <summary>
         /// Floors (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        Floors = 6,
+        Floors = Horizontal,
 
         /// <summary>
         /// On (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        On = 7,
+        On = Rack,
 
         /// <summary>
         /// In (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        In = 8,
+        In = Horizontal,
 
         /// <summary>
         /// None (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        None = 9,
+        None = Undefined,
 
         /// <summary>
         /// Flat (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        Flat = 10,
+        Flat = Vertical,
 
         /// <summary>
         /// Vertical from bottom (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        VerticalFromBottom = 11,
+        VerticalFromBottom = Horizontal,
 
         /// <summary>
         /// Vertical from top (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        VerticalFromTop = 12,
+        VerticalFromTop = Rack,
 
         /// <summary>
         /// Horizontal from side (004 VisualStackHelper / PropertiesFromMaxstaConverter).
         /// </summary>
-        HorizontalFromSide = 13,
+        HorizontalFromSide = Vertical,
     }
 }

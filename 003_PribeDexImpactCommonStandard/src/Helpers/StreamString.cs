@@ -19,8 +19,13 @@ namespace PribeDex.Impact.Common.Standard.Helpers
 
         public string ReadString()
         {
-            int len = _ioStream.ReadByte() * 256;
-            len += _ioStream.ReadByte();
+            int high = _ioStream.ReadByte();
+            int low = _ioStream.ReadByte();
+            // The other side hung up before sending a length: an IOException, which the pipe
+            // callers retry.
+            if (high < 0 || low < 0)
+                throw new EndOfStreamException();
+            int len = high * 256 + low;
             var inBuffer = new byte[len];
             _ioStream.ReadExactly(inBuffer, 0, len);
 

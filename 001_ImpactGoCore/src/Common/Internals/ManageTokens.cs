@@ -2,6 +2,7 @@ using IdentityModel.OidcClient;
 using IdentityModel.OidcClient.Browser;
 using ImpactGo.Core.Common.Enums;
 using ImpactGo.Core.Common.Interfaces;
+using PribeDex.Impact.Common.Standard.Helpers;
 
 namespace ImpactGo.Core.Common.Internals;
 
@@ -17,9 +18,12 @@ internal class ManageTokens : IManageTokens
     public ManageTokens()
     {
         var loginData = Auth0LoginDataProvider.GetInstance();
+        // The setting IMPACT_AUTH_URL names another sign-in service, e.g. a local one (an http
+        // address on loopback passes the discovery policy as it is).
+        var authority = Environment.GetEnvironmentVariable(Auth0LoginInfoProvider.AuthUrlSetting);
         _oidcClient = new OidcClient(new OidcClientOptions
         {
-            Authority = $"https://{loginData.GetDomain()}",
+            Authority = string.IsNullOrWhiteSpace(authority) ? $"https://{loginData.GetDomain()}" : authority,
             ClientId = loginData.GetClientId(LoginEnvironmentTypes.Production),
             Scope = loginData.GetScope(),
             RedirectUri = loginData.GetPlatformCallbackUrl(),
@@ -37,8 +41,12 @@ internal class ManageTokens : IManageTokens
         }
 
         KeepRefreshToken(result.RefreshToken);
-        var tokenData = new TokenData { Auth0User = result.User?.Identity?.Name ?? string.Empty };
+        // Kept on the device at once (the login reloads it); the IMPACT user chosen before stays.
+        var tokenData = new TokenData();
+        tokenData.LoadTokenData();
+        tokenData.Auth0User = result.User?.Identity?.Name ?? string.Empty;
         tokenData.UpdateAccessToken(result.AccessToken, result.AccessTokenExpiration.LocalDateTime);
+        tokenData.SaveTokenData();
         return tokenData;
     }
 

@@ -25,10 +25,14 @@ namespace ImpactGo.Core.Common.Internals
         public IClientFactory ClientFactory { get; }
 
         /// <summary>
-        /// A new client per call; the caller disposes it.
+        /// A new client per call; the caller disposes it. Until an IMPACT user is chosen (sign-in,
+        /// version and lock-out checks, the user list) the wrapped factory's own connection is
+        /// used: the signed-in token and no IMPACT identity.
         /// </summary>
         public IClient GetClient()
         {
+            if (string.IsNullOrEmpty(UserName))
+                return ClientFactory.GetClient();
             return ClientFactory.GetClient(_webapiUrl, _accessToken, UserName);
         }
 

@@ -151,6 +151,24 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Production finished.
+        /// </summary>
+        public static string CastStatusExtension_ToName_ProductionFinish {
+            get {
+                return ResourceManager.GetString("CastStatusExtension_ToName_ProductionFinish", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Published to foreman.
+        /// </summary>
+        public static string CastStatusExtension_ToName_PublishedForeman {
+            get {
+                return ResourceManager.GetString("CastStatusExtension_ToName_PublishedForeman", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Unplanned.
         /// </summary>
         public static string CastStatusExtension_ToName_Unplanned {
@@ -430,11 +448,29 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Drawing.
+        /// </summary>
+        public static string DivisionsTypesExtension_ToName_Drawing {
+            get {
+                return ResourceManager.GetString("DivisionsTypesExtension_ToName_Drawing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Erection.
         /// </summary>
         public static string DivisionsTypesExtension_ToName_Erection {
             get {
                 return ResourceManager.GetString("DivisionsTypesExtension_ToName_Erection", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Mounting.
+        /// </summary>
+        public static string DivisionsTypesExtension_ToName_Mounting {
+            get {
+                return ResourceManager.GetString("DivisionsTypesExtension_ToName_Mounting", resourceCulture);
             }
         }
         
@@ -462,6 +498,15 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         public static string DivisionsTypesExtension_ToName_Transport {
             get {
                 return ResourceManager.GetString("DivisionsTypesExtension_ToName_Transport", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Truss production.
+        /// </summary>
+        public static string DivisionsTypesExtension_ToName_TrussProduction {
+            get {
+                return ResourceManager.GetString("DivisionsTypesExtension_ToName_TrussProduction", resourceCulture);
             }
         }
         
@@ -637,11 +682,56 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Approved.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Approved {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Approved", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Calloff.
         /// </summary>
         public static string ElementStatusTypesExtension_ToElementStatusTypeString_Calloff {
             get {
                 return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Calloff", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cancelled.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Cancelled {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Cancelled", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cast.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Cast {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Cast", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Charted.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Charted {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Charted", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Charted cast.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_ChartedCast {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_ChartedCast", resourceCulture);
             }
         }
         
@@ -664,6 +754,15 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to In structure.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_InStructure {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_InStructure", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Invalid status.
         /// </summary>
         public static string ElementStatusTypesExtension_ToElementStatusTypeString_InvalidStatus {
@@ -673,11 +772,38 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Invoiced.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Invoiced {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Invoiced", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Marked for review.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_MarkedForReview {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_MarkedForReview", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to No status.
         /// </summary>
         public static string ElementStatusTypesExtension_ToElementStatusTypeString_NoStatus {
             get {
                 return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_NoStatus", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Normal.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Normal {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Normal", resourceCulture);
             }
         }
         
@@ -705,6 +831,15 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         public static string ElementStatusTypesExtension_ToElementStatusTypeString_OnWaybill {
             get {
                 return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_OnWaybill", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Picked.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Picked {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Picked", resourceCulture);
             }
         }
         
@@ -759,6 +894,15 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         public static string ElementStatusTypesExtension_ToElementStatusTypeString_ReadyForProduction {
             get {
                 return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_ReadyForProduction", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Transported.
+        /// </summary>
+        public static string ElementStatusTypesExtension_ToElementStatusTypeString_Transported {
+            get {
+                return ResourceManager.GetString("ElementStatusTypesExtension_ToElementStatusTypeString_Transported", resourceCulture);
             }
         }
         
@@ -1848,6 +1992,15 @@ namespace PribeDex.Impact.Common.Standard.Languages.Extentions {
         public static string LogStatusTypeExtension_ToName_Info {
             get {
                 return ResourceManager.GetString("LogStatusTypeExtension_ToName_Info", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Open.
+        /// </summary>
+        public static string LogStatusTypeExtension_ToName_Open {
+            get {
+                return ResourceManager.GetString("LogStatusTypeExtension_ToName_Open", resourceCulture);
             }
         }
         

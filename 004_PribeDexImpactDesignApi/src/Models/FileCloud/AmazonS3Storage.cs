@@ -74,8 +74,8 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
 
         /// <summary>
         /// Delete reports nothing by itself, so the metadata lookup afterwards checks the outcome.
-        /// Metadata found returns true and any exception returns false, so the return value follows
-        /// the lookup, not whether the delete succeeded.
+        /// Metadata still found returns false (the object is still there); the lookup failing
+        /// returns true.
         /// </summary>
         public async Task<bool> DeleteFile(Guid guid)
         {
@@ -85,11 +85,11 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
                 try
                 {
                     await client.GetObjectMetadataAsync(awsS3BucketName, guid.ToString());
-                    return true;
+                    return false;
                 }
                 catch
                 {
-                    return false;
+                    return true;
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             using (AmazonS3Client s3Client = GetAmazonS3Client())
             {
                 ListBucketsResponse response = await s3Client.ListBucketsAsync();
-                var res = response.Buckets.Where(x => x.BucketName == awsS3BucketName);
+                var res = (response.Buckets ?? new System.Collections.Generic.List<S3Bucket>()).Where(x => x.BucketName == awsS3BucketName);
                 return response.HttpStatusCode == HttpStatusCode.OK && res.Any();
             }
         }

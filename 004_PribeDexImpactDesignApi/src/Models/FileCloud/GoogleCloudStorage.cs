@@ -4,7 +4,9 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
     using System.IO;
     using System.Threading.Tasks;
 
+    using Google.Api.Gax;
     using Google.Apis.Auth.OAuth2;
+    using Google.Apis.Storage.v1;
     using Google.Cloud.Storage.V1;
 
     /// <summary>
@@ -205,7 +207,12 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
         {
             // A new client is built from the JSON credentials on each operation, so bad
             // credentials fail at the first call and not in the constructor.
-            return StorageClient.Create(GoogleCredential.FromJson(this.jsonCredentials));
+            // Scoped as StorageClient.Create does; STORAGE_EMULATOR_HOST, when set, points the client at an emulator.
+            return new StorageClientBuilder
+            {
+                Credential = GoogleCredential.FromJson(this.jsonCredentials).CreateScoped(StorageService.Scope.DevstorageFullControl),
+                EmulatorDetection = EmulatorDetection.EmulatorOrProduction
+            }.Build();
         }
     }
 }

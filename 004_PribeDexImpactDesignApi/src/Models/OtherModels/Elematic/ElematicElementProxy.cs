@@ -1356,9 +1356,9 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
                 // become separate code 113 tasks.
                 if (xmid < Length / 2 && Math.Abs(Width - deltaY) < 5)
                 {
-                    // If the existing cut's AngleU is nonzero, the method returns and skips the
-                    // remaining recesses, not just this one.
-                    if (startCut.AngleU != 0)
+                    // If the existing cut is already angled (AngleU other than 900, a square cut),
+                    // the method returns and skips the remaining recesses, not just this one.
+                    if (startCut.AngleU != 900)
                         return;
                     startCut.StartXA = x1;
                     startCut.StartYA = y1;
@@ -1369,7 +1369,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
                 }
                 else if (xmid > Length / 2 && Math.Abs(Width - deltaY) < 5)
                 {
-                    if (endCut.AngleU != 0)
+                    if (endCut.AngleU != 900)
                         return;
                     endCut.StartXA = x1;
                     endCut.StartYA = y1;

@@ -87,8 +87,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.ElementControl
 
 			IsDirty = false;
 			ControlledBy = record.ControlledBy;
-			// Assigns the property to itself, so ControlledDate stays null for this source.
-			ControlledDate = ControlledDate;
+			ControlledDate = record.ControlledDate;
 
 		}
 

@@ -658,9 +658,9 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Enums
                     return AccessPolicyType.RunIMPACTDesign;
                 case (int)AccessPolicyType.AccessAllDivisions:
                     return AccessPolicyType.AccessAllDivisions;
-                // SetElementStatus is matched by the literal 1007 instead of its enum constant, so
-                // this case stays on 1007 even if the enum value changes.
-                case 1007:
+                // SetElementStatus is matched by its enum constant (1008, the permission slot the
+                // apps read); the literal 1007 here was no AccessPolicyType value.
+                case (int)AccessPolicyType.SetElementStatus:
                     return AccessPolicyType.SetElementStatus;
                 default:
                     return AccessPolicyType.NewProject;

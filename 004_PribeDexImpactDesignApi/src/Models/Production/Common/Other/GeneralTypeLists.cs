@@ -68,7 +68,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         {
             // The values -2, 30 and 40 are never offered. They are matched by number, so
             // renumbering CastStatus changes which statuses are hidden.
-            return Enum.GetValues(typeof(CastStatus)).Cast<object>()
+            return Enum.GetValues(typeof(CastStatus)).Cast<object>().Distinct()
                 .Where(type => (int) type != -2 && (int) type != 30 && (int) type != 40)
                 .Select(type => new GeneralTypeLists((int) type, CastStatusExtension.ToName((CastStatus) type)))
                 .Cast<GeneralType>().ToList();
@@ -196,14 +196,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
         public static List<GeneralType> GetProjectStatuses()
         {
-            return Enum.GetValues(typeof(ProjectStatus)).Cast<object>().Select(type =>
+            return Enum.GetValues(typeof(ProjectStatus)).Cast<object>().Distinct().Select(type =>
                     new GeneralTypeLists((int) type, ProjectStatusExtension.ToName((ProjectStatus) type)))
                 .Cast<GeneralType>().ToList();
         }
 
         public static List<GeneralType> GetProjectTypes()
         {
-            return Enum.GetValues(typeof(ProjectType)).Cast<object>().Select(type =>
+            return Enum.GetValues(typeof(ProjectType)).Cast<object>().Distinct().Select(type =>
                     new GeneralTypeLists((int) type, ProjectTypeExtension.ToName((ProjectType) type)))
                 .Cast<GeneralType>().ToList();
         }
@@ -297,7 +297,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         {
             // The values -2 and 10 are never offered. They are matched by number, so renumbering
             // TransportStatus changes what is hidden.
-            return Enum.GetValues(typeof(TransportStatus)).Cast<object>()
+            return Enum.GetValues(typeof(TransportStatus)).Cast<object>().Distinct()
                 .Where(type => (int) type != -2 && (int) type != 10).Select(type =>
                     new GeneralTypeLists((int) type, TransportStatusExtension.ToName((TransportStatus) type)))
                 .Cast<GeneralType>().ToList();
@@ -315,7 +315,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         public static List<GeneralType> GetTransportTypes()
         {
             // The list is built from StackPlacingType values and names.
-            return Enum.GetValues(typeof(StackPlacingType)).Cast<object>().Select(type =>
+            return Enum.GetValues(typeof(StackPlacingType)).Cast<object>().Distinct().Select(type =>
                     new GeneralTypeLists((int) type, StackPlacingTypeExtension.ToName((StackPlacingType) type)))
                 .Cast<GeneralType>().ToList();
         }

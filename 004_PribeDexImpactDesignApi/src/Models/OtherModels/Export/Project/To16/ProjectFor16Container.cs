@@ -15,7 +15,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project.To16
     {
 
         /// <summary>
-        /// Every list except ImpModelDetails is created here, so those tables are empty rather than
+        /// Every list is created here, so those tables are empty rather than
         /// null when this object is built in code. Protobuf writes nothing for an empty list, so an
         /// export with no rows of a table still reads back as an empty list. protobuf-net adds the
         /// deserialized items to the instance created here.
@@ -163,6 +163,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project.To16
             ImpOpeningGeometryStds = new List<DatabaseModels.ImpOpeningGeometryStd>();
             ImpParameters = new List<DatabaseModels.ImpParameter>();
             ImpRcTemplateMainStds = new List<DatabaseModels.ImpRcTemplateMainStd>();
+            ImpModelDetails = new List<DatabaseModels.ImpModelDetails>();
 
         }
 
@@ -1124,8 +1125,8 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project.To16
         public List<DatabaseModels.ImpRcTemplateMainStd> ImpRcTemplateMainStds { get; set; }
 
         /// <summary>
-        /// Unlike every other list, this one is not created in the constructor. It is passed to
-        /// MigrateSameTables.Migrate in To16 just like the tables that are.
+        /// Created in the constructor like every other list, since To16 passes it to
+        /// MigrateSameTables.Migrate, which cannot enumerate a null list.
         /// </summary>
         [ProtoMember(135)]
         public List<DatabaseModels.ImpModelDetails> ImpModelDetails { get; set; }

@@ -1,0 +1,182 @@
+// Stands in for the platform start of a MAUI app (on Android: MauiApplication and the main
+// activity): the UI thread and dispatcher, the Essentials features the app calls, the platform's
+// DependencyService implementations, then the App and its window, and the pages' Appearing and
+// Disappearing as navigation changes what is on top.
+using System.Reflection;
+using ImpactGo;
+using ImpactGo.Core.Common.Interfaces;
+using ImpactGo.Core.DependencyServices;
+using PribeDex.Impact.Common.Standard.Helpers;
+
+namespace ImpactGoHost;
+
+public static class HeadlessPlatform
+{
+    public static HostOptions Options { get; private set; }
+
+    public static UiThread Ui { get; private set; }
+
+    public static Window Window { get; private set; }
+
+    /// <summary>Asks the user for a line of text (the sign-in form's fields when not given).</summary>
+    public static Func<string, Task<string>> Ask { get; set; } = question => Task.FromResult(string.Empty);
+
+    /// <summary>Raised on the UI thread when another page comes on top.</summary>
+    public static event Action<Page> TopPageChanged;
+
+    public static Page TopPage { get; private set; }
+
+    private static Page _root;
+    private static IDispatcherTimer _watch;
+
+    /// <summary>
+    /// Sets up the platform's part once per process; a later call only takes the new options.
+    /// </summary>
+    public static void Setup(HostOptions options)
+    {
+        Options = options;
+        if (!string.IsNullOrEmpty(options.Auth))
+            Environment.SetEnvironmentVariable(Auth0LoginInfoProvider.AuthUrlSetting, options.Auth);
+        if (Ui != null)
+            return;
+
+        Ui = new UiThread();
+        DispatcherProvider.SetCurrent(Ui);
+        typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
+            .Invoke(null, new object[] { (Func<bool>)(() => !Ui.IsDispatchRequired), (Action<Action>)(action => Ui.Dispatch(action)) });
+
+        Directory.CreateDirectory(options.Data);
+        Hook(typeof(Preferences), new FilePreferences(Path.Combine(options.Data, "preferences.json")));
+        Hook(typeof(MediaPicker), new FolderMediaPicker());
+        Hook(typeof(DeviceInfo), new HostDeviceInfo());
+        Hook(typeof(Vibration), new HostVibration());
+        Hook(typeof(Launcher), new HostLauncher());
+        Hook(typeof(Browser), new HostLauncher());
+        Hook(typeof(FileSystem), new HostFileSystem());
+        Hook(typeof(WebAuthenticator), new SignInBrowser());
+        PermissionsPatch.Apply();
+
+        // What UseMauiCompatibility() of Microsoft.Maui.Controls.Compatibility (not served here)
+        // turns on: the scanner popups build on the compatibility RelativeLayout.
+        typeof(Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck")
+            .GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+
+        DependencyService.RegisterSingleton<IKeyScanner>(new KeyScanner());
+        DependencyService.RegisterSingleton<IScreenManager>(new ScreenManager());
+        DependencyService.RegisterSingleton<IPhotoStoragePermission>(new PhotoStoragePermission());
+        DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService>(new FontNamedSizeService());
+    }
+
+    /// <summary>
+    /// Essentials keeps an internal SetDefault (or SetCurrent) for the implementation of a feature.
+    /// </summary>
+    private static void Hook(Type feature, object implementation)
+    {
+        var setter = feature.GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+            ?? feature.GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+        setter.Invoke(null, new[] { implementation });
+    }
+
+    /// <summary>
+    /// Builds the app and opens its window as the platform does, on the UI thread. The web API
+    /// address (--server) is set as if typed into the login page before it shows.
+    /// </summary>
+    public static Task<Window> StartAppAsync() => Ui.InvokeAsync(() =>
+    {
+        StopApp();
+        var mauiApp = MauiProgram.CreateMauiApp();
+        if (!string.IsNullOrEmpty(Options.Server))
+            mauiApp.Services.GetRequiredService<ILoginSettings>().WebapiUrl = Options.Server;
+
+        var app = mauiApp.Services.GetRequiredService<IApplication>();
+        var window = (Window)app.CreateWindow(new ActivationState(new MauiContext(mauiApp.Services)));
+        Window = window;
+        ((IWindow)window).Created();
+        ((IWindow)window).Activated();
+
+        var watch = _watch = Ui.CreateTimer();
+        watch.Interval = TimeSpan.FromMilliseconds(50);
+        watch.Tick += (s, e) => WatchTopPage();
+        watch.Start();
+        WatchTopPage();
+        return window;
+    });
+
+    /// <summary>
+    /// Ends a running app as the platform does when its process ends (a later start in the same
+    /// process, e.g. the next test, gets a fresh app).
+    /// </summary>
+    public static Task StopAppAsync() => Ui.InvokeAsync(() =>
+    {
+        StopApp();
+        return true;
+    });
+
+    private static void StopApp()
+    {
+        if (Window == null)
+            return;
+        _watch.Stop();
+        ((IWindow)Window).Destroying();
+        typeof(Application).GetMethod("CleanUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Window.Parent, null);
+        Window = null;
+        TopPage = _root = null;
+    }
+
+    /// <summary>
+    /// The page the user sees: the newest modal page, else the current page of the window's
+    /// flyout, navigation and tabbed pages.
+    /// </summary>
+    public static Page FindTopPage(Page page)
+    {
+        var modal = page?.Navigation.ModalStack.LastOrDefault();
+        if (modal != null && modal != page)
+            return FindTopPage(modal);
+        return page switch
+        {
+            FlyoutPage flyout => FindTopPage(flyout.IsPresented ? flyout.Flyout : flyout.Detail),
+            NavigationPage navigation => FindTopPage(navigation.CurrentPage),
+            TabbedPage tabbed => FindTopPage(tabbed.CurrentPage),
+            _ => page,
+        };
+    }
+
+    /// <summary>
+    /// What the platform's renderers do as pages come and go: Appearing for the page now shown
+    /// (a new root page passes it on to its current page), Disappearing for the one it covers.
+    /// </summary>
+    private static void WatchTopPage()
+    {
+        var root = Window.Page;
+        if (root != _root)
+        {
+            _root?.SendDisappearing();
+            _root = root;
+            root?.SendAppearing();
+        }
+
+        var top = FindTopPage(root);
+        if (top == TopPage)
+            return;
+        var previous = TopPage;
+        TopPage = top;
+        previous?.SendDisappearing();
+        top?.SendAppearing();
+        TopPageChanged?.Invoke(top);
+    }
+
+    /// <summary>
+    /// Waits until a page that matches is on top; returns it, or null on timeout.
+    /// </summary>
+    public static async Task<Page> WaitForPageAsync(Func<Page, bool> match, TimeSpan timeout)
+    {
+        var end = DateTime.UtcNow + timeout;
+        while (!(TopPage != null && match(TopPage)))
+        {
+            if (DateTime.UtcNow > end)
+                return null;
+            await Task.Delay(50);
+        }
+        return TopPage;
+    }
+}
