@@ -5,6 +5,7 @@
 using System.Reflection;
 using ImpactGo;
 using ImpactGo.Core.Common.Interfaces;
+using ImpactGo.Core.Common.Internals;
 using ImpactGo.Core.DependencyServices;
 using PribeDex.Impact.Common.Standard.Helpers;
 
@@ -84,6 +85,8 @@ public static class HeadlessPlatform
     public static Task<Window> StartAppAsync() => Ui.InvokeAsync(() =>
     {
         StopApp();
+        // A new process reads the stored sign-in afresh (the app keeps it in a static).
+        RefreshTokenProvider.Default.Load();
         var mauiApp = MauiProgram.CreateMauiApp();
         if (!string.IsNullOrEmpty(Options.Server))
             mauiApp.Services.GetRequiredService<ILoginSettings>().WebapiUrl = Options.Server;
