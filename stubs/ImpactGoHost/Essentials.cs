@@ -189,6 +189,15 @@ internal static class PermissionsPatch
         var granted = new HarmonyLib.HarmonyMethod(typeof(PermissionsPatch).GetMethod(nameof(Granted), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static));
         harmony.Patch(typeof(Permissions.BasePlatformPermission).GetMethod(nameof(Permissions.BasePlatformPermission.CheckStatusAsync)), prefix: granted);
         harmony.Patch(typeof(Permissions.BasePlatformPermission).GetMethod(nameof(Permissions.BasePlatformPermission.RequestAsync)), prefix: granted);
+        // A picked photo (FileResult) is read from its file, as the platform does.
+        harmony.Patch(typeof(FileBase).GetMethod("PlatformOpenReadAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance),
+            prefix: new HarmonyLib.HarmonyMethod(typeof(PermissionsPatch).GetMethod(nameof(OpenFile), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)));
+    }
+
+    private static bool OpenFile(FileBase __instance, ref Task<Stream> __result)
+    {
+        __result = Task.FromResult<Stream>(File.OpenRead(__instance.FullPath));
+        return false;
     }
 
     private static bool Granted(object __instance, ref Task<PermissionStatus> __result)

@@ -122,6 +122,8 @@ public static class HeadlessPlatform
         _watch.Stop();
         ((IWindow)Window).Destroying();
         typeof(Application).GetMethod("CleanUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Window.Parent, null);
+        // The app's pages and view models stay registered for its messages until the process ends.
+        CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset();
         Window = null;
         TopPage = _root = null;
     }

@@ -13,6 +13,9 @@ const string Help = """
       set <Property> <value>       set a property of the page's view model (as typing into its field)
       run <Command> [parameter]    run a command of the page's view model (as tapping its button)
       pick <ListProperty> <index>  select an item of a list shown on the page
+      scan <text>                  the camera of the scanner popup on top reads a code with that text
+      menu                         open the side menu (the flyout's menu button)
+      tab <index>                  show that tab of the tabbed page on top
       back                         the phone's back button
       wait <PageType> [seconds]    wait until that page is on top (for scripts)
       quit
@@ -52,6 +55,9 @@ while ((line = Console.ReadLine()) != null)
             "set" => await OnUi(() => Set(words[1], words.Length > 2 ? words[2] : string.Empty)),
             "run" => await OnUi(() => Run(words[1], words.Length > 2 ? words[2] : null)),
             "pick" => await OnUi(() => Pick(words[1], int.Parse(words[2]))),
+            "scan" => await OnUi(() => Scan(line.Trim().Substring(4).Trim())),
+            "menu" => await OnUi(Menu),
+            "tab" => await OnUi(() => Tab(int.Parse(words[1]))),
             "back" => await OnUi(Back),
             "wait" => await Wait(words[1], words.Length > 2 ? int.Parse(words[2]) : 30),
             "quit" => null,
@@ -136,9 +142,15 @@ static string Run(string name, string parameter)
 {
     var vm = ViewModel(HeadlessPlatform.TopPage);
     var command = vm?.GetType().GetProperty(name)?.GetValue(vm) as ICommand ?? throw new ArgumentException($"no command {name}");
-    if (!command.CanExecute(parameter))
+    // Without a typed parameter, a tap on the button that runs the command hands over its own
+    // (when the buttons that run it all hand over the same one).
+    var handed = HeadlessPlatform.TopPage.GetVisualTreeDescendants()
+        .Where(v => v.GetType().GetProperties().FirstOrDefault(p => p.Name == "Command")?.GetValue(v) == command)
+        .Select(v => v.GetType().GetProperties().FirstOrDefault(p => p.Name == "CommandParameter")?.GetValue(v)).Distinct().ToList();
+    var argument = parameter ?? (handed.Count == 1 ? handed[0] : null);
+    if (!command.CanExecute(argument))
         return $"{name} is disabled";
-    command.Execute(parameter);
+    command.Execute(argument);
     return $"ran {name}";
 }
 
@@ -153,9 +165,54 @@ static string Pick(string name, int index)
     var list = vm?.GetType().GetProperty(name)?.GetValue(vm) as IEnumerable ?? throw new ArgumentException($"no list {name}");
     var item = list.Cast<object>().ElementAt(index);
     var view = page.GetVisualTreeDescendants().FirstOrDefault(v => v.GetType().GetProperty("ItemsSource")?.GetValue(v) == list)
+        // A list property that builds a new list on each read: the view showing the same items.
+        ?? page.GetVisualTreeDescendants().FirstOrDefault(v => v.GetType().GetProperty("ItemsSource")?.GetValue(v) is IEnumerable shown && shown.Cast<object>().SequenceEqual(list.Cast<object>()))
         ?? throw new ArgumentException($"no view on the page shows {name}");
-    view.GetType().GetProperty("SelectedItem").SetValue(view, item);
+    // A list that takes taps only (a menu) hears the tap as the platform reports it.
+    if (view is ListView { SelectionMode: ListViewSelectionMode.None, IsGroupingEnabled: false } tapList)
+        tapList.NotifyRowTapped(index, null);
+    else
+        view.GetType().GetProperty("SelectedItem").SetValue(view, item);
     return $"picked {Show(item)}";
+}
+
+/// <summary>
+/// The camera of the page on top (a scanner popup) reads a code; the view hands it to the popup.
+/// </summary>
+static string Scan(string code)
+{
+    var camera = HeadlessPlatform.TopPage?.GetVisualTreeDescendants().OfType<BarcodeScanner.Mobile.CameraView>().FirstOrDefault()
+        ?? throw new ArgumentException("no camera on the page");
+    camera.Detect(code);
+    return $"scanned \"{code}\"";
+}
+
+/// <summary>
+/// The menu button of the flyout page on screen shows its side menu.
+/// </summary>
+static string Menu()
+{
+    var page = HeadlessPlatform.Window.Page;
+    while (page is not FlyoutPage && page is NavigationPage navigation)
+        page = navigation.CurrentPage;
+    if (page is not FlyoutPage flyout)
+        return "no side menu on this page";
+    flyout.IsPresented = true;
+    return "menu";
+}
+
+/// <summary>
+/// A tap on a tab of the tabbed page that holds the page on top.
+/// </summary>
+static string Tab(int index)
+{
+    Element page = HeadlessPlatform.TopPage;
+    while (page != null && page is not TabbedPage)
+        page = page.Parent;
+    if (page is not TabbedPage tabbed)
+        return "no tabs on this page";
+    tabbed.CurrentPage = tabbed.Children[index];
+    return $"tab {tabbed.CurrentPage.Title}";
 }
 
 /// <summary>

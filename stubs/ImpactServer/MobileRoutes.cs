@@ -233,6 +233,9 @@ public static class MobileRoutes
         UnloadingDuration = g.UnloadingDuration,
         TransportDescription = g.Description,
         TransportProject = g.Project,
+        // The server sends a transport's unset texts as empty strings; the app trims them as they come.
+        TransportProjectTitle = (string)s.Projects().FirstOrDefault(p => Store.Same((string)p["Project"], g.Project))?["Title"] ?? string.Empty,
+        TransportLoadLocation = string.Empty, TransportText1 = string.Empty, TransportText2 = string.Empty, TransportText3 = string.Empty, TransportText4 = string.Empty,
         Elements = ElementsOf(s, g),
         TransportProjectElementCount = g.ElementIds.Count,
     };
@@ -469,9 +472,9 @@ public static class MobileRoutes
             element.Issues.RemoveAll(i => i.ErrandId == errand.ErrandId);
             if (rejection)
                 (element.Planning.ErrandId, element.Planning.ErrandDescription, element.Planning.ErrandReason) = (errand.ErrandId.Value, errand.Description, errand.ReasonStd?.Id ?? 0);
-            else
-                element.Issues.Add(new MobileElementDataIssue
+            element.Issues.Add(new MobileElementDataIssue
                 {
+                    IsIssueRejection = rejection,
                     ErrandId = errand.ErrandId.Value, Status = errand.ErrandStatusType, IssueName = errand.ErrandName, DeadLine = errand.ErrandDeadLine, AssignedTo = errand.ErrandOwner,
                     Reason = errand.ReasonStd, SubReason = errand.SubReasonStd, Category = errand.SubReasonCategoryStd, Description = errand.Description, Solution = errand.Solution,
                     CreatedBy = errand.CreatedBy, CreatedOn = errand.CreatedDate, ChangedBy = c.User, ChangedOn = DateTime.Now, IssueTime = errand.Duration, IssueCost = errand.Cost,
@@ -514,6 +517,7 @@ public static class MobileRoutes
         if (!input.IsRejection)
         {
             c.S.Errands.RemoveAll(e => e.ErrandId == element.Planning.ErrandId);
+            element.Issues.RemoveAll(i => i.ErrandId == element.Planning.ErrandId);
             (element.Planning.ErrandId, element.Planning.ErrandDescription, element.Planning.ErrandReason) = (0, null, 0);
             return new RejectionResult { ReturnCode = PlanningReturnCode.Successful };
         }

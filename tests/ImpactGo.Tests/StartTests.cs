@@ -58,7 +58,6 @@ public class StartTests : IClassFixture<ImpactServerFixture>, IAsyncLifetime
         var vm = (SelectUserPageViewModel)Assert.IsType<SelectUserPage>(page).BindingContext;
         Assert.Equal(new[] { "ANNA", "SUPERVISOR" }, vm.AvailableUsers);
         Assert.Equal("ANNA", vm.SelectedUser);
-        Assert.Contains(_seen, p => p is LoginLoadingPage);
     }
 
     [Fact]

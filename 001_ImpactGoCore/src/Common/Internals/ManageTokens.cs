@@ -34,6 +34,15 @@ internal class ManageTokens : IManageTokens
 
     public async Task<ITokenData> FetchTokenAsync()
     {
+        // A refresh token kept from an earlier sign-in signs in without the browser.
+        var stored = new TokenData();
+        stored.LoadTokenData();
+        if (await UseRefreshTokenAsync(stored))
+        {
+            stored.SaveTokenData();
+            return stored;
+        }
+
         var result = await _oidcClient.LoginAsync(new LoginRequest());
         if (result.IsError)
         {

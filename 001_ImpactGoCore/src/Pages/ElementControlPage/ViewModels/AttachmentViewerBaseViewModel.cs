@@ -151,7 +151,7 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
 
                 await stream.DisposeAsync();
 
-                Images.Add(new ImageAttatchmentViewModel(imageSource, fileContent));
+                Images.Add(new ImageAttatchmentViewModel(imageSource, fileContent, isNew: true));
 
                 await Task.Delay(1000);
 
@@ -221,7 +221,7 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
 
                 await stream.DisposeAsync();
 
-                Images.Add(new ImageAttatchmentViewModel(imageSource, fileContent));
+                Images.Add(new ImageAttatchmentViewModel(imageSource, fileContent, isNew: true));
 
                 await Task.Delay(1000);
 

@@ -268,6 +268,7 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
 				element.ElementData.Issues.Clear();
 				element.ElementData.Issues.Add( new MobileElementDataIssue
 				{
+					IsIssueRejection = true,
 					AssignedTo = _selectedUser.UserId,
 					CreatedOn = DateTime.Now,
 					CreatedBy = TokenManager.UserId,

@@ -24,6 +24,18 @@ public partial class MainPage : ContentPage
         });
     }
 
+    protected override async void OnAppearing()
+    {
+        base.OnAppearing();
+
+        // The QR commands stay disabled until the camera permission has been read.
+        if (BindingContext is MainPageViewModel vm)
+        {
+            await vm.UpdatePermissionStatusAsync();
+            (vm.AddItemWithQrCommand as Command)?.ChangeCanExecute();
+        }
+    }
+
     protected override bool OnBackButtonPressed()
     {
         // Returning true consumes the hardware back press, so this page is never popped by it.
