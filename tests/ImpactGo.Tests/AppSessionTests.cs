@@ -61,7 +61,7 @@ public class AppSessionTests : IClassFixture<ImpactServerFixture>, IAsyncLifetim
     private static async Task<SelectUserPageViewModel> LogInAsync(LoginPageViewModel login)
     {
         await OnUi(() => login.LoginCommand.Execute(null));
-        return (SelectUserPageViewModel)(await WaitAsync(p => p is SelectUserPage s && ((SelectUserPageViewModel)s.BindingContext).AvailableUsers.Count > 0)).BindingContext;
+        return (SelectUserPageViewModel)(await WaitAsync(p => p is SelectUserPage s && ((SelectUserPageViewModel)s.BindingContext).AvailableUsers?.Count > 0)).BindingContext;
     }
 
     /// <summary>Signs in as anna@example.com and picks the Impact user and the seed's company.</summary>
@@ -73,7 +73,7 @@ public class AppSessionTests : IClassFixture<ImpactServerFixture>, IAsyncLifetim
             users.SelectedUser = impactUser;
             users.SelectUserCommand.Execute(null);
         });
-        var company = (ProductionCompanyPageViewModel)(await WaitAsync(p => p is ProductionCompanyPage c && ((ProductionCompanyPageViewModel)c.BindingContext).ProductionCompanies.Count > 0)).BindingContext;
+        var company = (ProductionCompanyPageViewModel)(await WaitAsync(p => p is ProductionCompanyPage c && ((ProductionCompanyPageViewModel)c.BindingContext).ProductionCompanies?.Count > 0)).BindingContext;
         await OnUi(() =>
         {
             company.SelectedProductionCompany = company.ProductionCompanies[0];

@@ -67,9 +67,9 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
         await HeadlessPlatform.StartAppAsync();
         var login = await WaitAsync<LoginPage>();
         await OnUi(() => ((LoginPageViewModel)login.BindingContext).LoginCommand.Execute(null));
-        var user = await WaitAsync<SelectUserPage>(s => ((SelectUserPageViewModel)s.BindingContext).AvailableUsers.Count > 0);
+        var user = await WaitAsync<SelectUserPage>(s => ((SelectUserPageViewModel)s.BindingContext).AvailableUsers?.Count > 0);
         await OnUi(() => ((SelectUserPageViewModel)user.BindingContext).SelectUserCommand.Execute(null));
-        var company = await WaitAsync<ProductionCompanyPage>(c => ((ProductionCompanyPageViewModel)c.BindingContext).ProductionCompanies.Count > 0);
+        var company = await WaitAsync<ProductionCompanyPage>(c => ((ProductionCompanyPageViewModel)c.BindingContext).ProductionCompanies?.Count > 0);
         await OnUi(() =>
         {
             var vm = (ProductionCompanyPageViewModel)company.BindingContext;

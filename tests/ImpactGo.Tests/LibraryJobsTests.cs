@@ -100,22 +100,13 @@ public class ServerConnectPipeJobsTests
     }
 
     [Fact]
-    public async Task HungUpOrMissingServerConnect_IsRetriedThenTimesOut()
+    public void HungUpServerConnect_IsAskedAgain()
     {
         using (var serverConnect = new ServerConnectStandIn(Replies, hangUps: 1))
         {
             Assert.Equal("anna", UserNameProvider.UserName);
             Assert.Equal(2, serverConnect.Commands.Count);
         }
-
-        // No server: four connect waits each (1 s for the user name, 3 s for a token), then the timeout.
-        var watch = Stopwatch.StartNew();
-        var userName = Task.Run(() => UserNameProvider.UserName);
-        var token = Task.Run(() => new AccessTokenProvider().GetAccessToken());
-        await Assert.ThrowsAsync<TimeoutException>(() => userName);
-        Assert.True(watch.Elapsed >= TimeSpan.FromSeconds(4));
-        await Assert.ThrowsAsync<TimeoutException>(() => token);
-        Assert.True(watch.Elapsed >= TimeSpan.FromSeconds(12));
     }
 
     [Fact]

@@ -53,7 +53,7 @@ public class StartTests : IClassFixture<ImpactServerFixture>, IAsyncLifetime
     {
         await StartAndSignInAsync("anna@example.com", "anna-pass");
 
-        var page = await HeadlessPlatform.WaitForPageAsync(p => p is SelectUserPage s && ((SelectUserPageViewModel)s.BindingContext).AvailableUsers.Count > 0, Patience);
+        var page = await HeadlessPlatform.WaitForPageAsync(p => p is SelectUserPage s && ((SelectUserPageViewModel)s.BindingContext).AvailableUsers?.Count > 0, Patience);
 
         var vm = (SelectUserPageViewModel)Assert.IsType<SelectUserPage>(page).BindingContext;
         Assert.Equal(new[] { "ANNA", "SUPERVISOR" }, vm.AvailableUsers);

@@ -53,9 +53,9 @@ public class WorkListTests : IClassFixture<ImpactServerFixture>, IAsyncLifetime
         await HeadlessPlatform.StartAppAsync();
         var login = await WaitAsync(p => p is LoginPage);
         await OnUi(() => ((LoginPageViewModel)login.BindingContext).LoginCommand.Execute(null));
-        var user = await WaitAsync(p => p is SelectUserPage s && ((SelectUserPageViewModel)s.BindingContext).AvailableUsers.Count > 0);
+        var user = await WaitAsync(p => p is SelectUserPage s && ((SelectUserPageViewModel)s.BindingContext).AvailableUsers?.Count > 0);
         await OnUi(() => ((SelectUserPageViewModel)user.BindingContext).SelectUserCommand.Execute(null));
-        var company = await WaitAsync(p => p is ProductionCompanyPage c && ((ProductionCompanyPageViewModel)c.BindingContext).ProductionCompanies.Count > 0);
+        var company = await WaitAsync(p => p is ProductionCompanyPage c && ((ProductionCompanyPageViewModel)c.BindingContext).ProductionCompanies?.Count > 0);
         await OnUi(() =>
         {
             var vm = (ProductionCompanyPageViewModel)company.BindingContext;
