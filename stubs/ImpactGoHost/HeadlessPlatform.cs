@@ -120,6 +120,7 @@ public static class HeadlessPlatform
         if (Window == null)
             return;
         _watch.Stop();
+        Ui.NewRun();
         ((IWindow)Window).Destroying();
         typeof(Application).GetMethod("CleanUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Window.Parent, null);
         // The app's pages and view models stay registered for its messages until the process ends.

@@ -8,9 +8,11 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
 {
     private readonly BlockingCollection<Action> _queue = new();
     private readonly Thread _thread;
+    private AppRun _run;
 
     public UiThread()
     {
+        _run = new AppRun(this);
         _thread = new Thread(Run) { IsBackground = true, Name = "UI" };
         _thread.Start();
     }
@@ -22,9 +24,9 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     /// </summary>
     private void Run()
     {
-        SetSynchronizationContext(this);
         foreach (var action in _queue.GetConsumingEnumerable())
         {
+            SetSynchronizationContext(_run);
             try { action(); }
             catch (Exception e) { Console.Error.WriteLine($"[ui] {e.GetType().Name}: {e.Message}"); }
         }
@@ -54,6 +56,37 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
             catch (Exception e) { done.SetException(e); }
         });
         return done.Task;
+    }
+
+    /// <summary>
+    /// Begins the work of a new app process: what the ended one still awaited (a server call in
+    /// flight) never goes on, as when a phone ends the process.
+    /// </summary>
+    public void NewRun()
+    {
+        _run.Ended = true;
+        _run = new AppRun(this);
+        if (!IsDispatchRequired)
+            SetSynchronizationContext(_run);
+    }
+
+    /// <summary>The UI thread as seen by the awaits of one app process.</summary>
+    private sealed class AppRun : SynchronizationContext
+    {
+        private readonly UiThread _ui;
+
+        public AppRun(UiThread ui) => _ui = ui;
+
+        public bool Ended { get; set; }
+
+        public override void Post(SendOrPostCallback d, object state) => _ui.Dispatch(() =>
+        {
+            if (!Ended) d(state);
+        });
+
+        public override void Send(SendOrPostCallback d, object state) => _ui.Send(d, state);
+
+        public override SynchronizationContext CreateCopy() => this;
     }
 
     public IDispatcherTimer CreateTimer() => new Timer(this);

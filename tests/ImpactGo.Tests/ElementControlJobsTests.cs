@@ -171,6 +171,26 @@ public class ElementControlJobsTests : IClassFixture<ImpactServerFixture>, IAsyn
     }
 
     [Fact]
+    public async Task ControlParameters_TickASimpleCheckAndMeasureALength_TheServerKeepsBoth()
+    {
+        var (page, vm) = await OpenElementControlAsync(101);
+        var added = await AddStandardsAsync(page, vm, "Dimensions", "Surface");
+        var surface = await OpenParametersAsync(vm, added.Single(c => c.Name == "Surface"));
+
+        var noCracks = Assert.Single(surface.SimpleCheckList);
+        await OnUi(() => noCracks.Status = (int)ControlParameter.ControlStatus.Ok);
+        await Run(surface.SaveCommand);
+        var dimensions = await OpenParametersAsync(vm, added.Single(c => c.Name == "Dimensions"));
+        var length = dimensions.MeasuredCheckList.Single(p => p.Name == "Length");
+        await OnUi(() => { length.ActualValue = 6001.0; length.Status = (int)ControlParameter.ControlStatus.Ok; return true; });
+        await Run(dimensions.SaveCommand);
+
+        var saved = await Until(async () => (await ServerControlsAsync(101)).SelectMany(c => c.ControlParameters).ToList(), l => l.Count(p => p.Status == (int)ControlParameter.ControlStatus.Ok) == 2);
+        Assert.Equal(6001.0, saved.Single(p => p.Name == "Length").ActualValue);
+        Assert.All(saved.Where(p => p.Status == 1), p => Assert.Equal("ANNA", p.ControlledBy));
+    }
+
+    [Fact]
     public async Task ControlParameters_AMeasureOutOfTolerance_AsksFirstAndSavesNothingOnNo()
     {
         var (page, vm) = await OpenElementControlAsync(104);
