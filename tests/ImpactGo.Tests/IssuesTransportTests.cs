@@ -12,6 +12,7 @@ using ImpactGo.Core.Common.ViewModels;
 using ImpactGoHost;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
 using ImpactGo.Core.Common.Internals;
 using PribeDex.Impact.Design.Api.Models.Mobile;
@@ -227,8 +228,45 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
 
         var kept = await _server.Client(await _server.TokenAsync("anna@example.com", "anna-pass"), "ANNA").Remotes.MobileRemote.GetTransportProperties(new PlanningSearchInput { TransportId = 701 });
         Assert.Equal(1.25, kept.PlanningGeneralDTOs.Single().LoadingDuration);
+    }
+
+    [Fact]
+    public async Task TransportCheck_ItsElementScannedTurnsGreen_AnotherIsListedAsUnplanned()
+    {
+        var main = await ScanIntoWorkListAsync("ImpactTransport,1,701");
+        await OnUi(() => main.ElementGroupListService.ElementGroups.Single().SetGroupStatusCommand.Execute(null));
+        var properties = (TransportPropertiesPageViewModel)(await WaitAsync<TransportPropertiesPage>()).BindingContext;
         await OnUi(() => properties.TransportCheckCommand.Execute(null));
-        await WaitAsync<TransportCheckMainPage>();
+        var check = (TransportCheckMainPageViewModel)(await WaitAsync<TransportCheckMainPage>()).BindingContext;
+        await UntilAsync(() => check.CheckedElements.Count == 1);
+
+        foreach (var qr in new[] { "ImpactElement,106,NP,P100,x,100", "ImpactElement,101,NP,P100,x,100" })
+        {
+            await OnUi(() => check.ScanElementCommand.Execute(null));
+            var scanner = await WaitAsync<InAppScannerPopup>();
+            await OnUi(() => scanner.GetVisualTreeDescendants().OfType<BarcodeScanner.Mobile.CameraView>().Single().Detect(qr));
+            await WaitAsync<TransportCheckMainPage>();
+        }
+
+        await UntilAsync(() => check.UnplannedElements.Count == 1);
+        Assert.Equal(Color.FromRgb(0, 255, 0), check.CheckedElements.Single().CheckColor);
+        Assert.Equal((101, Color.FromRgb(255, 0, 0)), (check.UnplannedElements[0].ElementId, check.UnplannedElements[0].CheckColor));
+    }
+
+    [Fact]
+    public async Task PhotoViewer_OpenedOnAnAttachedPhoto_ShowsItAndOkGoesBackToTheForm()
+    {
+        var (_, form) = await NewDisorderFormAsync();
+        await OnUi(() => form.AttachPhotoCommand.Execute(null));
+        await UntilAsync(() => form.Images.Count == 1 && !form.IsBusy);
+
+        await OnUi(() => form.OpenPhotoViewerCommand.Execute(null));
+        var viewer = (PhotoViewerPageViewModel)(await WaitAsync<PhotoViewerPage>()).BindingContext;
+        await UntilAsync(() => viewer.Images.Count == 1 && !viewer.IsBusy);
+        Assert.NotNull(viewer.Images[0].ImageSource);
+
+        await OnUi(() => viewer.OkCommand.Execute(null));
+        await WaitAsync<ErrandFormPage>();
     }
 
     [Fact]

@@ -171,6 +171,27 @@ public class WorkListTests : IClassFixture<ImpactServerFixture>, IAsyncLifetime
     }
 
     [Fact]
+    public async Task ElementSearch_AnEmptyOrMalformedIdField_CannotSearch_AnUnknownIdFindsNothing()
+    {
+        var main = await ReachMainPageAsync();
+        await OnUi(() => main.SearchManualCommand.Execute(null));
+        var search = await WaitAsync(p => p is SearchMainPage);
+        var vm = await HeadlessPlatform.Ui.InvokeAsync(() => (ElementSearchPageViewModel)search.GetVisualTreeDescendants().OfType<ElementSearchView>().Single().BindingContext);
+
+        var can = await HeadlessPlatform.Ui.InvokeAsync(() =>
+        {
+            vm.SelectedProject = vm.Projects.First(p => p.Project == "P100");
+            return new[] { "", "12,x", "999" }.Select(ids => { vm.Ids = ids; return vm.SearchCommand.CanExecute(null); }).ToArray();
+        });
+        Assert.Equal(new[] { false, false, true }, can);
+
+        await OnUi(() => vm.SearchCommand.Execute(null));
+        var dialog = await WaitAsync(p => p is CustomDialogPopup);
+        Assert.Contains(dialog.GetVisualTreeDescendants().OfType<Label>(), l => l.Text?.StartsWith("Unable to find") == true);
+        Assert.Empty(main.ElementGroupListService.ElementGroups);
+    }
+
+    [Fact]
     public async Task ElementStatus_SetFromTheDetailsOfOneElement()
     {
         var main = await ReachMainPageAsync();
