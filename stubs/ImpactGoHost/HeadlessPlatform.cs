@@ -28,6 +28,8 @@ public static class HeadlessPlatform
     public static Page TopPage { get; private set; }
 
     private static Page _root;
+    private static Page _beneath;
+    private static readonly HashSet<Page> _popups = new();
     private static IDispatcherTimer _watch;
 
     /// <summary>
@@ -94,6 +96,18 @@ public static class HeadlessPlatform
         var app = mauiApp.Services.GetRequiredService<IApplication>();
         var window = (Window)app.CreateWindow(new ActivationState(new MauiContext(mauiApp.Services)));
         Window = window;
+        // The stand-ins show popups as modal pages; unlike a modal page, a popup does not make the
+        // page beneath disappear.
+        var appeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic);
+        (Page Page, object Shown) covered = default;
+        window.ModalPushing += (s, e) =>
+        {
+            _popups.Add(e.Modal);
+            covered.Page = window.Navigation.ModalStack.LastOrDefault() ?? window.Page;
+            covered.Shown = appeared.GetValue(covered.Page);
+            appeared.SetValue(covered.Page, false);
+        };
+        window.ModalPushed += (s, e) => appeared.SetValue(covered.Page, covered.Shown);
         ((IWindow)window).Created();
         ((IWindow)window).Activated();
 
@@ -126,7 +140,8 @@ public static class HeadlessPlatform
         // The app's pages and view models stay registered for its messages until the process ends.
         CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset();
         Window = null;
-        TopPage = _root = null;
+        TopPage = _root = _beneath = null;
+        _popups.Clear();
     }
 
     /// <summary>
@@ -166,7 +181,17 @@ public static class HeadlessPlatform
             return;
         var previous = TopPage;
         TopPage = top;
-        previous?.SendDisappearing();
+        // A popup is drawn over the page (no navigation): the page beneath stays shown.
+        if (_popups.Contains(top) && !_popups.Contains(previous))
+            _beneath = previous;
+        else
+            previous?.SendDisappearing();
+        if (!_popups.Contains(top))
+        {
+            if (_beneath != top)
+                _beneath?.SendDisappearing();
+            _beneath = null;
+        }
         top?.SendAppearing();
         TopPageChanged?.Invoke(top);
     }

@@ -12,13 +12,17 @@ const string Help = """
       show                         print the page on top again
       set <Property> <value>       set a property of the page's view model (as typing into its field)
       run <Command> [parameter]    run a command of the page's view model (as tapping its button)
-      pick <ListProperty> <index>  select an item of a list shown on the page
+      pick <ListProperty> <index>  tap an item of a list shown on the page; in a grouped list
+                                   <group> taps the group's header, <group>.<index> its item
       scan <text>                  the camera of the scanner popup on top reads a code with that text
       menu                         open the side menu (the flyout's menu button)
-      tab <index>                  show that tab of the tabbed page on top
+      tab <index>                  show that tab of the tabbed page or tab view on top
       back                         the phone's back button
       wait <PageType> [seconds]    wait until that page is on top (for scripts)
       quit
+    Names are looked up in the page's view model, then in those of its visible views (the open
+    tab, an open popup); a dotted name goes on through the values, a number picks a list's item
+    (run ElementGroupListService.ElementGroups.0.SetGroupStatusCommand).
     """;
 
 HeadlessPlatform.Setup(HostOptions.Parse(args));
@@ -54,7 +58,7 @@ while ((line = Console.ReadLine()) != null)
             "show" => await OnUi(() => Describe(HeadlessPlatform.TopPage)),
             "set" => await OnUi(() => Set(words[1], words.Length > 2 ? words[2] : string.Empty)),
             "run" => await OnUi(() => Run(words[1], words.Length > 2 ? words[2] : null)),
-            "pick" => await OnUi(() => Pick(words[1], int.Parse(words[2]))),
+            "pick" => await OnUi(() => Pick(words[1], words[2])),
             "scan" => await OnUi(() => Scan(line.Trim().Substring(4).Trim())),
             "menu" => await OnUi(Menu),
             "tab" => await OnUi(() => Tab(int.Parse(words[1]))),
@@ -77,47 +81,126 @@ while ((line = Console.ReadLine()) != null)
 
 static Task<string> OnUi(Func<string> action) => HeadlessPlatform.Ui.InvokeAsync(action);
 
-static object ViewModel(Page page) =>
-    page?.BindingContext ?? page?.GetVisualTreeDescendants().OfType<BindableObject>().Select(e => e.BindingContext).FirstOrDefault(c => c != null);
+/// <summary>
+/// The page's view model, then those of its visible views that have one of their own (the open tab
+/// of a tab view, the content of an open popup); not those of a list's rows.
+/// </summary>
+static List<object> ViewModels(Page page) =>
+    page == null ? new() : page.GetVisualTreeDescendants().OfType<Element>().Where(v => v == page || Shown(v))
+        .Select(v => v.BindingContext).Where(c => c != null).Distinct().ToList();
+
+/// <summary>A view on screen: it and the views that hold it are visible; not a part of a list's row.</summary>
+static bool Shown(Element view) => view is not VisualElement { IsVisible: false }
+    && (view.Parent is null or Page || view.Parent is not (ItemsView or ItemsView<Cell>) && Shown(view.Parent));
+
+/// <summary>
+/// The first of the page's view models that has the named property, and that property; a dotted
+/// name goes on through the values (a number picks an item of a list).
+/// </summary>
+static (object Owner, PropertyInfo Property) Find(string name)
+{
+    var parts = name.Split('.');
+    foreach (var vm in ViewModels(HeadlessPlatform.TopPage))
+    {
+        var owner = parts[..^1].Aggregate(vm, (o, part) => o == null ? null
+            : int.TryParse(part, out var i) ? (o as IEnumerable)?.Cast<object>().ElementAtOrDefault(i) : o.GetType().GetProperty(part)?.GetValue(o));
+        if (owner?.GetType().GetProperty(parts[^1]) is { } property)
+            return (owner, property);
+    }
+    throw new ArgumentException($"no property {name}");
+}
 
 static string Describe(Page page)
 {
     if (page == null)
         return "== (no page)";
-    var vm = ViewModel(page);
-    var lines = new List<string> { $"== {page.GetType().Name} \"{page.Title}\"{(vm == null ? "" : $" ({vm.GetType().Name})")}" };
+    var vms = ViewModels(page);
+    var lines = new List<string> { $"== {page.GetType().Name} \"{page.Title}\"{(vms.Count == 0 ? "" : $" ({vms[0].GetType().Name})")}" };
     if (HeadlessPlatform.Window.Page?.Navigation.ModalStack.Contains(page) == true)
         lines.AddRange(page.GetVisualTreeDescendants().OfType<Label>().Where(l => !string.IsNullOrWhiteSpace(l.Text)).Select(l => $"  | {l.Text}"));
-    if (vm == null)
-        return string.Join(Environment.NewLine, lines);
-    var properties = vm.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0).OrderBy(p => p.Name).ToList();
-    foreach (var property in properties.Where(p => !typeof(ICommand).IsAssignableFrom(p.PropertyType)))
+    var values = new List<(string Name, object Value)>();
+    // The lists that views on the page show, their items as their rows show them.
+    var shown = page.GetVisualTreeDescendants().OfType<Element>().Where(Shown)
+        .Select(v => (View: v, List: v.GetType().GetProperties().FirstOrDefault(p => p.Name == "ItemsSource")?.GetValue(v) as IEnumerable)).Where(v => v.List != null).ToList();
+    foreach (var vm in vms)
     {
-        object value;
-        try { value = property.GetValue(vm); }
-        catch (Exception e) { value = $"({e.GetBaseException().GetType().Name})"; }
-        lines.Add($"  {property.Name} = {Show(value)}");
-        if (value is IEnumerable items and not string)
-            lines.AddRange(items.Cast<object>().Take(20).Select((item, i) => $"    {i}: {Show(item)}"));
+        if (vm != vms[0])
+            lines.Add($"  -- {vm.GetType().Name}");
+        var properties = vm.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanRead && p.GetIndexParameters().Length == 0).OrderBy(p => p.Name).ToList();
+        foreach (var property in properties.Where(p => !typeof(ICommand).IsAssignableFrom(p.PropertyType)))
+        {
+            object value;
+            try { value = property.GetValue(vm); }
+            catch (Exception e) { value = $"({e.GetBaseException().GetType().Name})"; }
+            values.Add((property.Name, value));
+            lines.Add($"  {property.Name} = {Show(value)}");
+            if (value is IEnumerable items and not string)
+                lines.AddRange(Items(items, shown.FirstOrDefault(v => v.List == items).View as ListView));
+        }
+        var commands = properties.Where(p => typeof(ICommand).IsAssignableFrom(p.PropertyType))
+            .Select(p => (p.Name, Command: p.GetValue(vm) as ICommand))
+            .Select(c => c.Command == null ? $"{c.Name} (none)" : c.Command.CanExecute(null) ? c.Name : $"{c.Name} (disabled)");
+        lines.Add($"  commands: {(commands.Any() ? string.Join(", ", commands) : "(none)")}");
     }
-    var commands = properties.Where(p => typeof(ICommand).IsAssignableFrom(p.PropertyType))
-        .Select(p => (p.Name, Command: p.GetValue(vm) as ICommand))
-        .Select(c => c.Command == null ? $"{c.Name} (none)" : c.Command.CanExecute(null) ? c.Name : $"{c.Name} (disabled)");
-    lines.Add($"  commands: {(commands.Any() ? string.Join(", ", commands) : "(none)")}");
+    // A list the page shows from a property of a property (ElementGroupListService.ElementGroups).
+    foreach (var (view, list) in shown.Where(s => !values.Any(v => v.Value == s.List)))
+    {
+        var path = values.Where(v => v.Value is not (null or IEnumerable) && !v.Value.GetType().IsValueType)
+            .SelectMany(v => v.Value.GetType().GetProperties().Where(q => q.GetIndexParameters().Length == 0 && typeof(IEnumerable).IsAssignableFrom(q.PropertyType) && q.GetValue(v.Value) == list)
+                .Select(q => $"{v.Name}.{q.Name}")).FirstOrDefault();
+        if (path == null)
+            continue;
+        lines.Add($"  {path} = {Show(list)}");
+        lines.AddRange(Items(list, view as ListView));
+    }
     return string.Join(Environment.NewLine, lines);
+}
+
+/// <summary>
+/// The items of a list (the first 20); the items of a group (a list in the list) under it as
+/// group.index. With the list view that shows them, as their rows show them.
+/// </summary>
+static IEnumerable<string> Items(IEnumerable list, ListView view = null, string prefix = "") => list.Cast<object>().Take(20).SelectMany((item, i) =>
+    item is IEnumerable group and not string
+        ? Items(group, view, $"{prefix}{i}.").Prepend($"    {prefix}{i}: {Text(item, view, true)}")
+        : new[] { $"    {new string(' ', prefix.Length)}{prefix}{i}: {Text(item, view, false)}" });
+
+/// <summary>An item as its row (or group header) shows it: the texts of its visible labels.</summary>
+static string Text(object item, ListView view, bool header)
+{
+    // Icons (glyphs of an icon font) left out.
+    var texts = view == null ? new List<string>() : Labels(Row(view, item, header)).Select(l => l.Text)
+        .Where(t => !string.IsNullOrWhiteSpace(t) && !t.All(c => char.GetUnicodeCategory(c) == System.Globalization.UnicodeCategory.PrivateUse)).ToList();
+    return texts.Count > 0 ? string.Join(" | ", texts) : Show(item, header);
+}
+
+static IEnumerable<Label> Labels(IVisualTreeElement element) => element is null or VisualElement { IsVisible: false } ? Enumerable.Empty<Label>()
+    : element.GetVisualChildren().SelectMany(Labels).Prepend(element as Label).OfType<Label>();
+
+/// <summary>The cell the list view makes for an item (for a group, its header).</summary>
+static Cell Row(ListView view, object item, bool header)
+{
+    var template = header ? view.GroupHeaderTemplate : view.ItemTemplate;
+    var cell = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, view) : template)?.CreateContent() as Cell;
+    if (cell != null)
+    {
+        cell.BindingContext = item;
+        cell.Parent = view;
+    }
+    return cell;
 }
 
 /// <summary>
 /// A value as the page would show it: text quoted, lists by count, objects without their own
 /// ToString by their first few simple properties.
 /// </summary>
-static string Show(object value)
+static string Show(object value, bool group = false)
 {
     switch (value)
     {
         case null: return "null";
         case string text: return $"\"{text}\"";
-        case IEnumerable items: return $"[{items.Cast<object>().Count()} items]";
+        case IEnumerable items when !group: return $"[{items.Cast<object>().Count()} items]";
     }
     var type = value.GetType();
     if (value.ToString() != type.ToString())
@@ -130,8 +213,7 @@ static string Show(object value)
 
 static string Set(string name, string text)
 {
-    var vm = ViewModel(HeadlessPlatform.TopPage);
-    var property = vm?.GetType().GetProperty(name) ?? throw new ArgumentException($"no property {name}");
+    var (vm, property) = Find(name);
     var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
     var value = type.IsEnum ? Enum.Parse(type, text, true) : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
     property.SetValue(vm, value);
@@ -140,11 +222,11 @@ static string Set(string name, string text)
 
 static string Run(string name, string parameter)
 {
-    var vm = ViewModel(HeadlessPlatform.TopPage);
-    var command = vm?.GetType().GetProperty(name)?.GetValue(vm) as ICommand ?? throw new ArgumentException($"no command {name}");
-    // Without a typed parameter, a tap on the button that runs the command hands over its own
-    // (when the buttons that run it all hand over the same one).
-    var handed = HeadlessPlatform.TopPage.GetVisualTreeDescendants()
+    var (vm, property) = Find(name);
+    var command = property.GetValue(vm) as ICommand ?? throw new ArgumentException($"no command {name}");
+    // Without a typed parameter, a tap on the button (or toolbar item) that runs the command hands
+    // over its own (when the buttons that run it all hand over the same one).
+    var handed = HeadlessPlatform.TopPage.GetVisualTreeDescendants().Cast<object>().Concat(HeadlessPlatform.TopPage.ToolbarItems)
         .Where(v => v.GetType().GetProperties().FirstOrDefault(p => p.Name == "Command")?.GetValue(v) == command)
         .Select(v => v.GetType().GetProperties().FirstOrDefault(p => p.Name == "CommandParameter")?.GetValue(v)).Distinct().ToList();
     var argument = parameter ?? (handed.Count == 1 ? handed[0] : null);
@@ -156,24 +238,42 @@ static string Run(string name, string parameter)
 
 /// <summary>
 /// Selects the item in the view that shows the list (its ItemsSource), as a tap on it would; the
-/// view's SelectedItem binding passes it on to the view model.
+/// view's SelectedItem binding passes it on to the view model. The index of an item in a group is
+/// group.index; the group's index alone is its header.
 /// </summary>
-static string Pick(string name, int index)
+static string Pick(string name, string index)
 {
     var page = HeadlessPlatform.TopPage;
-    var vm = ViewModel(page);
-    var list = vm?.GetType().GetProperty(name)?.GetValue(vm) as IEnumerable ?? throw new ArgumentException($"no list {name}");
-    var item = list.Cast<object>().ElementAt(index);
-    var view = page.GetVisualTreeDescendants().FirstOrDefault(v => v.GetType().GetProperty("ItemsSource")?.GetValue(v) == list)
-        // A list property that builds a new list on each read: the view showing the same items.
-        ?? page.GetVisualTreeDescendants().FirstOrDefault(v => v.GetType().GetProperty("ItemsSource")?.GetValue(v) is IEnumerable shown && shown.Cast<object>().SequenceEqual(list.Cast<object>()))
+    var (vm, property) = Find(name);
+    var list = property.GetValue(vm) as IEnumerable ?? throw new ArgumentException($"no list {name}");
+    var at = index.Split('.').Select(int.Parse).ToArray();
+    var item = list.Cast<object>().ElementAt(at[0]);
+    if (at.Length > 1)
+        item = ((IEnumerable)item).Cast<object>().ElementAt(at[1]);
+    var views = page.GetVisualTreeDescendants().OfType<Element>().Where(v => v.GetType().GetProperties().Any(p => p.Name == "SelectedItem"))
+        .Select(v => (View: v, List: v.GetType().GetProperty("ItemsSource")?.GetValue(v) as IEnumerable)).Where(v => v.List != null).ToList();
+    var view = views.FirstOrDefault(v => v.List == list).View
+        // A list property that builds a new list on each read, or the suggestions for a typed text:
+        // the view on screen that shows the item.
+        ?? views.FirstOrDefault(v => Shown(v.View) && v.List.Cast<object>().Contains(item)).View
         ?? throw new ArgumentException($"no view on the page shows {name}");
-    // A list that takes taps only (a menu) hears the tap as the platform reports it.
-    if (view is ListView { SelectionMode: ListViewSelectionMode.None, IsGroupingEnabled: false } tapList)
-        tapList.NotifyRowTapped(index, null);
+    var header = view is ListView { IsGroupingEnabled: true } && at.Length == 1;
+    // A list that takes taps only (a menu, the work list): the row's (or group header's) first tap
+    // recognizer gets the tap, else the list hears it as the platform reports it.
+    if (view is ListView { SelectionMode: ListViewSelectionMode.None } tapList)
+    {
+        var cell = Row(tapList, item, header);
+        var tap = (cell?.GetVisualTreeDescendants() ?? Array.Empty<IVisualTreeElement>()).OfType<View>().SelectMany(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Select(t => (View: v, Recognizer: t))).FirstOrDefault();
+        if (tap.Recognizer != null)
+            typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tap.Recognizer, new object[] { tap.View, null });
+        else if (!tapList.IsGroupingEnabled)
+            tapList.NotifyRowTapped(at[0], cell);
+        else if (at.Length > 1)
+            tapList.NotifyRowTapped(at[0], at[1], cell);
+    }
     else
         view.GetType().GetProperty("SelectedItem").SetValue(view, item);
-    return $"picked {Show(item)}";
+    return $"picked {Text(item, view as ListView, header)}";
 }
 
 /// <summary>
@@ -202,11 +302,16 @@ static string Menu()
 }
 
 /// <summary>
-/// A tap on a tab of the tabbed page that holds the page on top.
+/// A tap on a tab of the tab view on the page on top, or of the tabbed page that holds it.
 /// </summary>
 static string Tab(int index)
 {
     Element page = HeadlessPlatform.TopPage;
+    if (page?.GetVisualTreeDescendants().OfType<Telerik.Maui.Controls.RadTabView>().FirstOrDefault() is { } tabView)
+    {
+        tabView.Select(tabView.Items[index]);
+        return $"tab {tabView.SelectedItem.HeaderText}{Environment.NewLine}{Describe(HeadlessPlatform.TopPage)}";
+    }
     while (page != null && page is not TabbedPage)
         page = page.Parent;
     if (page is not TabbedPage tabbed)

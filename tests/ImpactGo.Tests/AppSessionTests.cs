@@ -225,9 +225,12 @@ public class AppSessionTests : IClassFixture<ImpactServerFixture>, IAsyncLifetim
     }
 
     [Fact]
-    public async Task Logout_FromTheMenu_EndsOnTheLoginPageSignedOut()
+    public async Task Logout_FromTheMenu_AfterAPopupWasClosed_EndsOnTheLoginPageSignedOut()
     {
         await ReachMainPageAsync();
+        await TapMenuAsync(2);
+        await WaitAsync(p => p.BindingContext is AboutViewModel);
+        await HeadlessPlatform.Ui.InvokeAsync(() => Mopups.Services.MopupService.Instance.PopAsync());
         await TapMenuAsync(3);
         await ConfirmAsync();
 
