@@ -4,7 +4,7 @@ using System.Collections.Concurrent;
 
 namespace ImpactGoHost;
 
-public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherProvider
+public sealed class UiThread : IDispatcher, IDispatcherProvider
 {
     private readonly BlockingCollection<Action> _queue = new();
     private readonly Thread _thread;
@@ -26,7 +26,7 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     {
         foreach (var action in _queue.GetConsumingEnumerable())
         {
-            SetSynchronizationContext(_run);
+            SynchronizationContext.SetSynchronizationContext(_run);
             try { action(); }
             catch (Exception e) { Console.Error.WriteLine($"[ui] {e.GetType().Name}: {e.Message}"); }
         }
@@ -67,7 +67,7 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
         _run.Ended = true;
         _run = new AppRun(this);
         if (!IsDispatchRequired)
-            SetSynchronizationContext(_run);
+            SynchronizationContext.SetSynchronizationContext(_run);
     }
 
     /// <summary>The UI thread as seen by the awaits of one app process.</summary>
@@ -84,7 +84,11 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
             if (!Ended) d(state);
         });
 
-        public override void Send(SendOrPostCallback d, object state) => _ui.Send(d, state);
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            if (_ui.IsDispatchRequired) _ui.InvokeAsync(() => { d(state); return 0; }).Wait();
+            else d(state);
+        }
 
         public override SynchronizationContext CreateCopy() => this;
     }
@@ -92,16 +96,6 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     public IDispatcherTimer CreateTimer() => new Timer(this);
 
     public IDispatcher GetForCurrentThread() => IsDispatchRequired ? null : this;
-
-    public override void Post(SendOrPostCallback d, object state) => Dispatch(() => d(state));
-
-    public override void Send(SendOrPostCallback d, object state)
-    {
-        if (IsDispatchRequired) InvokeAsync(() => { d(state); return 0; }).Wait();
-        else d(state);
-    }
-
-    public override SynchronizationContext CreateCopy() => this;
 
     private sealed class Timer : IDispatcherTimer
     {
