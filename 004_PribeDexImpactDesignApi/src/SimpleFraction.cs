@@ -142,9 +142,11 @@ namespace PribeDex.Impact.Design.Api
             double fractionValue = 1.0/maxDenominator;
             double numeratorDouble = value / fractionValue;
             // Only the fractional remainder is scaled, so 2.3 with 16 gives 0.3 * 16 = 4.8,
-            // rounded to 5, that is 2 5/16. Rounding can give a numerator equal to the
-            // denominator, such as 16/16, which is not carried into Number.
+            // rounded to 5, that is 2 5/16. A numerator rounded up to the denominator, such as
+            // 16/16, is carried into Number.
             this.numerator = (long)System.Math.Round(numeratorDouble, MidpointRounding.AwayFromZero);
+            this.Number += this.numerator / maxDenominator;
+            this.numerator %= maxDenominator;
             if (reduceFraction)
             {
                 ReduceFraction(ref this);

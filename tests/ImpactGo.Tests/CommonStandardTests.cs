@@ -19,6 +19,12 @@ public class CommonStandardTests
         [ProtoMember(2)] public string Name { get; set; }
     }
 
+    public class JsonProbe
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+    }
+
     private static (CommunicationProvider v1, CommunicationProviderV2 v2) Providers(LoopbackServer server)
     {
         var token = new AccessTokenProviderSimple("token-1", "identity-1");
@@ -81,5 +87,19 @@ public class CommonStandardTests
         Assert.Equal((2, "one"), (result.Id, result.Name));
         Assert.Equal("application/x-protobuf", server.Requests[0].ContentType);
         await Assert.ThrowsAsync<WebApiException>(() => v1.PostAsync<ProbeDto, ProbeDto>("api/fail", new ProbeDto()));
+    }
+
+    [Fact]
+    public async Task CommunicationProvider_PostsAndPutsOtherTypesAsJson()
+    {
+        using var server = new LoopbackServer(r => LoopbackServer.Json(Encoding.UTF8.GetString(r.Body)));
+        var (v1, _) = Providers(server);
+
+        var posted = await v1.PostAsync<JsonProbe, JsonProbe>("api/probe", new JsonProbe { Id = 4, Name = "four" });
+        var put = await v1.PutAsync<JsonProbe, JsonProbe>("api/probe", new JsonProbe { Id = 5, Name = "five" });
+
+        Assert.Equal(("four", "five"), (posted.Name, put.Name));
+        Assert.Equal(("POST", "PUT"), (server.Requests[0].Method, server.Requests[1].Method));
+        Assert.StartsWith("application/json", server.Requests[1].ContentType);
     }
 }

@@ -31,6 +31,16 @@ public class DesignApiTests
     }
 
     [Fact]
+    public void Units_CarryAFractionRoundedUpToAWholeInch()
+    {
+        var architectural = new Imperial.Length(UnitType.Architectural, ImperialUnits.Length.Inches, 4);
+        var fractional = new Imperial.Length(UnitType.Fractional, ImperialUnits.Length.Inches, 4);
+
+        Assert.Equal("5'-3\"", architectural.Convert(1600.0, CultureInfo.InvariantCulture, true, true));
+        Assert.Equal("63 in", fractional.Convert(1600.0, CultureInfo.InvariantCulture, true, true));
+    }
+
+    [Fact]
     public void StatusEngine_ReturnsTheStatusAllowedForTheStackTransportCastCell()
     {
         var settings = new List<ElementStatusSetting>

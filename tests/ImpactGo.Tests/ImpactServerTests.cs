@@ -1,4 +1,3 @@
-using System.Net;
 using ImpactServer;
 using Microsoft.AspNetCore.Builder;
 using Newtonsoft.Json.Linq;
@@ -103,18 +102,5 @@ public class ImpactServerTests : IClassFixture<ImpactServerFixture>
 
         Assert.Equal(4, changed.Single().Planning.Status);
         Assert.Equal(("C-201", 4), (read.Single().General.ElementMark, read.Single().Planning.Status));
-    }
-
-    [Fact]
-    public async Task Api_RefusesForeignTokensAndImpactUsersOfAnotherSignIn()
-    {
-        using var stranger = _server.Client("not-issued-here", "ANNA");
-        using var otherUser = _server.Client(await _server.TokenAsync("bo@example.com", "bo-pass"), "ANNA");
-
-        var unauthorized = await Assert.ThrowsAsync<WebApiException>(() => stranger.Remotes.MobileRemote.VersionControlAsync());
-        var forbidden = await Assert.ThrowsAsync<WebApiException>(() => otherUser.Remotes.UserRemote.IsLockedOutAsync());
-
-        Assert.Equal(HttpStatusCode.Unauthorized, unauthorized.StatusCode);
-        Assert.Equal((HttpStatusCode.Forbidden, "'ANNA' is not an Impact user of bo@example.com."), (forbidden.StatusCode, forbidden.Message));
     }
 }

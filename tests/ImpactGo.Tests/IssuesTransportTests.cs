@@ -197,6 +197,7 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
         var issues = (IssueTabbedPage)(await WaitAsync<DisorderMainPage>()).Parent;
         await OnUi(() => ((RejectionMainPageViewModel)issues.Children.Single(c => c is RejectionMainPage).BindingContext).RejectCommand.Execute(null));
         var form = (RejectionErrandFormViewModel)(await WaitAsync<ErrandFormPage>()).BindingContext;
+        Assert.Equal(form.Reasons.Select(r => r.Name).Distinct(), form.Reasons.Select(r => r.Name)); // each reason once
         await OnUi(() =>
         {
             form.SelectedReasonType = form.Reasons.First(r => r.Name == "Wrong dimension");

@@ -167,7 +167,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                 using (var writeContent = new StreamContent(writeStream))
                 {
                     string type = SerializationContentType(putObject);
-                    MediaTypeHeaderValue mht = new MediaTypeHeaderValue(type);
+                    MediaTypeHeaderValue mht = MediaTypeHeaderValue.Parse(type);
                     writeContent.Headers.ContentType = mht;
                     // Passes true because StreamContent reads writeStream from its current
                     // position.
@@ -212,7 +212,7 @@ namespace PribeDex.Impact.Common.Standard.Client
             using (var writeStream = new MemoryStream())
             using (var writeContent = new StreamContent(writeStream))
             {
-                writeContent.Headers.ContentType = new MediaTypeHeaderValue(SerializationContentType(putObject));
+                writeContent.Headers.ContentType = MediaTypeHeaderValue.Parse(SerializationContentType(putObject));
                 Serialize(putObject, writeStream, writeContent.Headers.ContentType.ToString(),true);
 
                 using (var response = await client.PutAsync(relativeUrl.TrimStart(new[] { '/' }), writeContent).ConfigureAwait(false))
@@ -474,6 +474,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                         using (var sw = new StreamWriter(stream, Encoding.UTF8, 4096, true))
                         {
                             sw.Write(JsonConvert.SerializeObject(content));
+                            sw.Flush();
                             if (isAsync)
                             {
                                 stream.Position = 0;

@@ -30,7 +30,6 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
 			SaveErrandCommand = new AsyncCommand( SaveErrandExecuteAsync, SaveErrandCanExecute );
 		
 			LoadCreatedBy();
-			LoadReasons();
 			// SetName and LoadSelectedProject run after the reasons are loaded; the section is
 			// chosen later, once sections arrive through SectionLoaded.
 			SetName( null );
