@@ -11,10 +11,19 @@ const string Help = """
     commands:
       show                         print the page on top again
       set <Property> <value>       set a property of the page's view model (as typing into its field)
-      run <Command> [parameter]    run a command of the page's view model (as tapping its button)
+      run <Command> [parameter]    run a command of the page's view model (as tapping its button);
+                                   a parameter <List>.<index> hands over that item, as the button in
+                                   its row does (run ViewAttachmentCommand MeasuredCheckList.0)
       pick <ListProperty> <index>  tap an item of a list shown on the page; in a grouped list
-                                   <group> taps the group's header, <group>.<index> its item
-      scan <text>                  the camera of the scanner popup on top reads a code with that text
+                                   <group> taps the group's header, <group>.<index> its item; while a
+                                   search box of the list shows suggestions for the text typed with
+                                   set, the item among them (set AutoCompleteSelectedText su)
+      press <ListProperty> <index> [n]
+                                   tap the n-th button (default 0) in the item's row
+                                   (press ErrandGroupListService.ErrandGroup 0.0)
+      scan <text>                  the camera of the scanner popup on top reads a code with that text;
+                                   with no camera view open, the phone's key scanner reads it
+                                   (Settings: InternalScanner)
       menu                         open the side menu (the flyout's menu button)
       tab <index>                  show that tab of the tabbed page or tab view on top
       back                         the phone's back button
@@ -59,6 +68,7 @@ while ((line = Console.ReadLine()) != null)
             "set" => await OnUi(() => Set(words[1], words.Length > 2 ? words[2] : string.Empty)),
             "run" => await OnUi(() => Run(words[1], words.Length > 2 ? words[2] : null)),
             "pick" => await OnUi(() => Pick(words[1], words[2])),
+            "press" => await OnUi(() => Press(words[1], words[2])),
             "scan" => await OnUi(() => Scan(line.Trim().Substring(4).Trim())),
             "menu" => await OnUi(Menu),
             "tab" => await OnUi(() => Tab(int.Parse(words[1]))),
@@ -102,13 +112,16 @@ static (object Owner, PropertyInfo Property) Find(string name)
     var parts = name.Split('.');
     foreach (var vm in ViewModels(HeadlessPlatform.TopPage))
     {
-        var owner = parts[..^1].Aggregate(vm, (o, part) => o == null ? null
-            : int.TryParse(part, out var i) ? (o as IEnumerable)?.Cast<object>().ElementAtOrDefault(i) : o.GetType().GetProperty(part)?.GetValue(o));
+        var owner = parts[..^1].Aggregate(vm, Step);
         if (owner?.GetType().GetProperty(parts[^1]) is { } property)
             return (owner, property);
     }
     throw new ArgumentException($"no property {name}");
 }
+
+/// <summary>One step of a dotted name: a number picks a list's item, a name a property's value.</summary>
+static object Step(object value, string part) => value == null ? null
+    : int.TryParse(part, out var i) ? (value as IEnumerable)?.Cast<object>().ElementAtOrDefault(i) : value.GetType().GetProperty(part)?.GetValue(value);
 
 static string Describe(Page page)
 {
@@ -229,7 +242,9 @@ static string Run(string name, string parameter)
     var handed = HeadlessPlatform.TopPage.GetVisualTreeDescendants().Cast<object>().Concat(HeadlessPlatform.TopPage.ToolbarItems)
         .Where(v => v.GetType().GetProperties().FirstOrDefault(p => p.Name == "Command")?.GetValue(v) == command)
         .Select(v => v.GetType().GetProperties().FirstOrDefault(p => p.Name == "CommandParameter")?.GetValue(v)).Distinct().ToList();
-    var argument = parameter ?? (handed.Count == 1 ? handed[0] : null);
+    // A typed dotted name (List.0) hands over that value, as the button in the item's row does.
+    var named = parameter?.Contains('.') == true ? ViewModels(HeadlessPlatform.TopPage).Select(vm => parameter.Split('.').Aggregate(vm, Step)).FirstOrDefault(v => v != null) : null;
+    var argument = named ?? parameter ?? (handed.Count == 1 ? handed[0] : null);
     if (!command.CanExecute(argument))
         return $"{name} is disabled";
     command.Execute(argument);
@@ -243,21 +258,7 @@ static string Run(string name, string parameter)
 /// </summary>
 static string Pick(string name, string index)
 {
-    var page = HeadlessPlatform.TopPage;
-    var (vm, property) = Find(name);
-    var list = property.GetValue(vm) as IEnumerable ?? throw new ArgumentException($"no list {name}");
-    var at = index.Split('.').Select(int.Parse).ToArray();
-    var item = list.Cast<object>().ElementAt(at[0]);
-    if (at.Length > 1)
-        item = ((IEnumerable)item).Cast<object>().ElementAt(at[1]);
-    var views = page.GetVisualTreeDescendants().OfType<Element>().Where(v => v.GetType().GetProperties().Any(p => p.Name == "SelectedItem"))
-        .Select(v => (View: v, List: v.GetType().GetProperty("ItemsSource")?.GetValue(v) as IEnumerable)).Where(v => v.List != null).ToList();
-    var view = views.FirstOrDefault(v => v.List == list).View
-        // A list property that builds a new list on each read, or the suggestions for a typed text:
-        // the view on screen that shows the item.
-        ?? views.FirstOrDefault(v => Shown(v.View) && v.List.Cast<object>().Contains(item)).View
-        ?? throw new ArgumentException($"no view on the page shows {name}");
-    var header = view is ListView { IsGroupingEnabled: true } && at.Length == 1;
+    var (item, view, at, header) = Locate(name, index);
     // A list that takes taps only (a menu, the work list): the row's (or group header's) first tap
     // recognizer gets the tap, else the list hears it as the platform reports it.
     if (view is ListView { SelectionMode: ListViewSelectionMode.None } tapList)
@@ -277,14 +278,69 @@ static string Pick(string name, string index)
 }
 
 /// <summary>
+/// The item of the list at the index (group.index in a grouped list; the group alone is its
+/// header) and the view on the page that shows it.
+/// </summary>
+static (object Item, Element View, int[] At, bool Header) Locate(string name, string index)
+{
+    var page = HeadlessPlatform.TopPage;
+    var (vm, property) = Find(name);
+    var list = property.GetValue(vm) as IEnumerable ?? throw new ArgumentException($"no list {name}");
+    var at = index.Split('.').Select(int.Parse).ToArray();
+    var item = list.Cast<object>().ElementAt(at[0]);
+    if (at.Length > 1)
+        item = ((IEnumerable)item).Cast<object>().ElementAt(at[1]);
+    var views = page.GetVisualTreeDescendants().OfType<Element>().Where(v => v.GetType().GetProperties().Any(p => p.Name == "SelectedItem"))
+        .Select(v => (View: v, List: v.GetType().GetProperty("ItemsSource")?.GetValue(v) as IEnumerable)).Where(v => v.List != null).ToList();
+    // A search box of the list that shows suggestions for a typed text: the item among them.
+    var search = page.GetVisualTreeDescendants().OfType<Telerik.Maui.Controls.RadAutoComplete>().FirstOrDefault(b => Shown(b) && b.ItemsSource == list);
+    var suggestions = views.FirstOrDefault(v => search != null && Shown(v.View) && search.GetVisualTreeDescendants().Contains(v.View));
+    if (suggestions.View != null && !suggestions.List.Cast<object>().Contains(item))
+        throw new ArgumentException($"{Show(item)} is not among the suggestions");
+    var view = suggestions.View ?? views.FirstOrDefault(v => v.List == list).View
+        // A list property that builds a new list on each read, or the suggestions for a typed text:
+        // the view on screen that shows the item.
+        ?? views.FirstOrDefault(v => Shown(v.View) && v.List.Cast<object>().Contains(item)).View
+        ?? throw new ArgumentException($"no view on the page shows {name}");
+    return (item, view, at, view is ListView { IsGroupingEnabled: true } && at.Length == 1);
+}
+
+/// <summary>
+/// A tap on a button in an item's row (the n-th of its visible buttons): its Clicked event and its
+/// command with its parameter, as the page's handlers and the row's bindings take them.
+/// </summary>
+static string Press(string name, string index)
+{
+    var words = index.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+    var n = words.Length > 1 ? int.Parse(words[1]) : 0;
+    var (item, view, _, header) = Locate(name, words[0]);
+    var row = Row(view as ListView ?? throw new ArgumentException($"{name} has no rows with buttons"), item, header);
+    var button = row?.GetVisualTreeDescendants().OfType<VisualElement>().Where(b => b is IButton && b.IsVisible).ElementAtOrDefault(n)
+        ?? throw new ArgumentException($"no button {n} in the row");
+    var what = $"{(button as Button)?.Text ?? $"button {n}"} of {Text(item, (ListView)view, header)}";
+    if (!button.IsEnabled)
+        return $"{what} is disabled";
+    ((IButton)button).Clicked();
+    return $"pressed {what}";
+}
+
+/// <summary>
 /// The camera of the page on top (a scanner popup) reads a code; the view hands it to the popup.
+/// Without a camera view, the phone's key scanner reads it, if a page switched it on.
 /// </summary>
 static string Scan(string code)
 {
-    var camera = HeadlessPlatform.TopPage?.GetVisualTreeDescendants().OfType<BarcodeScanner.Mobile.CameraView>().FirstOrDefault()
-        ?? throw new ArgumentException("no camera on the page");
-    camera.Detect(code);
-    return $"scanned \"{code}\"";
+    if (HeadlessPlatform.TopPage?.GetVisualTreeDescendants().OfType<BarcodeScanner.Mobile.CameraView>().FirstOrDefault() is { } camera)
+    {
+        camera.Detect(code);
+        return $"scanned \"{code}\"";
+    }
+    var scanner = DependencyService.Get<ImpactGo.Core.DependencyServices.IKeyScanner>();
+    if (!scanner.IsScannerEnabled)
+        throw new ArgumentException("no camera on the page and the key scanner is off");
+    scanner.ScannedQrText = code;
+    scanner.SetScannedResult();
+    return $"key scanner read \"{code}\"";
 }
 
 /// <summary>
