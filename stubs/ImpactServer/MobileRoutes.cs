@@ -173,24 +173,34 @@ public static class MobileRoutes
         return changed;
     }
 
+    /// <summary>Stock id 0 takes the element off storage.</summary>
     private static void StoreAt(Store s, MobileElementData e, int stockId)
     {
+        if (stockId == 0)
+        {
+            (e.StoragePlanningDto, e.Planning.LocationName) = (null, null);
+            return;
+        }
+
         var location = s.Items("getstoragelocations").FirstOrDefault(l => (int)l["StockId"] == stockId) ?? throw new ApiError(404, $"No storage location {stockId}.");
         e.StoragePlanningDto ??= new MobileElementDataStoragePlanningDto { Factory = e.Factory, Project = e.Project, ElementId = e.General.ElementId };
         e.StoragePlanningDto.ProductionStockStdId = stockId;
         e.Planning.LocationName = (string)location["Name"];
     }
 
+    /// <summary>Sets the erection of each element sent and answers the changed elements with their status.</summary>
     private static object SetErection(Call c)
     {
+        var result = new StatusEngineResult { ReturnCode = PlanningReturnCode.Ok };
         foreach (var sent in c.Read<List<MobileErectionData>>())
         {
             var element = c.S.ElementOrFail(sent.Standard, sent.Project, sent.ElementId);
             element.Planning.ErectionStatus = sent.ErectionStatus;
             element.Planning.ErectionDate = sent.ErectionDate?.ToString("yyyy-MM-dd");
+            result.Elements.Add(new PlanningElement { Factory = element.Factory, Project = element.Project, Id = element.General.ElementId, IdStatus = element.Planning.Status ?? 0 });
         }
 
-        return new StatusEngineResult { ReturnCode = PlanningReturnCode.Ok };
+        return result;
     }
 
     // ---- casts, stacks, transports ----------------------------------------------------------------
@@ -238,6 +248,7 @@ public static class MobileRoutes
         TransportLoadLocation = string.Empty, TransportText1 = string.Empty, TransportText2 = string.Empty, TransportText3 = string.Empty, TransportText4 = string.Empty,
         Elements = ElementsOf(s, g),
         TransportProjectElementCount = g.ElementIds.Count,
+        TransportTotalMass = g.Kind == "Transport" ? ElementsOf(s, g).Sum(e => e.Geometry.Mass) : 0,
     };
 
     private static PlanningSearchResult Result(Store s, params Group[] groups) => new() { PlanningGeneralDTOs = groups.Select(g => General(s, g)).ToList() };
@@ -420,12 +431,32 @@ public static class MobileRoutes
         return attachment;
     }
 
-    private static object SaveAttachment(Call c) => Keep(c.S, c.Read<Attachment>(), c.User);
+    /// <summary>Keeps the file; an inspection photo also goes on the inspections of its control.</summary>
+    private static object SaveAttachment(Call c)
+    {
+        var attachment = c.Read<Attachment>();
+        var control = attachment is InspectionAttachment i ? c.S.Controls.FirstOrDefault(x => x.Id == i.ControlId) ?? throw new ApiError(404, $"No control {i.ControlId}.") : null;
+        Keep(c.S, attachment, c.User);
+        if (control != null)
+        {
+            control.ControlInspections ??= new List<ControlAttachment>();
+            control.ControlInspections.RemoveAll(a => Store.Same(a.Guid, attachment.Guid));
+            control.ControlInspections.Add(new ControlAttachment
+            {
+                Id = attachment.Id, Guid = attachment.Guid, Name = attachment.Name, FileName = attachment.FileName, Description = attachment.Description, CheckSum = attachment.Checksum,
+                CreatedBy = attachment.CreatedBy, CreatedDate = attachment.CreatedDate, DocumentType = control.Id.ToString(),
+            });
+        }
+
+        return attachment;
+    }
 
     private static bool DeleteFile(Store s, string guid)
     {
         foreach (var errand in s.Errands)
             errand.ErrandAttachments?.RemoveAll(a => Store.Same(a.Guid, guid));
+        foreach (var control in s.Controls)
+            control.ControlInspections?.RemoveAll(a => Store.Same(a.Guid, guid));
         return guid != null && s.Files.Remove(guid);
     }
 
