@@ -1,8 +1,11 @@
 // Stands in for the platform start of a MAUI app (on Android: MauiApplication and the main
 // activity): the UI thread and dispatcher, the Essentials features the app calls, the platform's
-// DependencyService implementations, then the App and its window, and the pages' Appearing and
-// Disappearing as navigation changes what is on top.
+// DependencyService implementations, then the App and its window, the pages' Appearing and
+// Disappearing as navigation changes what is on top, and a carousel's position as its items go.
+using System.Collections;
+using System.Collections.Specialized;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using ImpactGo;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Internals;
@@ -31,6 +34,7 @@ public static class HeadlessPlatform
     private static Page _beneath;
     private static readonly HashSet<Page> _popups = new();
     private static IDispatcherTimer _watch;
+    private static readonly ConditionalWeakTable<CarouselView, object> _carousels = new();
 
     /// <summary>
     /// Sets up the platform's part once per process; a later call only takes the new options.
@@ -192,8 +196,46 @@ public static class HeadlessPlatform
                 _beneath?.SendDisappearing();
             _beneath = null;
         }
+        foreach (var carousel in top?.GetVisualTreeDescendants().OfType<CarouselView>() ?? Enumerable.Empty<CarouselView>())
+            FollowRemovals(carousel);
         top?.SendAppearing();
         TopPageChanged?.Invoke(top);
+    }
+
+    /// <summary>
+    /// What the platform's carousel does when items of its list are removed: it goes on showing the
+    /// item it showed, else the one now in its place, else the last; Position (and what is bound to
+    /// it) follows.
+    /// </summary>
+    private static void FollowRemovals(CarouselView carousel)
+    {
+        if (!_carousels.TryAdd(carousel, null))
+            return;
+        INotifyCollectionChanged items = null;
+        void Removed(object list, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.Action is not (NotifyCollectionChangedAction.Remove or NotifyCollectionChangedAction.Reset))
+                return;
+            var position = e.Action == NotifyCollectionChangedAction.Remove && e.OldStartingIndex < carousel.Position ? carousel.Position - e.OldItems.Count : carousel.Position;
+            var count = ((IEnumerable)list).Cast<object>().Count();
+            carousel.SetValueFromRenderer(CarouselView.PositionProperty, Math.Clamp(position, 0, Math.Max(0, count - 1)));
+        }
+
+        void Watch()
+        {
+            if (items != null)
+                items.CollectionChanged -= Removed;
+            items = carousel.ItemsSource as INotifyCollectionChanged;
+            if (items != null)
+                items.CollectionChanged += Removed;
+        }
+
+        carousel.PropertyChanged += (s, e) =>
+        {
+            if (e.PropertyName == nameof(ItemsView.ItemsSource))
+                Watch();
+        };
+        Watch();
     }
 
     /// <summary>
