@@ -278,7 +278,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
                 transportGroup.Add(ImpactGoResources.Common_Text_ElementCount, planningGeneralDTO.TransportProjectElementCount.ToString());
                 transportGroup.Add(
                     ImpactGoResources.Common_Text_TotalMass,
-                    _unitConverter.Convert(planningGeneralDTO.TransportTotalMass, null, UnitParameter.WeightAndForceAndLineicLoad, UnitSystemSettings.CultureInfo).ToString());
+                    _unitConverter.Convert(planningGeneralDTO.TransportTotalMass, null, UnitParameter.Mass, UnitSystemSettings.CultureInfo).ToString());
                 transportGroup.Add(
                     ImpactGoResources.Common_Text_PlannedDeliveryDate,
                     (planningGeneralDTO.TransportPlannedDeliveryDate.HasValue) ?
