@@ -124,10 +124,10 @@ namespace ImpactGo.Core.Common.Converters
                         return UnitSystemSettings.ImperialPrice.Convert((double)value, culture, UsePrecision, AppendPrefix);
 
                     case UnitParameter.Duration:
-                        return UnitSystemSettings.ImperialDurationUnit.Convert((double)value, culture, UsePrecision, AppendPrefix);
+                        return UnitSystemSettings.ImperialDuration.Convert((double)value, culture, UsePrecision, AppendPrefix);
 
                     case UnitParameter.PriceUnit:
-                        return UnitSystemSettings.ImperialPrice.Convert((double)value, culture, UsePrecision, AppendPrefix);
+                        return UnitSystemSettings.ImperialPriceUnit.Convert((double)value, culture, UsePrecision, AppendPrefix);
 
                     case UnitParameter.DurationUnit:
                         return UnitSystemSettings.ImperialDurationUnit.Convert((double)value, culture, UsePrecision, AppendPrefix);
