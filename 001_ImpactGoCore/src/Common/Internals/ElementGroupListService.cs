@@ -1235,15 +1235,21 @@ namespace ImpactGo.Core.Common.Internals
                             }
                         case ImpactModelTypes.ImpactCast:
                             {
-                                return await SetGroupStatusImpactCastAsync(group, affected, statusType, affectedCastGroup);
+                                if (await SetGroupStatusImpactCastAsync(group, affected, statusType, affectedCastGroup))
+                                    return true;
+                                break;
                             }
                         case ImpactModelTypes.ImpactStack:
                             {
-                                return await SetGroupStatusImpactStackAsync(group, affected, statusType);
+                                if (await SetGroupStatusImpactStackAsync(group, affected, statusType))
+                                    return true;
+                                break;
                             }
                         case ImpactModelTypes.ImpactTransport:
                             {
-                                return await SetGroupStatusImpactTransportAsync(group, affected, statusType);
+                                if (await SetGroupStatusImpactTransportAsync(group, affected, statusType))
+                                    return true;
+                                break;
                             }
                     }
                 }
@@ -1252,6 +1258,7 @@ namespace ImpactGo.Core.Common.Internals
             {
                 MessageService.ExceptionMessage(ImpactGoResources.Common_Text_FailedToSetGroupStatus, ImpactGoResources.Common_Title_Error);
             }
+            OnFail(affected);
             OnFail(group);
             OnFail(new List<IFetchable>() { group });
             return false;
