@@ -161,6 +161,10 @@ internal class ProjectsData : SettingsDataProvider, IProjectsData
 							// Set only when the result and its project map are non-null.
 							isDone = true;
 						}
+						else
+						{
+							throw new InvalidOperationException("Projects service returned no data.");
+						}
 					}
 					catch (Exception ex) when (maxTry > 0)
 					{
