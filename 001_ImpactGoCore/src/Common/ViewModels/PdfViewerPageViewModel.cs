@@ -60,7 +60,8 @@ public class PdfViewerPageViewModel : BaseViewModel
 
                             stream.Write(bytes, 0, bytes.Length);
 
-                            // The stream is handed back positioned at its end, after Write.
+                            // The stream is rewound after Write so it is handed back positioned at its start.
+                            stream.Position = 0;
                             return stream;
                         });
                     };
