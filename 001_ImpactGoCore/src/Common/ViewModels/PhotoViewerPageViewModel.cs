@@ -70,9 +70,10 @@ public class PhotoViewerPageViewModel : BaseViewModel
                     {
                         var imageSource = ImageSource.FromStream(() => new MemoryStream(item.FileContent));
 
-                        // Images is filled from a background thread, and each Add raises its
-                        // collection change on that thread.
-                        Images.Add(new ImageAttatchmentViewModel(imageSource, item.Id, item.Guid, false));
+                        // Images is filled on the main thread, so each Add raises its
+                        // collection change on the UI thread.
+                        var viewModel = new ImageAttatchmentViewModel(imageSource, item.Id, item.Guid, false);
+                        MainThread.BeginInvokeOnMainThread(() => Images.Add(viewModel));
                     }
                 }
             });
