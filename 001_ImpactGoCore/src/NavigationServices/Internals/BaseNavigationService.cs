@@ -48,8 +48,8 @@ namespace ImpactGo.Core.NavigationServices.Internals
         }
 
         /// <summary>
-        /// Finds the first page of type T from the bottom and pops index + 1 times, removing that
-        /// page as well. For example, T at index 2 on a stack of 5 pops 3 times and leaves 2 pages.
+        /// Finds the first page of type T from the bottom and pops the pages above it, so that T is on
+        /// top. For example, T at index 2 on a stack of 5 pops 2 times and leaves 3 pages.
         /// </summary>
         public async Task NavigateToType<T>()
         {
@@ -71,7 +71,8 @@ namespace ImpactGo.Core.NavigationServices.Internals
                 {
                     // Each pop is queued to the main thread, so the short delay spaces them out
                     // before the next is queued.
-                    while (index >= 0)
+                    index = stack.Count - 1 - index;
+                    while (index > 0)
                     {
                         NavigateToPrevious();
                         await Task.Delay(100);
