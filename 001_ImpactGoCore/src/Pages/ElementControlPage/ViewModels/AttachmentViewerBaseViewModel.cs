@@ -139,15 +139,13 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
                 // the failure message.
                 var photo = await MediaPicker.Default.PickPhotoAsync();
 
-                // Opens the file twice: this stream is kept open for the lazily evaluated image
-                // source, while the second is read into bytes and then disposed.
-                var stream1 = await photo.OpenReadAsync();
-
+                // The file is read into bytes, and the image source creates a new stream over those
+                // bytes on each evaluation.
                 var stream = await photo.OpenReadAsync();
 
-                var imageSource = ImageSource.FromStream(() => stream1);
-
                 var fileContent = AttatchmentHelper.GetImageStreamAsBytes(stream);
+
+                var imageSource = ImageSource.FromStream(() => new MemoryStream(fileContent));
 
                 await stream.DisposeAsync();
 
@@ -209,15 +207,12 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
 
                 var photo = await MediaPicker.Default.CapturePhotoAsync();
 
-                // Same two-stream pattern as picking: one stream stays open for display, the other
-                // is converted to bytes for upload.
-                var stream1 = await photo.OpenReadAsync();
-
+                // As with picking, the bytes serve both display and upload.
                 var stream = await photo.OpenReadAsync();
 
-                var imageSource = ImageSource.FromStream(() => stream1);
-
                 var fileContent = AttatchmentHelper.GetImageStreamAsBytes(stream);
+
+                var imageSource = ImageSource.FromStream(() => new MemoryStream(fileContent));
 
                 await stream.DisposeAsync();
 
@@ -368,8 +363,8 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
                         CreatedBy = TokenManager.UserId,
                         Description = string.Empty,
                         FileName = $"Mobile_inspection_{++count}_{DateTime.Now:yyyy-MM-dd}.jpg",
-                        Name = _control.Name,
-                        ControlId = _control.Id,
+                        Name = _control?.Name,
+                        ControlId = _control?.Id ?? default,
                         FileContent = fileContent
                     };
 
@@ -446,7 +441,7 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
                     {
                         // The factory returns a new stream on every request, so the viewer can
                         // reopen the document. The stream is returned with its position at the
-                        // end.
+                        // start.
                         Func<CancellationToken, Task<Stream>> streamFactory = (ct) =>
                         {
                             return Task.Run<Stream>(() =>
@@ -454,6 +449,8 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
                                 var result = new MemoryStream();
 
                                 result.Write(fileContent, 0, fileContent.Length);
+
+                                result.Position = 0;
 
                                 return result;
                             });
