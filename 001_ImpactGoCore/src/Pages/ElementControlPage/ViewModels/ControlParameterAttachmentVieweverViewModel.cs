@@ -103,12 +103,12 @@ public class ControlParameterAttachmentVieweverViewModel : AttachmentViewerBaseV
 
                     _attatchmentList.Add(attachmentItemViewModel);
                     OnAttachmentAdded(_controlParameterStdId, attachmentItemViewModel);
-                }
 
-                // This runs even when the upload returned null, so that image gets a null Guid and
-                // is no longer treated as new.
-                imageAttatchment.Guid = attachment?.Guid;
-                imageAttatchment.IsNew = false;
+                    // An image whose upload returned null keeps IsNew, so a later save tries it
+                    // again.
+                    imageAttatchment.Guid = attachment.Guid;
+                    imageAttatchment.IsNew = false;
+                }
             }
 
             _ = SavePhotoCommand?.CanExecute(null);
