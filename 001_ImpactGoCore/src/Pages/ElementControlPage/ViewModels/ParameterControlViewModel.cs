@@ -242,6 +242,12 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
             return;
         }
 
+        // Items of a locked control stay as the read-only rule left them.
+        if (IsReadOnly || controlParameterItemVms.Any(x => IsControlLocked(x.SelectedControl)))
+        {
+            return;
+        }
+
         var notControlled = controlParameterItemVms.Where(x => x.Status == (int)ControlParameter.ControlStatus.NotControlled).Select(x => x.Order);
         var controlledBlockedOrWarning = controlParameterItemVms.Where(x => x.Status == (int)ControlParameter.ControlStatus.Ok || x.Status == (int)ControlParameter.ControlStatus.Blocked).Select(x => x.Order);
 
@@ -282,6 +288,15 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
                 }
             }
         }
+    }
+
+    private bool IsControlLocked(ElementControlItemViewModel? control)
+    {
+        return control != null &&
+               ((_productionCompanySettingsData.ProductionCompanySettings!.ECSChecksMandatory!.ToBoolean() &&
+                 control.Status == (int)ElementControl.ControlStatus.Signed) ||
+                control.Status == (int)ElementControl.ControlStatus.Blocked ||
+                !control.IsStatusEditable);
     }
 
     private void LoadMesureCheckList(ElementControlItemViewModel mainControl)
