@@ -79,7 +79,7 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
                 Margin = new Thickness(5d)
             };
             grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
-            grid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(75d, GridUnitType.Absolute) });
+            grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
             grid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(4d, GridUnitType.Absolute) });
             grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
 
