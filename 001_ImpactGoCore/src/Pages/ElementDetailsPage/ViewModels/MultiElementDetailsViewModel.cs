@@ -245,10 +245,10 @@ public class MultiElementDetailsViewModel : BaseViewModelWithDataProvider, IElem
         // phase is taken instead. A blank phase after a non-blank one still counts as a mismatch.
         if (string.IsNullOrWhiteSpace(_phase))
         {
-            _phase = element.ElementData.Model.Phase;
+            _phase = element.ElementData.Model.Phase ?? string.Empty;
         }
 
-        if (!_phase.Equals(element.ElementData.Model.Phase))
+        if (!_phase.Equals(element.ElementData.Model.Phase ?? string.Empty))
         {
             _phase = Varies;
         }
@@ -258,10 +258,10 @@ public class MultiElementDetailsViewModel : BaseViewModelWithDataProvider, IElem
     {
         if (string.IsNullOrWhiteSpace(_building))
         {
-            _building = element.ElementData.Model.Building;
+            _building = element.ElementData.Model.Building ?? string.Empty;
         }
 
-        if (!_building.Equals(element.ElementData.Model.Building))
+        if (!_building.Equals(element.ElementData.Model.Building ?? string.Empty))
         {
             _building = Varies;
         }
@@ -271,10 +271,10 @@ public class MultiElementDetailsViewModel : BaseViewModelWithDataProvider, IElem
     {
         if (string.IsNullOrWhiteSpace(_elementType))
         {
-            _elementType = element.ElementType;
+            _elementType = element.ElementType ?? string.Empty;
         }
 
-        if (!_elementType.Equals(element.ElementType))
+        if (!_elementType.Equals(element.ElementType ?? string.Empty))
         {
             _elementType = Varies;
         }
