@@ -112,6 +112,7 @@ public class RejectedDescriptionPageViewModel : BaseViewModelWithDataProvider
                                 {
                                     var stream = new MemoryStream();
                                     stream.Write(attachment.FileContent, 0, attachment.FileContent.Length);
+                                    stream.Position = 0;
                                     return (Stream)stream;
                                 });
                             };
