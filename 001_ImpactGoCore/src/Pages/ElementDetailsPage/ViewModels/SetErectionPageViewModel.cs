@@ -130,6 +130,7 @@ public class SetErectionPageViewModel : BaseViewModelWithDataProvider
         }
         catch (Exception)
         {
+            MessageService.ExceptionMessage(Common.Languages.ImpactGoResources.Common_Text_FailedToSetStatus, Common.Languages.ImpactGoResources.Common_Title_Error);
         }
         finally
         {
