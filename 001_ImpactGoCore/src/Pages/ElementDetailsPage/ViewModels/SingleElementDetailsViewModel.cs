@@ -541,13 +541,14 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
         }
 
         /// <summary>
-        /// Reads permission 1008 with the indexer, so a user without that key makes this throw
-        /// KeyNotFoundException. Only the exact value 1 enables the action. When the permission is
+        /// Reads permission 1008, and a user without that key is treated as lacking it. Only the
+        /// exact value 1 enables the action. When the permission is
         /// missing, the button is greyed, and it is never reset to green here.
         /// </summary>
         private bool OpenSetStatusCanExecute()
         {
-            var hasPermission = _companyUsersData.Permission[1008] == 1;
+            var hasPermission = _companyUsersData.Permission.ContainsKey(1008) &&
+                                _companyUsersData.Permission[1008] == 1;
             if (!hasPermission)
             {
                 SetStatusColor = (Color) Microsoft.Maui.Controls.Application.Current.Resources["DisabledGray"];
@@ -669,7 +670,7 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
         /// <summary>
         /// When the company setting requires delivery, every captured element must have a delivery
         /// date at or before now. One element with a missing or future date disables the button.
-        /// This method reads Planning without a null check.
+        /// A missing Planning counts as a missing delivery date.
         /// </summary>
         private bool OpenErectionStatusCanExecute()
         {
@@ -677,7 +678,7 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
             {
                 foreach (var element in _elements)
                 {
-                    if (string.IsNullOrWhiteSpace(element.ElementData.Planning.DeliveryDate) ||
+                    if (string.IsNullOrWhiteSpace(element.ElementData.Planning?.DeliveryDate) ||
                         DateTime.Parse(element.ElementData.Planning.DeliveryDate) > DateTime.Now)
                     {
                         ErectionButtonColor =
