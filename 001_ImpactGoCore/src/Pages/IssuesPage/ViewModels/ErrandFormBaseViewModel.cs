@@ -246,7 +246,7 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
             {
                 if (!value.Equals(_selectedSubReason))
                 {
-                    SelectedCategory = null;
+                    SetProperty(ref _selectedCategory, null, "SelectedCategory");
                 }
                 _selectedSubReason = value;
                 OnPropertyChanged("SelectedSubReason");
@@ -597,7 +597,8 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
             {
                 if (!value.Equals(SelectedReasonType))
                 {
-                    SelectedSubReason = null;
+                    SetProperty(ref _selectedCategory, null, "SelectedCategory");
+                    SetProperty(ref _selectedSubReason, null, "SelectedSubReason");
                 }
                 SetProperty(ref _selectedReasonType, value, "SelectedReasonType");
                 ((AsyncCommand)SaveErrandCommand)?.RaiseCanExecuteChanged();
@@ -904,14 +905,12 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 		{
 			IsBusy = true;
 			FileResult photo = await MediaPicker.Default.PickPhotoAsync();
-			Stream stream = await photo.OpenReadAsync();
-			// The photo is opened twice. The first stream is handed to ImageSource so it can be
-			// read when the image is displayed, and the second is read into bytes for upload and
-			// then disposed.
+			// The photo is read into bytes for upload, and ImageSource opens a new stream over
+			// those bytes each time the image is displayed.
 			Stream stream2 = await photo.OpenReadAsync();
-			ImageSource imageSource = ImageSource.FromStream(() => stream);
             byte[] fileContent = AttatchmentHelper.GetImageStreamAsBytes(stream2);
             await stream2.DisposeAsync();
+			ImageSource imageSource = ImageSource.FromStream(() => new MemoryStream(fileContent));
 
 			// Attachments added here are marked new with id 0. Deleting them later therefore never
 			// calls the server.
@@ -965,11 +964,10 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 		{
 			IsBusy = true;
 			FileResult photo = await MediaPicker.Default.CapturePhotoAsync();
-			Stream stream = await photo.OpenReadAsync();
 			Stream stream2 = await photo.OpenReadAsync();
-			ImageSource imageSource = ImageSource.FromStream(() => stream);
             byte[] fileContent = AttatchmentHelper.GetImageStreamAsBytes(stream2);
             await stream2.DisposeAsync();
+			ImageSource imageSource = ImageSource.FromStream(() => new MemoryStream(fileContent));
 
 			Images.Add(new ImageAttatchmentViewModel(imageSource, fileContent, _errandId, 0, null, isNew: true));
 			
