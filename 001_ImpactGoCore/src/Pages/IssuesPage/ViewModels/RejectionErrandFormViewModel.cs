@@ -74,14 +74,16 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
 
 				IsBusy = true;
 
-				await InsertUpdateRejectionAsync( (int) ErrandStatusTypesHelper.ErrandStatusStringToType( _selectedErrandStatus ) );
+				if ( !await InsertUpdateRejectionAsync( (int) ErrandStatusTypesHelper.ErrandStatusStringToType( _selectedErrandStatus ) ) )
+				{
+					return;
+				}
 
 				// IsBusy is cleared before navigating so the busy indicator does not stay up; the
 				// finally block clears it when an exception skips this line.
 				IsBusy = false;
 
-				// Navigation happens even when InsertUpdateRejectionAsync returned false, because
-				// its result is not checked.
+				// Navigation happens only when InsertUpdateRejectionAsync returned true.
 				await NavigationService.NavigateToType<ElementDetailsPage.Views.ElementDetailsPage>();
 			}
 			catch ( Exception )
