@@ -99,9 +99,9 @@ public class LoadingPageViewModel : BaseViewModel
         }
         finally
         {
-            // The finally block calls DisableSleep again, so this method never restores the
-            // screen's sleep behaviour.
-            screenLock?.DisableSleep();
+            // The finally block re-enables sleep, so the screen's sleep behaviour is restored
+            // on every outcome.
+            screenLock?.EnableSleep();
         }
     }
 
