@@ -33,7 +33,7 @@ namespace ImpactGo.Core.Common.Internals
         public Version ApplicationVersion { get; }
 
         /// <summary>
-        /// The lowest server version the app works with; each part is compared on its own.
+        /// The lowest server version the app works with; the parts are compared in order, as one number.
         /// </summary>
         public Version AcceptedAPIVersion { get; }
 

@@ -68,12 +68,13 @@ namespace ImpactGo.Core.Pages.LoginPage.ViewModels
 
                     if (result != null)
                     {
-                        // Each part is compared on its own rather than as one version number, so
-                        // accepted 2.5.0 against server 3.0.0 fails on the minor part even though
-                        // the server is newer.
-                        if (_loginSettings.AcceptedAPIVersion.ApplicationVersionMajor <= result.ServerVersion.ApplicationVersionMajor &&
-                           _loginSettings.AcceptedAPIVersion.ApplicationVersionMinor <= result.ServerVersion.ApplicationVersionMinor &&
-                           _loginSettings.AcceptedAPIVersion.ApplicationVersionRevision <= result.ServerVersion.ApplicationVersionRevision)
+                        // The parts are compared in order as one version number, so accepted 2.5.0
+                        // against server 3.0.0 passes because the server's major part is newer.
+                        if (_loginSettings.AcceptedAPIVersion.ApplicationVersionMajor < result.ServerVersion.ApplicationVersionMajor ||
+                           (_loginSettings.AcceptedAPIVersion.ApplicationVersionMajor == result.ServerVersion.ApplicationVersionMajor &&
+                           (_loginSettings.AcceptedAPIVersion.ApplicationVersionMinor < result.ServerVersion.ApplicationVersionMinor ||
+                           (_loginSettings.AcceptedAPIVersion.ApplicationVersionMinor == result.ServerVersion.ApplicationVersionMinor &&
+                           _loginSettings.AcceptedAPIVersion.ApplicationVersionRevision <= result.ServerVersion.ApplicationVersionRevision))))
                         {
                             return true;
                         }
