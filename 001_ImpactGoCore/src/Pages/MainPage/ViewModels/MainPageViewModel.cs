@@ -232,6 +232,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
         public async Task UpdatePermissionStatusAsync()
         {
             _cameraPermission = await Permissions.CheckStatusAsync<Permissions.Camera>();
+            ((Command)AddItemWithQrCommand)?.ChangeCanExecute();
         }
 
         /// <summary>
@@ -538,9 +539,9 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
 
         private void OnUpdateElementGroupListViewCallback()
         {
-            ((Command)RefreshAllCommand)?.ChangeCanExecute();
+            ((AsyncCommand)RefreshAllCommand)?.RaiseCanExecuteChanged();
             ((Command)ClearAllCommand)?.ChangeCanExecute();
-            ((AsyncCommand)RemoveItemsCommand)?.RaiseCanExecuteChanged();
+            ((Command)RemoveItemsCommand)?.ChangeCanExecute();
         }
 
         /// <summary>
