@@ -97,11 +97,12 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
         #region Methods
 
         /// <summary>
-        /// Only refreshes the stored status; the scan command is not re-evaluated here.
+        /// Refreshes the stored status and re-evaluates the scan command.
         /// </summary>
         public async Task UpdatePermissionStatusAsync()
         {
             _cameraPermission = await Permissions.CheckStatusAsync<Permissions.Camera>();
+            (ScanElementCommand as Command)?.ChangeCanExecute();
         }
 
         /// <summary>
