@@ -269,7 +269,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
                 }
 
                 transportGroup.Add(ImpactGoResources.Common_Text_TransportNo, planningGeneralDTO.TransportNo.ToString());
-                // The text fields are trimmed without null checks, so a null value here throws and
+                // The project fields are trimmed without null checks, so a null value here throws and
                 // the load falls into the generic error message.
                 transportGroup.Add(ImpactGoResources.Common_Text_Project, planningGeneralDTO.TransportProject.Trim());
                 transportGroup.Add(ImpactGoResources.Common_Text_ProjectTitle, planningGeneralDTO.TransportProjectTitle.Trim());
@@ -289,12 +289,12 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
                             UnitSystemSettings.CultureInfo).ToString() : string.Empty);
                 transportGroup.Add(ImpactGoResources.Common_Text_Contacts, (contacts.Any()) ? string.Join(", ", contacts) : string.Empty);
                 transportGroup.Add(ImpactGoResources.Common_Text_DeliveryAddress, (deliveryAddress.Any()) ? string.Join(", ", deliveryAddress) : string.Empty);
-                transportGroup.Add(ImpactGoResources.Common_Text_LoadLocation, planningGeneralDTO.TransportLoadLocation.Trim());
-                transportGroup.Add(ImpactGoResources.Common_Text_Description, planningGeneralDTO.TransportDescription.Trim());
-                transportGroup.Add(ImpactGoResources.Common_Text_Text1, planningGeneralDTO.TransportText1.Trim());
-                transportGroup.Add(ImpactGoResources.Common_Text_Text2, planningGeneralDTO.TransportText2.Trim());
-                transportGroup.Add(ImpactGoResources.Common_Text_Text3, planningGeneralDTO.TransportText3.Trim());
-                transportGroup.Add(ImpactGoResources.Common_Text_Text4, planningGeneralDTO.TransportText4.Trim());
+                transportGroup.Add(ImpactGoResources.Common_Text_LoadLocation, planningGeneralDTO.TransportLoadLocation?.Trim() ?? string.Empty);
+                transportGroup.Add(ImpactGoResources.Common_Text_Description, planningGeneralDTO.TransportDescription?.Trim() ?? string.Empty);
+                transportGroup.Add(ImpactGoResources.Common_Text_Text1, planningGeneralDTO.TransportText1?.Trim() ?? string.Empty);
+                transportGroup.Add(ImpactGoResources.Common_Text_Text2, planningGeneralDTO.TransportText2?.Trim() ?? string.Empty);
+                transportGroup.Add(ImpactGoResources.Common_Text_Text3, planningGeneralDTO.TransportText3?.Trim() ?? string.Empty);
+                transportGroup.Add(ImpactGoResources.Common_Text_Text4, planningGeneralDTO.TransportText4?.Trim() ?? string.Empty);
                 transportGroup.Add(ImpactGoResources.Common_Text_LoadingDuration, LoadingDuration.ToString());
                 transportGroup.Add(ImpactGoResources.Common_Text_UnloadingDuration, UnloadingDuration.ToString());
                 transportGroup.Add(
