@@ -54,9 +54,28 @@ public partial class MainFlyoutPage
         });
     }
 
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        if (!WeakReferenceMessenger.Default.IsRegistered<ShowHideSideMenuMessage>(this))
+        {
+            WeakReferenceMessenger.Default.Register<ShowHideSideMenuMessage>(this, (r, m) =>
+            {
+                this.IsPresented = m.Value.IsPresented;
+            });
+        }
+        if (!WeakReferenceMessenger.Default.IsRegistered<SideMenuTapEventMessage>(this))
+        {
+            WeakReferenceMessenger.Default.Register<SideMenuTapEventMessage>(this, (r, m) =>
+            {
+                ProcessMessage(m.Value.MainMasterPageMenuItem);
+            });
+        }
+    }
+
     /// <summary>
-    /// Once unregistered, menu taps and show/hide messages are ignored until the page is built
-    /// again, because registration happens only in the constructor.
+    /// Once unregistered, menu taps and show/hide messages are ignored until the page appears
+    /// again, when OnAppearing registers the handlers once more.
     /// </summary>
     protected override void OnDisappearing()
     {
