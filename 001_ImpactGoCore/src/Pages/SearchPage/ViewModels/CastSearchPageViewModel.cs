@@ -223,6 +223,9 @@ namespace ImpactGo.Core.Pages.SearchPage.ViewModels
         {
             if (SelectedDivision != null)
             {
+                SelectedCastUnit = new KeyValuePair<string, int>(null, 0);
+                SelectedShift = new KeyValuePair<string, int>(null, 0);
+                ShiftsVisibility = false;
                 try
                 {
                     using (var client = MobileClientFactory.GetClient())
