@@ -35,15 +35,17 @@ namespace PribeDex.Impact.Common.Standard.Client
 
             try
             {
-                var httpClient = GetHttpClient(timeout);
-                var uri = ToUri(relativeUrl);
-                responseMessage = await httpClient.GetAsync(uri);
+                using (var httpClient = GetHttpClient(timeout))
+                {
+                    var uri = ToUri(relativeUrl);
+                    responseMessage = await httpClient.GetAsync(uri);
 
-                // Throws on a non-success status before the body is deserialized as TResponse.
-                CheckResponse(ref responseMessage);
-                var response = await Deserialize<TResponse>(responseMessage);
+                    // Throws on a non-success status before the body is deserialized as TResponse.
+                    CheckResponse(ref responseMessage);
+                    var response = await Deserialize<TResponse>(responseMessage);
 
-                return response;
+                    return response;
+                }
             }
             catch (Exception ex)
             {
@@ -57,14 +59,16 @@ namespace PribeDex.Impact.Common.Standard.Client
 
             try
             {
-                var httpClient = GetHttpClient(timeout);
-                var uri = ToUri(relativeUrl);
-                var content = ToStringContent(requestObj);
-                responseMessage = await httpClient.PostAsync(uri, content);
-                CheckResponse(ref responseMessage);
-                var response = await Deserialize<TResponse>(responseMessage);
+                using (var httpClient = GetHttpClient(timeout))
+                {
+                    var uri = ToUri(relativeUrl);
+                    var content = ToStringContent(requestObj);
+                    responseMessage = await httpClient.PostAsync(uri, content);
+                    CheckResponse(ref responseMessage);
+                    var response = await Deserialize<TResponse>(responseMessage);
 
-                return response;
+                    return response;
+                }
             }
             catch (Exception ex)
             {
@@ -78,16 +82,18 @@ namespace PribeDex.Impact.Common.Standard.Client
 
             try
             {
-                var httpClient = GetHttpClient(timeout);
-                var uri = ToUri(relativeUrl);
-                var content = ToStringContent(requestObj);
-                responseMessage = await httpClient.PutAsync(uri, content);
-                // Only PUT passes the request object, so only its error message also includes
-                // requestObj.ToString().
-                CheckResponse(ref responseMessage, requestObj);
-                var response = await Deserialize<TResponse>(responseMessage);
+                using (var httpClient = GetHttpClient(timeout))
+                {
+                    var uri = ToUri(relativeUrl);
+                    var content = ToStringContent(requestObj);
+                    responseMessage = await httpClient.PutAsync(uri, content);
+                    // Only PUT passes the request object, so only its error message also includes
+                    // requestObj.ToString().
+                    CheckResponse(ref responseMessage, requestObj);
+                    var response = await Deserialize<TResponse>(responseMessage);
 
-                return response;
+                    return response;
+                }
             }
             catch (Exception ex)
             {
@@ -101,17 +107,19 @@ namespace PribeDex.Impact.Common.Standard.Client
 
             try
             {
-                var httpClient = GetHttpClient(timeout);
-                var uri = ToUri(relativeUrl);
-                var content = ToStringContent(requestObj);
-                // HttpClient has no DeleteAsync overload that takes a body, so the request is
-                // built by hand to carry the JSON content.
-                var request = new HttpRequestMessage() { Method = HttpMethod.Delete, RequestUri = new Uri(uri, UriKind.RelativeOrAbsolute), Content = content };
-                responseMessage = await httpClient.SendAsync(request);
-                CheckResponse(ref responseMessage);
-                var response = await Deserialize<TResponse>(responseMessage);
+                using (var httpClient = GetHttpClient(timeout))
+                {
+                    var uri = ToUri(relativeUrl);
+                    var content = ToStringContent(requestObj);
+                    // HttpClient has no DeleteAsync overload that takes a body, so the request is
+                    // built by hand to carry the JSON content.
+                    var request = new HttpRequestMessage() { Method = HttpMethod.Delete, RequestUri = new Uri(uri, UriKind.RelativeOrAbsolute), Content = content };
+                    responseMessage = await httpClient.SendAsync(request);
+                    CheckResponse(ref responseMessage);
+                    var response = await Deserialize<TResponse>(responseMessage);
 
-                return response;
+                    return response;
+                }
             }
             catch (Exception ex)
             {
@@ -136,6 +144,8 @@ namespace PribeDex.Impact.Common.Standard.Client
         /// </summary>
         private async Task<TResponse> Deserialize<TResponse>(HttpResponseMessage response)
         {
+            if (response.Content?.Headers.ContentType == null)
+                return default(TResponse);
             var stream = await response.Content.ReadAsStreamAsync();
             var contentTypeString = response.Content.Headers.ContentType.ToString();
             var contentType = new ContentType(contentTypeString);
