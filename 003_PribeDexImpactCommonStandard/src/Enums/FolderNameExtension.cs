@@ -47,10 +47,8 @@ namespace PribeDex.Impact.Common.Standard.Enums
                     return "linked element";
                 case FolderNameEnum.annotations:
                     return "annotations";
-                // The returned name ends with a trailing space, which becomes part of any path
-                // built from it.
                 case FolderNameEnum.shop_drawing_templates:
-                    return "shop_drawing_templates ";
+                    return "shop_drawing_templates";
                 case FolderNameEnum.tags:
                     return "tags";
                 case FolderNameEnum.prestressed_beam:
