@@ -47,7 +47,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
 		/// This literal key is not checked by the compiler. It must match the ExtentionsResources
 		/// entry exactly.
 		/// </summary>
-		[LocalizedDescription("ParameterTypeExtension_ToName_BoundingBoxArea;", typeof(ExtentionsResources))]
+		[LocalizedDescription("ParameterTypeExtension_ToName_BoundingBoxArea", typeof(ExtentionsResources))]
 		BoundingBoxArea,
 
 		[LocalizedDescription(nameof(ExtentionsResources.ParameterTypeExtension_ToName_Time), typeof(ExtentionsResources))]
