@@ -24,10 +24,9 @@ namespace PribeDex.Impact.Common.Standard.ImpactApi.DTO.Rest
         {
             ErectionSequenceNo = 0;
             PlannedErectionDivisionId = 0;
-            // The default is the literal four-character text N'' rather than an empty string, and
-            // it is stored as-is if the caller does not replace it.
-            Remark = "N''";
-            CraneName = "N''";
+            // The default is an empty string, and it is stored as-is if the caller does not replace it.
+            Remark = string.Empty;
+            CraneName = string.Empty;
             ErectionTime = 0;
         }
 
