@@ -66,6 +66,7 @@ namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities
             ImpUserRoleStd = new HashSet<ImpUserRoleStd>();
             Product = new HashSet<Product>();
             ProductionGroup = new HashSet<ProductionGroup>();
+            ImpSectionStd = new HashSet<ImpSectionStd>();
         }
 
         /// <summary>
@@ -217,7 +218,7 @@ namespace PribeDex.Impact.Common.Standard.ImpactApi.Model.Entities
         [InverseProperty("ProductionCompany")]
         public virtual ICollection<ProductionGroup> ProductionGroup { get; set; }
         /// <summary>
-        /// Mapped like the other collections, but this one is not set in the constructor.
+        /// Mapped like the other collections, and set in the constructor like them.
         /// </summary>
         [InverseProperty("ProductionCompany")]
         public virtual ICollection<ImpSectionStd> ImpSectionStd { get; set; }
