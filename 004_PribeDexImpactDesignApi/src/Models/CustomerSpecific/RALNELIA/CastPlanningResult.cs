@@ -16,15 +16,19 @@ namespace PribeDex.Impact.Design.Api.Models.CustomerSpecific.RALNELIA
 		[global::ProtoBuf.ProtoMember(5)]
 		public int CastUnit { get; set; }
 		/// <summary>
-		/// CastElement has no ProtoContract, which protobuf-net needs in order to serialize it.
+		/// CastElement carries a ProtoContract, which protobuf-net needs in order to serialize it.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(6)]
 		public List<CastElement> Elements { get; set; }
 	}
+	[global::ProtoBuf.ProtoContract]
 	public class CastElement
 	{
+		[global::ProtoBuf.ProtoMember(1)]
 		public int ElementId { get; set; }
+		[global::ProtoBuf.ProtoMember(2)]
 		public string ElementMark { get; set; }
+		[global::ProtoBuf.ProtoMember(3)]
 		public string ElementGuid { get; set; }
 	}
 }
