@@ -8,6 +8,7 @@ namespace PribeDex.Impact.Design.Api.Models.CustomerSpecific.RALNELIA
     /// <summary>
     /// Defines the <see cref="IntegrationTransportAdditionalItemsCollection" />
     /// </summary>
+    [ProtoContract]
     public class IntegrationTransportAdditionalItemsCollection
     {
         /// <summary>
