@@ -6,6 +6,7 @@ namespace PribeDex.Impact.Design.Api.Models.CustomerSpecific.RALNELIA
     /// <summary>
     /// Free-form extra item on a transport, with its own cost and size.
     /// </summary>
+    [ProtoContract]
     public class IntegrationTransportOtherItems
     {
         [ProtoMember(1)]
