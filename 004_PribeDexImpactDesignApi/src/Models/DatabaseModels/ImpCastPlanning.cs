@@ -779,9 +779,9 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
             BedRotationY = 0; // FLOAT
             IsReported1 = 0; // INTEGER
             IsReported2 = 0; // INTEGER
-            // ErrandId is nullable, yet the constructor sets it to 0 rather than null, so a new
-            // record carries errand id 0 until it is cleared or assigned.
-            ErrandId = 0; // INTEGER
+            // ErrandId is nullable, so a new record starts with no errand until one is
+            // assigned.
+            ErrandId = null; // INTEGER
             CastPhaseId = 0; // INTEGER
             // The string fields start empty rather than null because their columns are declared
             // not nullable.
