@@ -56,8 +56,8 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 
         /// <summary>
         /// The type parameter hides the class name and stands for any class that implements
-        /// IDrawingUpdatable. Every property the source's type descriptor lists is copied onto this
-        /// instance, except the key properties.
+        /// IDrawingUpdatable. Every property the source's type descriptor lists that this instance
+        /// also has is copied onto this instance by name, except the key properties.
         /// </summary>
         public void CopyProperties<ImpDrawingStatusStd>(ImpDrawingStatusStd source) where ImpDrawingStatusStd : class, IDrawingUpdatable
         {
@@ -71,7 +71,9 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 
                 // Lock fields and the non-persisted flags are copied as well. A setter raises a
                 // change notification only when the copied value differs from the current one.
-                sourceProperties.SetValue(this, sourceProperties.GetValue(source));
+                var targetProperty = TypeDescriptor.GetProperties(this).Find(sourceProperties.Name, false);
+                if (targetProperty != null)
+                    targetProperty.SetValue(this, sourceProperties.GetValue(source));
             }
         }
 
