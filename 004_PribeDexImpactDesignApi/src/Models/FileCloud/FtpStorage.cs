@@ -251,11 +251,12 @@ namespace PribeDex.Impact.Design.Api.Models.FileCloud
             request.Credentials = this.Credential;
             request.EnableSsl = this.Secure;
 
-            var response = (FtpWebResponse)request.GetResponse();
-
-            // Only CommandOK or FileActionOK counts as success; a server error on delete is thrown
-            // by GetResponse before this line.
-            return Task.FromResult(response.StatusCode == FtpStatusCode.CommandOK || response.StatusCode == FtpStatusCode.FileActionOK);
+            using (var response = (FtpWebResponse)request.GetResponse())
+            {
+                // Only CommandOK or FileActionOK counts as success; a server error on delete is thrown
+                // by GetResponse before this line.
+                return Task.FromResult(response.StatusCode == FtpStatusCode.CommandOK || response.StatusCode == FtpStatusCode.FileActionOK);
+            }
         }
     }
 }
