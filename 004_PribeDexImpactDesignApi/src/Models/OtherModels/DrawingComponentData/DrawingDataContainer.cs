@@ -58,9 +58,8 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.DrawingComponentData
 
                 if (value == null)
                 {
-                    // A null value stores a null holder, so the key still counts toward HasData,
-                    // and GetValue on it throws a null reference.
-                    this.values[property] = null;
+                    // A null value clears the property, so the key no longer counts toward HasData.
+                    this.values.Remove(property);
                 }
                 else
                     this.values[property] = new DataContainerDataHolder(value);
