@@ -74,12 +74,10 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.ElementMarkComponent
                 {
                     throw new InvalidOperationException(string.Format("'{0}' cannot be set, it is read only.", ElementMarkDataProperty.ElementMark));
                 }
-                // A null value keeps the key and stores a null holder rather than removing the
-                // entry, so HasProperty still returns true and GetValue then throws
-                // NullReferenceException.
+                // A null value removes the entry, so HasProperty then returns false.
                 if (value == null)
                 {
-                    values[property] = null;
+                    values.Remove(property);
                 }
                 else
                     values[property] = new DataContainerDataHolder(value);
@@ -115,8 +113,8 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.ElementMarkComponent
         /// </example>
         public T GetValue<T>(ElementMarkDataProperty property)
         {
-            // Throws KeyNotFoundException for an absent property, and NullReferenceException for
-            // one set to null through the indexer.
+            // Throws KeyNotFoundException for an absent property, including one set to null
+            // through the indexer.
             var c = values[property];
             // An unboxing cast needs the exact stored type: an int stored and read as long throws
             // InvalidCastException.
