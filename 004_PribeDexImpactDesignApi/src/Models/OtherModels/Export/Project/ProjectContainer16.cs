@@ -106,9 +106,9 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Export.Project
             ImpStrandptnGrps = new List<ImpStrandptnGrp>();
             ImpWallTies = new List<ImpWallTie>();
             ImpSymbols = new List<ImpSymbol>();
-            // ImpCimRecipes, tag 79, is not set here. It stays null after construction until
-            // assigned or filled from a stream that carries field 79. Code using it must allow for
-            // null, unlike the lists above.
+            // ImpCimRecipes, tag 79, is created here like the lists above, so it is an empty list
+            // after construction even when a stream carries no field 79.
+            ImpCimRecipes = new List<ImpCimRecipe>();
             ImpModelDetails = new List<ImpModelDetails>();
         }
 
