@@ -866,7 +866,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Properties.Models
             }
         }
 
-        [ProtoMember(39)]
+        [ProtoMember(74)]
         public int EnvironmentalLocalResourceFileFlag
         {
             get
