@@ -19,10 +19,9 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Properties.Models
             get { return this["DOUBLEWALL_MAX_MASS"] ?? "0"; }
             set
             {
-                // New values are parsed with the current culture, while the stored old value is
-                // read as invariant after any ',' becomes '.'. For example, "1,5" stored reads
-                // back as 1.5.
-                double newValue = double.Parse(value, CultureInfo.CurrentCulture);
+                // New values and the stored old value are both read as invariant after any ','
+                // becomes '.'. For example, "1,5" stored reads back as 1.5.
+                double newValue = double.Parse(value.Replace(',', '.'), CultureInfo.InvariantCulture);
                 double oldValue = 0;
                 if (DoubleWallMass.Contains(","))
                     oldValue = double.Parse(DoubleWallMass.Replace(',', '.'), CultureInfo.InvariantCulture);
