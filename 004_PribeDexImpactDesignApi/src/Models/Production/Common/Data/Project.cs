@@ -89,6 +89,8 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Data
             {
                 phases = new List<string>(0);
             }
+
+            ProjectType = (ProjectType)ProjectTypeAsInt;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
