@@ -18,7 +18,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity.Da
         {
             // Reads come back trimmed, but the setter compares the raw value, so "A " and "A"
             // count as different values.
-            get { return buildingNr.Trim(); }
+            get { return buildingNr == null ? null : buildingNr.Trim(); }
             set
             {
                 if (Equals(value, buildingNr)) return;
