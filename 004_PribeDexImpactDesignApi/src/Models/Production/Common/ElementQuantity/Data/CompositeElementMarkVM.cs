@@ -412,6 +412,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity.Da
             return phaseData.Name.Equals(compares.phaseData.Name) && building.BuildingNr.Equals(compares.building.BuildingNr) && elementMark.Equals(compares.elementMark);
         }
 
+        /// <summary>
+        /// Hash built from the same values that Equals compares
+        /// </summary>
+        /// <returns></returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(phaseData == null ? null : (object)phaseData.Name);
+                hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(building == null ? null : (object)building.BuildingNr);
+                hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(elementMark);
+                return hash;
+            }
+        }
+
         [NotifyPropertyChangedInvocator]
         protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
