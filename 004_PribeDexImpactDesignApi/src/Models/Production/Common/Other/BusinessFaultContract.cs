@@ -11,9 +11,9 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
         /// <summary>
         /// A System.Exception member on a ProtoContract. protobuf-net has no built-in contract for
-        /// Exception, so this member can fail when serialized.
+        /// Exception, so this member is not serialized.
         /// </summary>
-        [ProtoMember(2)]
+        [ProtoIgnore]
         public System.Exception Exception { get; set; }
     }
 }
