@@ -57,7 +57,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         [ProtoMember(23)]public List<int> ElementIds { get; set; }
         [ProtoMember(24)]public bool FinePlanning { get; set; }
         [ProtoMember(25)]public DateTime? ChangeDate { get; set; }
-        [ProtoMember(26)]public bool IncludeCostData { get; set; }
+        [ProtoMember(26, IsRequired = true)]public bool IncludeCostData { get; set; }
         [ProtoMember(27)]public bool IncludeReinforcementMass { get; set; }
         [ProtoMember(28)]public bool IncludeInsulationVolume { get; set; }
         [ProtoMember(29)]public string Standard { get; set; }
