@@ -37,7 +37,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         /// <summary>
         /// Explicit way to create an element with its properties initialized.
         /// </summary>
-        public PlanningElement(bool initialize)
+        public PlanningElement(bool initialize) : this()
         {
             // With true, the strings LiftDescription, LiftName and ProjectTitle become empty
             // instead of null, and Rotation and TopFaceOnCastUnit are set explicitly. The numeric
