@@ -294,7 +294,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.CompanyTransportId;
+                hash = hash * 31 + this.VehicleId;
+                hash = hash * 31 + this.StackId;
+                hash = hash * 31 + this.StackType;
+                hash = hash * 31 + this.StackPosition;
+                hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+                return hash;
+            }
         }
 
         #endregion
