@@ -67,9 +67,9 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         private string project;
         public string Project 
         {
-            // Returns the trimmed text on every read, but throws while project is still null, as
+            // Returns the trimmed text on every read, or null while project is still null, as
             // it is after the parameterless constructor.
-            get => project.Trim();
+            get => project?.Trim();
             set => project = value; 
         }
 
