@@ -7,7 +7,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
     /// No parameterless constructor; protobuf-net deserialization needs a way to create an instance
     /// without one.
     /// </summary>
-    [ProtoContract]
+    [ProtoContract(SkipConstructor = true)]
     public class StockItemBalance
     {
         public StockItemBalance(int balance, DateTime changedDate, string elementMark, string changedBy, string factory, string project)
