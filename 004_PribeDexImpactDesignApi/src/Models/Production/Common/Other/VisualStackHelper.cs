@@ -1173,9 +1173,10 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 			    }
 				// X for the rack case is set after the rack helper has run. It overwrites the
 				// helper's X (last X plus front extension) with the previous element's X, the X
-				// tolerance and the previous length placed end to end. Moving this line above the
-				// helper calls would let the helper's value win.
-				geometry.X = prevElementGeometryX + stack.ToleranceX + prevElementStackLength;
+				// tolerance and the previous length placed end to end, plus this element's front
+				// extension. Moving this line above the helper calls would let the helper's value
+				// win.
+				geometry.X = prevElementGeometryX + stack.ToleranceX + prevElementStackLength + extensionOnStackFront;
 			}
 
 			return geometry;
@@ -2536,10 +2537,8 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
 							ecX = element.CentroidZ;
 							ecY = element.CentroidY;
-							// On stands the column's Z offset is built from the stack height and
-							// then negated in the sum below. The two signs together decide where
-							// the column centroid ends up, and changing either one alone would
-							// move it.
+							// On stands the column's Z is at its top face, so the centroid is
+							// measured down by its stack height and added in the sum below.
 							ecZ = -elementHightOnStack + element.CentroidX;
 
 							eHeight = elementWidthOnStack;
@@ -2550,9 +2549,9 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
 							elementGeometryX += (element.StackGeometryX + ecX) * mass;
 							elementGeometryY += (element.StackGeometryY + ecY) * mass;
-							// Here ecZ enters with a minus sign, unlike every other case in this
-							// loop.
-							elementGeometryZ += (-ecZ + element.StackGeometryZ) * mass;
+							// ecZ already holds the offset down from the top face, so it is added
+							// like every other case in this loop.
+							elementGeometryZ += (ecZ + element.StackGeometryZ) * mass;
 							}
 							break;
 						case ElementType.Wall:
