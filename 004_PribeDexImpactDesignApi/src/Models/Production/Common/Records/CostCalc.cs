@@ -150,7 +150,26 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
                 return false;
             }
 
-            public override int GetHashCode() => base.GetHashCode();
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    int hash = 17;
+                    hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                    hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                    hash = hash * 31 + this.CostCalcId.GetHashCode();
+                    hash = hash * 31 + (this.Name == null ? 0 : this.Name.GetHashCode());
+                    hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+                    hash = hash * 31 + this.CalcType.GetHashCode();
+                    hash = hash * 31 + this.PricelistId.GetHashCode();
+                    hash = hash * 31 + this.IsExported.GetHashCode();
+                    hash = hash * 31 + (this.CreatedBy == null ? 0 : this.CreatedBy.GetHashCode());
+                    hash = hash * 31 + this.CreatedDate.Ticks.GetHashCode();
+                    hash = hash * 31 + (this.ChangedBy == null ? 0 : this.ChangedBy.GetHashCode());
+                    hash = hash * 31 + this.ChangedDate.Ticks.GetHashCode();
+                    return hash;
+                }
+            }
 
         #endregion
 
@@ -266,7 +285,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
                 return false;
             }
 
-            public override int GetHashCode() => base.GetHashCode();
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    int hash = 17;
+                    hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                    hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                    hash = hash * 31 + this.CostCalcId.GetHashCode();
+                    hash = hash * 31 + (this.ElementMark == null ? 0 : this.ElementMark.GetHashCode());
+                    hash = hash * 31 + this.CostType.GetHashCode();
+                    hash = hash * 31 + (this.CostValue == 0 ? 0 : this.CostValue.GetHashCode());
+                    hash = hash * 31 + (this.CostLock == null ? 0 : this.CostLock.GetHashCode());
+                    return hash;
+                }
+            }
 
         #endregion
 
@@ -385,7 +418,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
                 return false;
             }
 
-            public override int GetHashCode() => base.GetHashCode();
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    int hash = 17;
+                    hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                    hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                    hash = hash * 31 + this.CostCalcId.GetHashCode();
+                    hash = hash * 31 + (this.ElementMark == null ? 0 : this.ElementMark.GetHashCode());
+                    hash = hash * 31 + (this.TotalCost == 0 ? 0 : this.TotalCost.GetHashCode());
+                    hash = hash * 31 + (this.CreatedBy == null ? 0 : this.CreatedBy.GetHashCode());
+                    hash = hash * 31 + this.CreatedDate.Ticks.GetHashCode();
+                    hash = hash * 31 + (this.ChangedBy == null ? 0 : this.ChangedBy.GetHashCode());
+                    hash = hash * 31 + this.ChangedDate.Ticks.GetHashCode();
+                    return hash;
+                }
+            }
 
         #endregion
 
