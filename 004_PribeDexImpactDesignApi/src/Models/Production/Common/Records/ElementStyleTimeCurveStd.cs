@@ -101,7 +101,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
                 return false;
             }
 
-            public override int GetHashCode() => base.GetHashCode();
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    int hash = 17;
+                    hash = hash * 23 + (this.Factory?.GetHashCode() ?? 0);
+                    hash = hash * 23 + (this.Project?.GetHashCode() ?? 0);
+                    hash = hash * 23 + (this.ElementType?.GetHashCode() ?? 0);
+                    hash = hash * 23 + (this.Style?.GetHashCode() ?? 0);
+                    hash = hash * 23 + (this.TimeCurve?.GetHashCode() ?? 0);
+                    return hash;
+                }
+            }
 
         #endregion
 
