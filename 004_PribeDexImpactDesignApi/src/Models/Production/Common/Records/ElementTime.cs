@@ -107,7 +107,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
                 return false;
             }
 
-            public override int GetHashCode() => base.GetHashCode();
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    int hash = 17;
+                    hash = hash * 31 + (this.Factory != null ? this.Factory.GetHashCode() : 0);
+                    hash = hash * 31 + (this.Project != null ? this.Project.GetHashCode() : 0);
+                    hash = hash * 31 + (this.ElementMark != null ? this.ElementMark.GetHashCode() : 0);
+                    hash = hash * 31 + this.TimeType.GetHashCode();
+                    hash = hash * 31 + this.TimeValue.GetHashCode();
+                    hash = hash * 31 + this.TimeLock.GetHashCode();
+                    return hash;
+                }
+            }
 
         #endregion
 
