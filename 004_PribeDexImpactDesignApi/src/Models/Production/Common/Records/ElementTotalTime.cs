@@ -91,7 +91,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementMark == null ? 0 : ElementMark.GetHashCode());
+                hash = hash * 31 + (TotalTime == 0 ? 0 : TotalTime.GetHashCode());
+                hash = hash * 31 + (CreatedBy == null ? 0 : CreatedBy.GetHashCode());
+                hash = hash * 31 + CreatedDate.Ticks.GetHashCode();
+                hash = hash * 31 + (ChangedBy == null ? 0 : ChangedBy.GetHashCode());
+                hash = hash * 31 + ChangedDate.Ticks.GetHashCode();
+                return hash;
+            }
         }
     }
 }
