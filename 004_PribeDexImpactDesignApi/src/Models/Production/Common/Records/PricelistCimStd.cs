@@ -78,7 +78,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + PricelistId.GetHashCode();
+                hash = hash * 31 + (Cim == null ? 0 : Cim.GetHashCode());
+                hash = hash * 31 + Cost.GetHashCode();
+                return hash;
+            }
         }
 
     }
