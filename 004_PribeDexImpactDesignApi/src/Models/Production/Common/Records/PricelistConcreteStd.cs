@@ -85,7 +85,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 31 + PricelistId.GetHashCode();
+                hash = hash * 31 + (ConcreteRecipie != null ? ConcreteRecipie.GetHashCode() : 0);
+                hash = hash * 31 + (Description != null ? Description.GetHashCode() : 0);
+                hash = hash * 31 + Cost.GetHashCode();
+                return hash;
+            }
         }
 
     }
