@@ -83,7 +83,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 23 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 23 + PricelistId.GetHashCode();
+                hash = hash * 23 + (ElementType != null ? ElementType.GetHashCode() : 0);
+                hash = hash * 23 + FormType.GetHashCode();
+                hash = hash * 23 + Cost.GetHashCode();
+                return hash;
+            }
         }
 
     }
