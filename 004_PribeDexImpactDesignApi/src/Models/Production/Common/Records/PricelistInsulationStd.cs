@@ -85,7 +85,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + PricelistId;
+                hash = hash * 31 + (Material == null ? 0 : Material.GetHashCode());
+                hash = hash * 31 + Thickness;
+                hash = hash * 31 + (Cost == 0 ? 0 : Cost.GetHashCode());
+                return hash;
+            }
         }
 
     }
