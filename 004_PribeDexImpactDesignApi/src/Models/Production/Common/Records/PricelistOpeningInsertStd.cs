@@ -86,7 +86,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 23 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 23 + PricelistId;
+                hash = hash * 23 + (ElementType == null ? 0 : ElementType.GetHashCode());
+                hash = hash * 23 + (OpeningMark == null ? 0 : OpeningMark.GetHashCode());
+                hash = hash * 23 + (Cost == 0 ? 0 : Cost.GetHashCode());
+                return hash;
+            }
         }
 
     }
