@@ -125,7 +125,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 31 + PricelistId;
+                hash = hash * 31 + LabourType;
+                hash = hash * 31 + (Cost == 0 ? 0 : Cost.GetHashCode());
+                return hash;
+            }
         }
     }
 }
