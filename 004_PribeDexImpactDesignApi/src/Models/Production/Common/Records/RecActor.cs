@@ -291,7 +291,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((ProductionCompanyId * 397) ^ ActorId);
         }
     }
 }
