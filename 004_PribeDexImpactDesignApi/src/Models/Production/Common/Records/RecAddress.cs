@@ -249,7 +249,29 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + ProductionCompanyId;
+                hash = hash * 23 + AddressId;
+                hash = hash * 23 + Type;
+                hash = hash * 23 + Scope;
+                hash = hash * 23 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Street?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Street2?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Zipcode?.GetHashCode() ?? 0);
+                hash = hash * 23 + (City?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Country?.GetHashCode() ?? 0);
+                hash = hash * 23 + (CountryCode?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Text1?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Text2?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Phone?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Fax?.GetHashCode() ?? 0);
+                hash = hash * 23 + Latitude.GetHashCode();
+                hash = hash * 23 + Longitude.GetHashCode();
+                return hash;
+            }
         }
     }
 }
