@@ -280,7 +280,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + ProductionFactoryId;
+                hash = hash * 31 + (JobName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Parameter?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ParameterValue?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
