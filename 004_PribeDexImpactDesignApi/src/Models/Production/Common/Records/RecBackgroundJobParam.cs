@@ -150,7 +150,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (ProductionCompanyId?.GetHashCode() ?? 0);
+                hash = hash * 31 + ProductionFactoryId.GetHashCode();
+                hash = hash * 31 + (JobName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Parameter?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Value?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
