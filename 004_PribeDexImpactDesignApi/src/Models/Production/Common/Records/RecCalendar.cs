@@ -91,7 +91,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + ProductionCompanyId;
+                hash = hash * 23 + DivisionId;
+                hash = hash * 23 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 23 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 23 + CreatedDate.GetHashCode();
+                hash = hash * 23 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 23 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
