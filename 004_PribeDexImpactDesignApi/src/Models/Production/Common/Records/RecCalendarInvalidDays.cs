@@ -76,7 +76,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + Day.Ticks.GetHashCode();
+                hash = hash * 31 + DayType;
+                hash = hash * 31 + (ChangedBy == null ? 0 : ChangedBy.GetHashCode());
+                hash = hash * 31 + (ChangedDate.HasValue ? ChangedDate.Value.Ticks.GetHashCode() : 0);
+                return hash;
+            }
         }
     }
 }
