@@ -75,7 +75,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + Weekday.GetHashCode();
+                hash = hash * 31 + DayType;
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
