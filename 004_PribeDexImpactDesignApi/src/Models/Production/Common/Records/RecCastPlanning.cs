@@ -106,7 +106,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + CastId;
+                hash = hash * 31 + IsReported2;
+                hash = hash * 31 + IsReported1;
+                hash = hash * 31 + ErrandId;
+                hash = hash * 31 + CastPhaseId;
+                return hash;
+            }
         }
     }
 }
