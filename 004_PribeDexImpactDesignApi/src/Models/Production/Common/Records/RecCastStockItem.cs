@@ -90,7 +90,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + CastId;
+                hash = hash * 31 + ElementCount;
+                hash = hash * 31 + RejectedElementCount;
+                hash = hash * 31 + ErrandId;
+                hash = hash * 31 + IsReported1;
+                hash = hash * 31 + IsReported2;
+                return hash;
+            }
         }
     }
 }
