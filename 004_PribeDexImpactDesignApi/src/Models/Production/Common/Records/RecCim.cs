@@ -166,7 +166,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Built from a subset of the fields Equals compares, so equal records hash alike.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + CimId;
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
