@@ -137,7 +137,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CimType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + Mto;
+                hash = hash * 31 + CimSubType;
+                return hash;
+            }
         }
     }
 }
