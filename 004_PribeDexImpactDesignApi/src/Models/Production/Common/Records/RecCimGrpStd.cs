@@ -68,7 +68,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + GrpId.GetHashCode();
+                hash = hash * 23 + (Description?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
