@@ -237,7 +237,38 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + CimId.GetHashCode();
+                hash = hash * 31 + (Building?.GetHashCode() ?? 0);
+                hash = hash * 31 + FloorId.GetHashCode();
+                hash = hash * 31 + (Phase?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CimView?.GetHashCode() ?? 0);
+                hash = hash * 31 + (LevelOfDetail?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CimType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Treatment?.GetHashCode() ?? 0);
+                hash = hash * 31 + ModelGeometryX.GetHashCode();
+                hash = hash * 31 + ModelGeometryY.GetHashCode();
+                hash = hash * 31 + ModelGeometryZ.GetHashCode();
+                hash = hash * 31 + ModelRotation.GetHashCode();
+                hash = hash * 31 + ModelNormalX.GetHashCode();
+                hash = hash * 31 + ModelNormalY.GetHashCode();
+                hash = hash * 31 + ModelNormalZ.GetHashCode();
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + MirrorX.GetHashCode();
+                hash = hash * 31 + MirrorY.GetHashCode();
+                hash = hash * 31 + (DimensionType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Annotation?.GetHashCode() ?? 0);
+                hash = hash * 31 + NumberOf.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + CimLength.GetHashCode();
+                hash = hash * 31 + (DrawingName?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     #endregion
     }
