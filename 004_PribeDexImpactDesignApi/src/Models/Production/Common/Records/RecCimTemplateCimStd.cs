@@ -186,7 +186,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Built only from fields that Equals compares exactly, so equal items hash alike.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CimTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + CimId;
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 31 + NumberOf;
+                return hash;
+            }
         }
     #endregion
     }
