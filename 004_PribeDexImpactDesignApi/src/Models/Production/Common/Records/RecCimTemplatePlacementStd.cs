@@ -111,7 +111,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (CimTemplate?.GetHashCode() ?? 0);
+                hash = hash * 23 + Placement.GetHashCode();
+                hash = hash * 23 + PlacementType.GetHashCode();
+                hash = hash * 23 + A.GetHashCode();
+                hash = hash * 23 + B.GetHashCode();
+                hash = hash * 23 + C.GetHashCode();
+                return hash;
+            }
         }
     #endregion
     }
