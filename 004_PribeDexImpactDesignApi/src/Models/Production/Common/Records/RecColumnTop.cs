@@ -186,7 +186,30 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 23 + ColumnTopType.GetHashCode();
+                hash = hash * 23 + (ColumnTop?.GetHashCode() ?? 0);
+                hash = hash * 23 + ColumnTopRotation.GetHashCode();
+                hash = hash * 23 + (Label?.GetHashCode() ?? 0);
+                hash = hash * 23 + A.GetHashCode();
+                hash = hash * 23 + B.GetHashCode();
+                hash = hash * 23 + C.GetHashCode();
+                hash = hash * 23 + D.GetHashCode();
+                hash = hash * 23 + E.GetHashCode();
+                hash = hash * 23 + F.GetHashCode();
+                hash = hash * 23 + G.GetHashCode();
+                hash = hash * 23 + H.GetHashCode();
+                hash = hash * 23 + I.GetHashCode();
+                hash = hash * 23 + J.GetHashCode();
+                hash = hash * 23 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 23 + CimPlacingType.GetHashCode();
+                return hash;
+            }
         }
     #endregion
     }
