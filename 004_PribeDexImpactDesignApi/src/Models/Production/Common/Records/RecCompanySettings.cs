@@ -86,7 +86,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + ProductionCompanyId;
+				hash = hash * 31 + ProductionFactoryId;
+				hash = hash * 31 + (SettingId == null ? 0 : SettingId.GetHashCode());
+				hash = hash * 31 + (SettingValue == null ? 0 : SettingValue.GetHashCode());
+				return hash;
+			}
 		}
 	}
 }
