@@ -94,7 +94,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Company == null ? 0 : Company.GetHashCode());
+				hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+				hash = hash * 31 + (Dimension == null ? 0 : Dimension.GetHashCode());
+				hash = hash * 31 + UnitType;
+				hash = hash * 31 + Unit;
+				hash = hash * 31 + Precision;
+				return hash;
+			}
 		}
 	}
 }
