@@ -107,7 +107,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+				hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+				hash = hash * 23 + (Name?.GetHashCode() ?? 0);
+				hash = hash * 23 + (Description?.GetHashCode() ?? 0);
+				hash = hash * 23 + (CreatedBy?.GetHashCode() ?? 0);
+				hash = hash * 23 + (CreatedDate?.Ticks.GetHashCode() ?? 0);
+				hash = hash * 23 + (ChangedBy?.GetHashCode() ?? 0);
+				hash = hash * 23 + (ChangedDate?.Ticks.GetHashCode() ?? 0);
+				return hash;
+			}
 		}
 	}
 }
