@@ -109,7 +109,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Crane?.GetHashCode() ?? 0);
+                hash = hash * 31 + CraneX.GetHashCode();
+                hash = hash * 31 + CraneY.GetHashCode();
+                hash = hash * 31 + CraneStartAngle.GetHashCode();
+                hash = hash * 31 + CraneEndAngle.GetHashCode();
+                return hash;
+            }
         }
 
         #endregion
