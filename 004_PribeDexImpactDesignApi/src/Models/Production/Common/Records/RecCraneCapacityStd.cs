@@ -105,7 +105,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 31 + (Crane != null ? Crane.GetHashCode() : 0);
+                hash = hash * 31 + CapacityId.GetHashCode();
+                hash = hash * 31 + Radius.GetHashCode();
+                hash = hash * 31 + Capacity.GetHashCode();
+                hash = hash * 31 + ColorIndex.GetHashCode();
+                return hash;
+            }
         }
 
         #endregion
