@@ -85,7 +85,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 23 + FloorId.GetHashCode();
+                return hash;
+            }
         }
 
         #endregion
