@@ -112,7 +112,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId.GetHashCode();
+                hash = hash * 31 + DivisionId.GetHashCode();
+                hash = hash * 31 + DivisionTimeId.GetHashCode();
+                hash = hash * 31 + Shift.GetHashCode();
+                hash = hash * 31 + StartPeriod.GetHashCode();
+                hash = hash * 31 + EndPeriod.GetHashCode();
+                hash = hash * 31 + (AvailableTime == 0 ? 0 : AvailableTime.GetHashCode());
+                hash = hash * 31 + (AvailableForm == null ? 0 : AvailableForm.GetHashCode());
+                return hash;
+            }
         }
 
         #endregion
