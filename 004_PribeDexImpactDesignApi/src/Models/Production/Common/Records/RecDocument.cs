@@ -143,7 +143,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
             if (UploadedBy != other.UploadedBy) return false;
             if (CheckedOutDate != other.CheckedOutDate) return false;
             if (CheckedOutBy != other.CheckedOutBy) return false;
-            if (DocumentBinary != other.DocumentBinary) return false;
+            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(DocumentBinary, other.DocumentBinary)) return false;
             if (DocumentUrl != other.DocumentUrl) return false;
             if (ChangedDate != other.ChangedDate) return false;
             if (ChangedBy != other.ChangedBy) return false; ;
@@ -159,7 +159,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return DocumentGuid?.GetHashCode() ?? 0;
         }
 
         #endregion
