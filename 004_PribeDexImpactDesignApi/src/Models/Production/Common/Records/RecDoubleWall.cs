@@ -173,7 +173,30 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + HeightLeft.GetHashCode();
+                hash = hash * 31 + HeightRight.GetHashCode();
+                hash = hash * 31 + HeightReduction;
+                hash = hash * 31 + HeightReductionPanel;
+                hash = hash * 31 + HeightReductionDistance.GetHashCode();
+                hash = hash * 31 + EndStopLeft;
+                hash = hash * 31 + EndStopLeftDistance.GetHashCode();
+                hash = hash * 31 + EndStopRight;
+                hash = hash * 31 + EndStopRightDistance.GetHashCode();
+                hash = hash * 31 + BracingElevations;
+                hash = hash * 31 + BracingElevation1.GetHashCode();
+                hash = hash * 31 + BracingElevation2.GetHashCode();
+                hash = hash * 31 + BracingPanel;
+                hash = hash * 31 + SpacingGirders.GetHashCode();
+                hash = hash * 31 + PanelSide;
+                return hash;
+            }
         }
 
         #endregion
