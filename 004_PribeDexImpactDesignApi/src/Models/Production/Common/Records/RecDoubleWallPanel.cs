@@ -175,7 +175,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + Panel;
+                hash = hash * 31 + PlacementOuter;
+                hash = hash * 31 + (RcMesh?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcVertical;
+                hash = hash * 31 + (RcVerticalQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcHorizontal;
+                hash = hash * 31 + (RcHorizontalQuality?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         #endregion
