@@ -134,7 +134,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 31 + (ElementMark != null ? ElementMark.GetHashCode() : 0);
+                hash = hash * 31 + EdgeId;
+                hash = hash * 31 + Panel;
+                hash = hash * 31 + Edge;
+                hash = hash * 31 + AnchorPoint;
+                return hash;
+            }
         }
     }
 }
