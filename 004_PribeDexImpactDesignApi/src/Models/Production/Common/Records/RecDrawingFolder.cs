@@ -91,7 +91,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (DrawingNamePrefix == null ? 0 : DrawingNamePrefix.GetHashCode());
+                hash = hash * 31 + (DrawingFolder == null ? 0 : DrawingFolder.GetHashCode());
+                return hash;
+            }
         }
     }
 }
