@@ -146,7 +146,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 31 + (DrawingName != null ? DrawingName.GetHashCode() : 0);
+                hash = hash * 31 + (LayoutName != null ? LayoutName.GetHashCode() : 0);
+                hash = hash * 31 + (DrawingNameSuffix != null ? DrawingNameSuffix.GetHashCode() : 0);
+                hash = hash * 31 + (Sheet != null ? Sheet.GetHashCode() : 0);
+                hash = hash * 31 + (Panel != null ? Panel.GetHashCode() : 0);
+                hash = hash * 31 + Revision;
+                hash = hash * 31 + DrawingHead;
+                hash = hash * 31 + Specification;
+                hash = hash * 31 + RcSchedule;
+                hash = hash * 31 + RcMeshView;
+                hash = hash * 31 + TableViews;
+                return hash;
+            }
         }
     }
 }
