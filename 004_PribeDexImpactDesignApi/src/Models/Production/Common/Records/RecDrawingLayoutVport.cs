@@ -159,7 +159,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 31 + (DrawingName != null ? DrawingName.GetHashCode() : 0);
+                hash = hash * 31 + (LayoutName != null ? LayoutName.GetHashCode() : 0);
+                hash = hash * 31 + ViewportId;
+                hash = hash * 31 + Align;
+                hash = hash * 31 + ScaleToFit;
+                hash = hash * 31 + ViewId;
+                hash = hash * 31 + MultipleViews;
+                return hash;
+            }
         }
     }
 }
