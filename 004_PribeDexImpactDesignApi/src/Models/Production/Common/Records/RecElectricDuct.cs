@@ -138,7 +138,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementMark == null ? 0 : ElementMark.GetHashCode());
+                hash = hash * 31 + DuctId;
+                hash = hash * 31 + (Cim == null ? 0 : Cim.GetHashCode());
+                hash = hash * 31 + (Side == null ? 0 : Side.GetHashCode());
+                hash = hash * 31 + ElectricKeyId;
+                return hash;
+            }
         }
     }
 }
