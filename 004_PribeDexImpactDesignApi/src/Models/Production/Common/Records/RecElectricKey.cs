@@ -116,7 +116,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElectricKeyId;
+                hash = hash * 31 + (ElectricKey?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Side?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DimensionId?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Mirror?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
