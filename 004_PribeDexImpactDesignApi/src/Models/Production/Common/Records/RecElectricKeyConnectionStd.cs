@@ -184,7 +184,27 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Only string and int members feed the hash, so doubles such as 0.0 and -0.0 that
+            // compare equal cannot hash differently.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElectricKey == null ? 0 : ElectricKey.GetHashCode());
+                hash = hash * 31 + ConnectionId;
+                hash = hash * 31 + DuctId;
+                hash = hash * 31 + ConnectionType;
+                hash = hash * 31 + (Cim == null ? 0 : Cim.GetHashCode());
+                hash = hash * 31 + ConnectFromOption;
+                hash = hash * 31 + ConnectFromItemId;
+                hash = hash * 31 + ConnectToOption;
+                hash = hash * 31 + ConnectToItemId;
+                hash = hash * 31 + Text;
+                hash = hash * 31 + DisplacementType;
+                hash = hash * 31 + DisplacementFrom;
+                return hash;
+            }
         }
     }
 }
