@@ -156,7 +156,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 23 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 23 + (ElectricKey != null ? ElectricKey.GetHashCode() : 0);
+                hash = hash * 23 + ItemType;
+                hash = hash * 23 + ItemId;
+                hash = hash * 23 + (ItemTypeExtra != null ? ItemTypeExtra.GetHashCode() : 0);
+                hash = hash * 23 + (Cim != null ? Cim.GetHashCode() : 0);
+                hash = hash * 23 + Edge;
+                hash = hash * 23 + Text;
+                hash = hash * 23 + Dimension;
+                hash = hash * 23 + CutMesh;
+                hash = hash * 23 + Side;
+                return hash;
+            }
         }
     }
 }
