@@ -654,7 +654,7 @@ return true;
             }
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode() { unchecked { int h = 17; h = h * 31 + (Factory == null ? 0 : Factory.GetHashCode()); h = h * 31 + (Project == null ? 0 : Project.GetHashCode()); h = h * 31 + (ElementMark == null ? 0 : ElementMark.GetHashCode()); return h; } }
 
     }
 }
