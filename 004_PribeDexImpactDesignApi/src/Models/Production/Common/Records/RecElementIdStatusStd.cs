@@ -99,7 +99,19 @@ return true;
             }
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.StatusId;
+                hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+                hash = hash * 31 + this.StatusType;
+                hash = hash * 31 + this.ColorIndex;
+                return hash;
+            }
+        }
 
     }
 }
