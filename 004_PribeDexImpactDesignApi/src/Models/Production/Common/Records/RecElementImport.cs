@@ -110,7 +110,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ImportId;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + ImportSource;
+                hash = hash * 31 + ImportQuantity;
+                hash = hash * 31 + (Remark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ImportedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ImportedDate.GetHashCode();
+                return hash;
+            }
         }
 
     }
