@@ -94,7 +94,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SectionName?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementView;
+                hash = hash * 31 + (CutSectionX == 0 ? 0 : CutSectionX.GetHashCode());
+                hash = hash * 31 + Mirror;
+                return hash;
+            }
         }
 
     }
