@@ -88,7 +88,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DimensionType;
+                hash = hash * 31 + DimensionFrom;
+                hash = hash * 31 + DimensionTo;
+                hash = hash * 31 + ElementSizeCategory;
+                hash = hash * 31 + (Description == null ? 0 : Description.GetHashCode());
+                return hash;
+            }
         }
 
     }
