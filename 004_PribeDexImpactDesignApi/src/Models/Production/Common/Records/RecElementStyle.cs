@@ -122,7 +122,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + StyleId.GetHashCode();
+                hash = hash * 31 + (Style?.GetHashCode() ?? 0);
+                hash = hash * 31 + DistanceType.GetHashCode();
+                hash = hash * 31 + Distance1.GetHashCode();
+                hash = hash * 31 + Distance2.GetHashCode();
+                hash = hash * 31 + Justification.GetHashCode();
+                hash = hash * 31 + JustificationX.GetHashCode();
+                hash = hash * 31 + JustificationY.GetHashCode();
+                hash = hash * 31 + Tapered.GetHashCode();
+                return hash;
+            }
         }
 
     }
