@@ -156,7 +156,28 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + Side.GetHashCode();
+                hash = hash * 31 + VerticalAngle.GetHashCode();
+                hash = hash * 31 + RecessType.GetHashCode();
+                hash = hash * 31 + RecessHeight.GetHashCode();
+                hash = hash * 31 + RecessLength.GetHashCode();
+                hash = hash * 31 + RecessWidth.GetHashCode();
+                hash = hash * 31 + FixingType.GetHashCode();
+                hash = hash * 31 + FixingPositionLength1.GetHashCode();
+                hash = hash * 31 + FixingPositionLength2.GetHashCode();
+                hash = hash * 31 + FixingPositionWidth1.GetHashCode();
+                hash = hash * 31 + FixingPositionWidth2.GetHashCode();
+                hash = hash * 31 + FixingLength.GetHashCode();
+                hash = hash * 31 + FixingWidth.GetHashCode();
+                hash = hash * 31 + (FixingCim?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
     }
