@@ -128,7 +128,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + EndcapId;
+                hash = hash * 31 + (Side?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Endcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + MirrorXz;
+                hash = hash * 31 + EndcapX.GetHashCode();
+                hash = hash * 31 + EndcapExtension.GetHashCode();
+                hash = hash * 31 + EndcapL1.GetHashCode();
+                hash = hash * 31 + EndcapL2.GetHashCode();
+                hash = hash * 31 + EndcapL3.GetHashCode();
+                hash = hash * 31 + EndcapL4.GetHashCode();
+                return hash;
+            }
         }
 
     }
