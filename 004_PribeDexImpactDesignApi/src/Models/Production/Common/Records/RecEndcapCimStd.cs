@@ -94,7 +94,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Endcap?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Treatment?.GetHashCode() ?? 0);
+                hash = hash * 23 + NumberOf;
+                return hash;
+            }
         }
 
     }
