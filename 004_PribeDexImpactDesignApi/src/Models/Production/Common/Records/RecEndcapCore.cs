@@ -122,7 +122,29 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Side?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Endcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CoreOpenCores?.GetHashCode() ?? 0);
+                hash = hash * 31 + CoreOpenClean;
+                hash = hash * 31 + HashOf(CoreOpenParam1);
+                hash = hash * 31 + HashOf(CoreOpenParam2);
+                hash = hash * 31 + HashOf(CoreOpenParam3);
+                hash = hash * 31 + HashOf(CoreOpenParam4);
+                hash = hash * 31 + HashOf(CoreOpenParam5);
+                return hash;
+            }
+        }
+
+        private static int HashOf(double value)
+        {
+            // 0.0 and -0.0 compare equal, so both hash alike.
+            return value == 0 ? 0 : value.GetHashCode();
         }
 
     }
