@@ -172,7 +172,26 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Built from the string and int members that Equals compares. The doubles are left
+            // out so that values equal under == (such as 0.0 and -0.0) always hash alike.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Endcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + CoreFillType;
+                hash = hash * 31 + (CoreFillCores?.GetHashCode() ?? 0);
+                hash = hash * 31 + CoreFillVisibility;
+                hash = hash * 31 + CoreFillDimension;
+                hash = hash * 31 + CoreOpenType;
+                hash = hash * 31 + (CoreOpenCores?.GetHashCode() ?? 0);
+                hash = hash * 31 + CoreOpenClean;
+                hash = hash * 31 + CoreOpenDimension;
+                return hash;
+            }
         }
 
     }
