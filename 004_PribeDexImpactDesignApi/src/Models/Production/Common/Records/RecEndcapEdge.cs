@@ -127,8 +127,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 31 + (Factory?.GetHashCode() ?? 0);
+                result = result * 31 + (Project?.GetHashCode() ?? 0);
+                result = result * 31 + (ElementMark?.GetHashCode() ?? 0);
+                result = result * 31 + EndcapEdgeId;
+                result = result * 31 + (Side?.GetHashCode() ?? 0);
+                result = result * 31 + (Endcap?.GetHashCode() ?? 0);
+                result = result * 31 + MirrorXz;
+                result = result * 31 + (FromSide?.GetHashCode() ?? 0);
+                return result;
+            }
         }
     }
 }
