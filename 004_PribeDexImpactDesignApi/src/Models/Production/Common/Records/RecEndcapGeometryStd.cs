@@ -132,8 +132,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 31 + (Factory?.GetHashCode() ?? 0);
+                result = result * 31 + (Project?.GetHashCode() ?? 0);
+                result = result * 31 + (ElementType?.GetHashCode() ?? 0);
+                result = result * 31 + (Endcap?.GetHashCode() ?? 0);
+                result = result * 31 + PointNbr;
+                result = result * 31 + Visible;
+                result = result * 31 + (Cim?.GetHashCode() ?? 0);
+                result = result * 31 + Dimension;
+                return result;
+            }
         }
     }
 }
