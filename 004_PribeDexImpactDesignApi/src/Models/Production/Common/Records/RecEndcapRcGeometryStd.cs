@@ -102,8 +102,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 31 + (Factory?.GetHashCode() ?? 0);
+                result = result * 31 + (Project?.GetHashCode() ?? 0);
+                result = result * 31 + (ElementType?.GetHashCode() ?? 0);
+                result = result * 31 + (Endcap?.GetHashCode() ?? 0);
+                result = result * 31 + PointNbr.GetHashCode();
+                result = result * 31 + PointX.GetHashCode();
+                result = result * 31 + PointY.GetHashCode();
+                return result;
+            }
         }
     }
 }
