@@ -112,8 +112,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 23 + (Factory?.GetHashCode() ?? 0);
+                result = result * 23 + (Project?.GetHashCode() ?? 0);
+                result = result * 23 + (ElementType?.GetHashCode() ?? 0);
+                result = result * 23 + (Endcap?.GetHashCode() ?? 0);
+                result = result * 23 + (RecessType?.GetHashCode() ?? 0);
+                result = result * 23 + RecessOuterWidth.GetHashCode();
+                result = result * 23 + RecessInnerWidth.GetHashCode();
+                result = result * 23 + RecessLength.GetHashCode();
+                result = result * 23 + CutMesh.GetHashCode();
+                return result;
+            }
         }
     }
 }
