@@ -94,8 +94,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 31 + (Factory?.GetHashCode() ?? 0);
+                result = result * 31 + (Project?.GetHashCode() ?? 0);
+                result = result * 31 + (ElementMark?.GetHashCode() ?? 0);
+                result = result * 31 + SandwichEndcapId.GetHashCode();
+                result = result * 31 + (Side?.GetHashCode() ?? 0);
+                result = result * 31 + (Endcap?.GetHashCode() ?? 0);
+                return result;
+            }
         }
     }
 }
