@@ -141,8 +141,26 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 31 + (Factory?.GetHashCode() ?? 0);
+                result = result * 31 + (Project?.GetHashCode() ?? 0);
+                result = result * 31 + (ElementType?.GetHashCode() ?? 0);
+                result = result * 31 + (Name?.GetHashCode() ?? 0);
+                result = result * 31 + (Description?.GetHashCode() ?? 0);
+                result = result * 31 + (Label?.GetHashCode() ?? 0);
+                result = result * 31 + Thickness.GetHashCode();
+                result = result * 31 + SymbolLength.GetHashCode();
+                result = result * 31 + (SymbolName?.GetHashCode() ?? 0);
+                result = result * 31 + FillingMto.GetHashCode();
+                result = result * 31 + (FillingMaterial?.GetHashCode() ?? 0);
+                result = result * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                result = result * 31 + CreatedDate.GetHashCode();
+                result = result * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                result = result * 31 + ChangedDate.GetHashCode();
+                return result;
+            }
         }
     }
 }
