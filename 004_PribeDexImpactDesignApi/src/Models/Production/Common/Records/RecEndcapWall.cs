@@ -98,8 +98,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
-            return result;
+            unchecked
+            {
+                int result = 17;
+                result = result * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+                result = result * 31 + (Project != null ? Project.GetHashCode() : 0);
+                result = result * 31 + (ElementMark != null ? ElementMark.GetHashCode() : 0);
+                result = result * 31 + EndcapId;
+                result = result * 31 + (Side != null ? Side.GetHashCode() : 0);
+                result = result * 31 + (Endcap != null ? Endcap.GetHashCode() : 0);
+                result = result * 31 + MirrorXz;
+                return result;
+            }
         }
     }
 }
