@@ -219,7 +219,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
+            int result = unchecked((ProductionCompanyId * 397) ^ ErrandId);
             return result;
         }
     }
