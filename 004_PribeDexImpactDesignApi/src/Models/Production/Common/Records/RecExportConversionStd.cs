@@ -91,7 +91,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 23 + (Factory != null ? Factory.GetHashCode() : 0);
+          hash = hash * 23 + (Project != null ? Project.GetHashCode() : 0);
+          hash = hash * 23 + (ConversionType != null ? ConversionType.GetHashCode() : 0);
+          hash = hash * 23 + (ImpactValue != null ? ImpactValue.GetHashCode() : 0);
+          hash = hash * 23 + (ExportValue != null ? ExportValue.GetHashCode() : 0);
+          return hash;
+        }
       }
     }
 }
