@@ -85,7 +85,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 31 + (Company != null ? Company.GetHashCode() : 0);
+          hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+          hash = hash * 31 + (Name != null ? Name.GetHashCode() : 0);
+          hash = hash * 31 + (Description != null ? Description.GetHashCode() : 0);
+          return hash;
+        }
       }
     }
 }
