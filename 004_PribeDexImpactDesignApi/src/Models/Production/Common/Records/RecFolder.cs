@@ -84,7 +84,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 23 + (Factory != null ? Factory.GetHashCode() : 0);
+          hash = hash * 23 + (Project != null ? Project.GetHashCode() : 0);
+          hash = hash * 23 + ConnectionId.GetHashCode();
+          hash = hash * 23 + (FolderPath != null ? FolderPath.GetHashCode() : 0);
+          return hash;
+        }
       }
     }
 }
