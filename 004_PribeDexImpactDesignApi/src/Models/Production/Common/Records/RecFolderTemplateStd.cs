@@ -101,7 +101,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+          hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+          hash = hash * 31 + (Template != null ? Template.GetHashCode() : 0);
+          hash = hash * 31 + FolderId;
+          hash = hash * 31 + (Foldername != null ? Foldername.GetHashCode() : 0);
+          hash = hash * 31 + ParentId;
+          hash = hash * 31 + ConnectionId;
+          return hash;
+        }
       }
     }
 }
