@@ -305,9 +305,30 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         return Equals(record);
       }
 
+      /// <summary>
+      /// Built from the identifying strings and integer fields only, so records that are equal
+      /// under Equals always share a hash code. Doubles are left out so that 0.0 and -0.0 cannot
+      /// hash differently.
+      /// </summary>
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+          hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+          hash = hash * 23 + (ElementType?.GetHashCode() ?? 0);
+          hash = hash * 23 + (Name?.GetHashCode() ?? 0);
+          hash = hash * 23 + (Section?.GetHashCode() ?? 0);
+          hash = hash * 23 + (HangerCim?.GetHashCode() ?? 0);
+          hash = hash * 23 + TopPlatePlacingType;
+          hash = hash * 23 + TopPlateHollowCoreCoreNbr;
+          hash = hash * 23 + HollowCoreCoreNumberOf;
+          hash = hash * 23 + HollowCoreCoreVisibility;
+          hash = hash * 23 + BottomRecess;
+          hash = hash * 23 + TopRecess;
+          return hash;
+        }
       }
     }
 }
