@@ -112,7 +112,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+          hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+          hash = hash * 31 + (ElementMark != null ? ElementMark.GetHashCode() : 0);
+          hash = hash * 31 + CoreFillingId;
+          hash = hash * 31 + CoreNbr;
+          hash = hash * 31 + StartAt.GetHashCode();
+          hash = hash * 31 + CoreFillingLength.GetHashCode();
+          hash = hash * 31 + DisplayMode;
+          hash = hash * 31 + CimId;
+          return hash;
+        }
       }
     }
 }
