@@ -156,7 +156,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        // Doubles are left out so that values Equals treats as equal (0.0 and -0.0) hash alike.
+        unchecked
+        {
+          int hash = 17;
+          hash = hash * 31 + (Factory != null ? Factory.GetHashCode() : 0);
+          hash = hash * 31 + (Project != null ? Project.GetHashCode() : 0);
+          hash = hash * 31 + (Joint != null ? Joint.GetHashCode() : 0);
+          hash = hash * 31 + CimId;
+          hash = hash * 31 + JointId;
+          hash = hash * 31 + (CimType != null ? CimType.GetHashCode() : 0);
+          hash = hash * 31 + (Cim != null ? Cim.GetHashCode() : 0);
+          hash = hash * 31 + (CimView != null ? CimView.GetHashCode() : 0);
+          hash = hash * 31 + CimSide;
+          hash = hash * 31 + (DimensionType != null ? DimensionType.GetHashCode() : 0);
+          hash = hash * 31 + (Annotation != null ? Annotation.GetHashCode() : 0);
+          hash = hash * 31 + (Treatment != null ? Treatment.GetHashCode() : 0);
+          return hash;
+        }
       }
     }
 }
