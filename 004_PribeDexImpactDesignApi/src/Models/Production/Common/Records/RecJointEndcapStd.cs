@@ -127,7 +127,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
       public override int GetHashCode()
       {
-        return base.GetHashCode();
+        unchecked
+        {
+          var hash = 17;
+          hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+          hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+          hash = hash * 31 + (Joint?.GetHashCode() ?? 0);
+          hash = hash * 31 + EndcapId;
+          hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+          hash = hash * 31 + (Endcap?.GetHashCode() ?? 0);
+          hash = hash * 31 + Placing;
+          hash = hash * 31 + (EndcapX == 0 ? 0 : EndcapX.GetHashCode());
+          hash = hash * 31 + (EndcapY == 0 ? 0 : EndcapY.GetHashCode());
+          hash = hash * 31 + (EndcapRotation == 0 ? 0 : EndcapRotation.GetHashCode());
+          hash = hash * 31 + EndcapMirror;
+          return hash;
+        }
       }
     }
 }
