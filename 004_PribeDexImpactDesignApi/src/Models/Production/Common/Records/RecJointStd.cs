@@ -168,7 +168,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Built only from fields that Equals compares exactly, so equal records hash alike.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 23 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 23 + (Name == null ? 0 : Name.GetHashCode());
+                hash = hash * 23 + JointType;
+                hash = hash * 23 + CimPlacementType;
+                return hash;
+            }
         }
     }
 }
