@@ -103,7 +103,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (LayerStandard?.GetHashCode() ?? 0);
+                hash = hash * 23 + (LayerObject?.GetHashCode() ?? 0);
+                hash = hash * 23 + UserDefined;
+                return hash;
+            }
         }
     }
 }
