@@ -105,7 +105,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (LayerStandard == null ? 0 : LayerStandard.GetHashCode());
+                hash = hash * 31 + (LayerObject == null ? 0 : LayerObject.GetHashCode());
+                hash = hash * 31 + (Layer == null ? 0 : Layer.GetHashCode());
+                return hash;
+            }
         }
     }
 }
