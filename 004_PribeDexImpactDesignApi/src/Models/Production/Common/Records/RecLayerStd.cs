@@ -181,7 +181,27 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (LayerStandard?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (AcadLayerName?.GetHashCode() ?? 0);
+                hash = hash * 31 + Color;
+                hash = hash * 31 + (Linetype?.GetHashCode() ?? 0);
+                hash = hash * 31 + Lineweight;
+                hash = hash * 31 + IsOff;
+                hash = hash * 31 + IsFrozen;
+                hash = hash * 31 + IsLocked;
+                hash = hash * 31 + IsPlottable;
+                hash = hash * 31 + UserDefined;
+                // 0.0 and -0.0 are equal, so both hash as 0.0.
+                hash = hash * 31 + (Transparency == 0 ? 0.0 : Transparency).GetHashCode();
+                return hash;
+            }
         }
     }
 }
