@@ -112,7 +112,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (LayoutObject?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Variable?.GetHashCode() ?? 0);
+                hash = hash * 23 + VariableType;
+                hash = hash * 23 + (VariableValue?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
