@@ -194,7 +194,28 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 23 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 23 + (ElementMarkPrefix?.GetHashCode() ?? 0);
+                hash = hash * 23 + (ElementGrp?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 23 + (Designation?.GetHashCode() ?? 0);
+                hash = hash * 23 + (DrawingNamePrefix?.GetHashCode() ?? 0);
+                hash = hash * 23 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 23 + (DrawingTemplate?.GetHashCode() ?? 0);
+                hash = hash * 23 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 23 + CreatedDate.GetHashCode();
+                hash = hash * 23 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 23 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
