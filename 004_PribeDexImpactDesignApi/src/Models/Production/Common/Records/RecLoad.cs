@@ -116,7 +116,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + LoadId;
+                hash = hash * 31 + LoadType;
+                hash = hash * 31 + ForceType;
+                hash = hash * 31 + (BaseLoadcaseName?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                return hash;
+            }
         }
     }
 }
