@@ -105,7 +105,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + (Factory != null ? Factory.GetHashCode() : 0);
+                hash = hash * 23 + (Project != null ? Project.GetHashCode() : 0);
+                hash = hash * 23 + (Name != null ? Name.GetHashCode() : 0);
+                hash = hash * 23 + (Description != null ? Description.GetHashCode() : 0);
+                hash = hash * 23 + IncludeDeadWeight;
+                return hash;
+            }
         }
     }
 }
