@@ -58,9 +58,9 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
             // them. Matching uses DisplayName, which equals the property name unless a DisplayName
             // attribute renames it.
             var exColumns = new[] { nameof(Factory), nameof(Project), "Name", nameof(Id) };
-            // Descriptors come from the source's runtime type and are applied to this object.
-            // Source should therefore be an ImpDrawingCategoryStd, because a property that exists
-            // only on another IDrawingUpdatable type has nothing to set here.
+            // Descriptors come from the source's runtime type, so each is set here through this
+            // object's property of the same name, and one that exists only on another
+            // IDrawingUpdatable type is skipped.
             var pd = TypeDescriptor.GetProperties(source);
             foreach (var propertyDescriptor in pd.Cast<PropertyDescriptor>())
             {
@@ -69,7 +69,9 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
                 // Every other property is copied, including the NotMapped level flags and
                 // OriginalName. A changed value on a notifying property raises its notification
                 // through the setter.
-                propertyDescriptor.SetValue(this, propertyDescriptor.GetValue(source));
+                var targetProperty = TypeDescriptor.GetProperties(this).Find(propertyDescriptor.Name, false);
+                if (targetProperty != null)
+                    targetProperty.SetValue(this, propertyDescriptor.GetValue(source));
             }
         }
 

@@ -48,8 +48,8 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 
         /// <summary>
         /// The type parameter hides the class name and means any IDrawingUpdatable class. Each
-        /// property from the source's type descriptor is copied onto this instance, except the
-        /// keys.
+        /// property from the source's type descriptor that this instance also has is copied onto
+        /// it by name, except the keys.
         /// </summary>
         public void CopyProperties<ImpDrawingStatusStd>(ImpDrawingStatusStd source) where ImpDrawingStatusStd : class, IDrawingUpdatable
         {
@@ -63,7 +63,9 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 
                 // The non-persisted flags and OriginalName are copied too. Setters raise
                 // notifications only for values that differ.
-                sourceProperties.SetValue(this, sourceProperties.GetValue(source));
+                var targetProperty = TypeDescriptor.GetProperties(this).Find(sourceProperties.Name, false);
+                if (targetProperty != null)
+                    targetProperty.SetValue(this, sourceProperties.GetValue(source));
             }
         }
 
