@@ -196,8 +196,8 @@ namespace PribeDex.Impact.Design.Api.Models.DatabaseModels
 		{
 			ErectionSequenceNo = 0;
 			PlannedErectionDivisionId = 0;
-			Remark = "N''";
-			CraneName = "N''";
+			Remark = string.Empty;
+			CraneName = string.Empty;
 			ErectionTime = 0D;
 		    InitializePartial();
 		}
