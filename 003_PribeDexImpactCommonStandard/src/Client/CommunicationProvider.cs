@@ -122,9 +122,10 @@ namespace PribeDex.Impact.Common.Standard.Client
                                 throw new WebApiException(response);
                             }
 
-                            // Assumes the response has a Content-Type header. Its media type
-                            // chooses between protobuf and JSON.
-                            return Deserialize<T>(stream, response.Content.Headers.ContentType.ToString());
+                            // A response without a Content-Type header, such as a 204, gives
+                            // default(T). Otherwise its media type chooses between protobuf and
+                            // JSON.
+                            return Deserialize<T>(stream, response.Content.Headers.ContentType?.ToString());
                         }
                     }
                 }
@@ -179,7 +180,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                             using (var stream = await (response.Content.ReadAsStreamAsync()))
                             {
                                 if (!response.IsSuccessStatusCode) throw new WebApiException(response);
-                                return Deserialize<ReciveObject>(stream, response.Content.Headers.ContentType.ToString());
+                                return Deserialize<ReciveObject>(stream, response.Content.Headers.ContentType?.ToString());
                             }
                         }
                     }
@@ -220,7 +221,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                     using (var stream = await (response.Content.ReadAsStreamAsync()))
                     {
                         if (!response.IsSuccessStatusCode) throw new WebApiException(response);
-                        return Deserialize<ReciveObject>(stream, response.Content.Headers.ContentType.ToString());
+                        return Deserialize<ReciveObject>(stream, response.Content.Headers.ContentType?.ToString());
                     }
                 }
             }
@@ -310,6 +311,8 @@ namespace PribeDex.Impact.Common.Standard.Client
         /// </summary>
         private T Deserialize<T>(Stream stream, string contentTypeString)
         {
+            if (contentTypeString == null)
+                return default(T);
             var contentType = new ContentType(contentTypeString);
             switch (contentType.MediaType)
             {
