@@ -160,7 +160,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.CastId;
+                hash = hash * 31 + this.StrandPos;
+                hash = hash * 31 + this.ProductionFactoryId;
+                hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.StrandX.GetHashCode();
+                hash = hash * 31 + this.StrandY.GetHashCode();
+                hash = hash * 31 + (this.StrandQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.StrandDimension.GetHashCode();
+                hash = hash * 31 + this.StrandPrestressing.GetHashCode();
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
