@@ -129,7 +129,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Project?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.ElementType?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Style?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Side?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.LiftId;
+        hash = hash * 31 + this.LiftPoints;
+        hash = hash * 31 + (this.LiftType?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Cim?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.Dimension.GetHashCode();
+        hash = hash * 31 + this.ElementMass.GetHashCode();
+        return hash;
+      }
     }
   }
 
