@@ -167,7 +167,31 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Project?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.AdditionalItemId;
+        hash = hash * 31 + this.CompanyTransportId;
+        hash = hash * 31 + (this.AdditionalItem?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.AdditionalItemType;
+        hash = hash * 31 + this.ProductionFactoryId;
+        hash = hash * 31 + this.RejectedElementCount;
+        hash = hash * 31 + this.ErrandId;
+        hash = hash * 31 + this.IsReported1;
+        hash = hash * 31 + this.IsReported2;
+        hash = hash * 31 + this.IsReportedProduced1;
+        hash = hash * 31 + this.IsReportedProduced2;
+        hash = hash * 31 + this.Length.GetHashCode();
+        hash = hash * 31 + this.Width.GetHashCode();
+        hash = hash * 31 + this.Height.GetHashCode();
+        hash = hash * 31 + this.Mass.GetHashCode();
+        hash = hash * 31 + this.Cost.GetHashCode();
+        hash = hash * 31 + (this.Description?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.ElementCount;
+        return hash;
+      }
     }
   }
 
