@@ -134,7 +134,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + CoreId;
+                hash = hash * 31 + CorePointId;
+                hash = hash * 31 + CorePointX.GetHashCode();
+                hash = hash * 31 + CorePointY.GetHashCode();
+                hash = hash * 31 + CorePointBulge.GetHashCode();
+                return hash;
+            }
         }
     }
 }
