@@ -72,7 +72,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.BulletinId;
+                hash = hash * 31 + (this.Userid?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.IsRead?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.ChangedDate?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         /// <summary>
