@@ -85,7 +85,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + UserDivisionId;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Variable?.GetHashCode() ?? 0);
+                hash = hash * 31 + VariableType;
+                hash = hash * 31 + (VariableValue?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
