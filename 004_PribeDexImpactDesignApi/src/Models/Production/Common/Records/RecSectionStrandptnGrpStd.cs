@@ -94,7 +94,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Strandptn?.GetHashCode() ?? 0);
+                hash = hash * 31 + (StrandGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (StrandQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + StrandDimension.GetHashCode();
+                hash = hash * 31 + StrandPrestressing.GetHashCode();
+                return hash;
+            }
         }
     }
 }
