@@ -162,7 +162,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + ReportId;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + ReportType;
+                hash = hash * 31 + (Filename?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Foldername?.GetHashCode() ?? 0);
+                hash = hash * 31 + PageMaxX;
+                hash = hash * 31 + PageMaxY;
+                hash = hash * 31 + ContinuousHeaderRow;
+                hash = hash * 31 + ContinuousStartRow;
+                hash = hash * 31 + ContinuousEndRow;
+                hash = hash * 31 + ContinuousSumRow;
+                return hash;
+            }
         }
     }
 }
