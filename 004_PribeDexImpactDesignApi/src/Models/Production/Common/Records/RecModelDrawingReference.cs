@@ -113,7 +113,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + (ModelDrawingName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Handle?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedInDrawing;
+                hash = hash * 31 + ChangedInDatabase;
+                return hash;
+            }
         }
     }
 }
