@@ -83,7 +83,13 @@ if (SettingValue != other.SettingValue) { return false; }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (SettingId?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SettingValue?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
