@@ -132,7 +132,26 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + OpeningId;
+                hash = hash * 31 + (Opening?.GetHashCode() ?? 0);
+                hash = hash * 31 + OpeningX.GetHashCode();
+                hash = hash * 31 + OpeningY.GetHashCode();
+                hash = hash * 31 + (Side?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Mark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Frieze?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SideFrieze?.GetHashCode() ?? 0);
+                hash = hash * 31 + OpeningPerimeter.GetHashCode();
+                hash = hash * 31 + OpeningArea.GetHashCode();
+                hash = hash * 31 + OpeningVolume.GetHashCode();
+                hash = hash * 31 + MountedInFactory;
+                return hash;
+            }
         }
     }
 }
