@@ -234,7 +234,31 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + MeshType;
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + MeshLongitudinalDiam.GetHashCode();
+                hash = hash * 31 + (MeshLongitudinalQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + MeshLongitudinalSpacing.GetHashCode();
+                hash = hash * 31 + MeshTransverseDiam.GetHashCode();
+                hash = hash * 31 + (MeshTransverseQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + MeshTransverseSpacing.GetHashCode();
+                hash = hash * 31 + MeshF1.GetHashCode();
+                hash = hash * 31 + MeshF2.GetHashCode();
+                hash = hash * 31 + MeshF3.GetHashCode();
+                hash = hash * 31 + MeshF4.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
 
         #endregion
