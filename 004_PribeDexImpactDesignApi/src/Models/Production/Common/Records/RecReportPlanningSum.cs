@@ -300,7 +300,34 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ReportId;
+                hash = hash * 31 + (SelectionName?.GetHashCode() ?? 0);
+                hash = hash * 31 + ExtendedNumber;
+                hash = hash * 31 + RowId;
+                hash = hash * 31 + (ExtendedNumberDate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ObjectDescription1?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ObjectDescription2?.GetHashCode() ?? 0);
+                hash = hash * 31 + (FirstName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (LastName?.GetHashCode() ?? 0);
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementLength.GetHashCode();
+                hash = hash * 31 + ElementWidth.GetHashCode();
+                hash = hash * 31 + ElementHeight.GetHashCode();
+                hash = hash * 31 + ElementMass.GetHashCode();
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + (Phase?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Building?.GetHashCode() ?? 0);
+                hash = hash * 31 + FloorId;
+                return hash;
+            }
         }
     }
 }
