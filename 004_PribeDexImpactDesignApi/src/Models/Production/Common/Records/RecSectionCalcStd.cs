@@ -270,7 +270,36 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + SectionBb.GetHashCode();
+                hash = hash * 31 + SectionB.GetHashCode();
+                hash = hash * 31 + SectionBh.GetHashCode();
+                hash = hash * 31 + SectionBoe.GetHashCode();
+                hash = hash * 31 + SectionBu.GetHashCode();
+                hash = hash * 31 + SectionH.GetHashCode();
+                hash = hash * 31 + SectionS.GetHashCode();
+                hash = hash * 31 + SectionC.GetHashCode();
+                hash = hash * 31 + SectionRoe.GetHashCode();
+                hash = hash * 31 + SectionZroe.GetHashCode();
+                hash = hash * 31 + SectionRu.GetHashCode();
+                hash = hash * 31 + SectionZru.GetHashCode();
+                hash = hash * 31 + SectionBfoe.GetHashCode();
+                hash = hash * 31 + SectionHfoe1.GetHashCode();
+                hash = hash * 31 + SectionHfoe2.GetHashCode();
+                hash = hash * 31 + SectionBfu.GetHashCode();
+                hash = hash * 31 + SectionHfu1.GetHashCode();
+                hash = hash * 31 + SectionHfu2.GetHashCode();
+                hash = hash * 31 + SectionN;
+                hash = hash * 31 + SectionNoe;
+                hash = hash * 31 + SectionNu;
+                return hash;
+            }
         }
     }
 }
