@@ -101,7 +101,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.CustomKey;
+                hash = hash * 31 + (this.Variable?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.UpperBound;
+                hash = hash * 31 + this.LowerBound;
+                hash = hash * 31 + this.NextNumber;
+                hash = hash * 31 + this.ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
