@@ -122,7 +122,20 @@ if (Edge != other.Edge) { return false; }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + PointId;
+                hash = hash * 31 + PointX.GetHashCode();
+                hash = hash * 31 + PointY.GetHashCode();
+                hash = hash * 31 + PointZ.GetHashCode();
+                hash = hash * 31 + Bulge.GetHashCode();
+                hash = hash * 31 + (Edge?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
