@@ -68,7 +68,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.Userclaimid;
+                hash = hash * 31 + (this.Userid?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Claimtype?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Claimvalue?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         /// <summary>
