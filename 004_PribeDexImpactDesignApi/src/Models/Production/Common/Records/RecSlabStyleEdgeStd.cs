@@ -130,7 +130,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Style?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Label?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.Chamfer.GetHashCode();
+                hash = hash * 31 + this.VisibleGraphic;
+                hash = hash * 31 + this.VisibleText;
+                hash = hash * 31 + (this.ProductionCode?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
