@@ -105,7 +105,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + CompanyTransportId;
+                hash = hash * 31 + TransportStatus;
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + TransportId;
+                return hash;
+            }
         }
 
     }
