@@ -114,7 +114,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + Status;
+                hash = hash * 31 + OriginX.GetHashCode();
+                hash = hash * 31 + OriginY.GetHashCode();
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + ElevationLength.GetHashCode();
+                return hash;
+            }
         }
     }
 }
