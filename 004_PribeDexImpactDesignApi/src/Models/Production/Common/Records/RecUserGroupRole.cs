@@ -64,7 +64,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.UserGroupId;
+                hash = hash * 31 + this.UserRoleId;
+                return hash;
+            }
         }
 
         /// <summary>
