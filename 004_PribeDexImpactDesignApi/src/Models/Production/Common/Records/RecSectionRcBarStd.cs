@@ -121,7 +121,25 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + BarId;
+                hash = hash * 31 + BarType;
+                hash = hash * 31 + (Quality?.GetHashCode() ?? 0);
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + BarX.GetHashCode();
+                hash = hash * 31 + BarY.GetHashCode();
+                hash = hash * 31 + CoverFirst.GetHashCode();
+                hash = hash * 31 + CoverLast.GetHashCode();
+                return hash;
+            }
         }
     }
 }
