@@ -120,7 +120,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Filename?.GetHashCode() ?? 0);
+                hash = hash * 31 + LowerLeftX.GetHashCode();
+                hash = hash * 31 + LowerLeftY.GetHashCode();
+                hash = hash * 31 + UpperRightX.GetHashCode();
+                hash = hash * 31 + UpperRightY.GetHashCode();
+                return hash;
+            }
         }
     }
 }
