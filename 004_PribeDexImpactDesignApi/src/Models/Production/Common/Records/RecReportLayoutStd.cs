@@ -146,7 +146,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + ReportId;
+                hash = hash * 31 + (FieldName?.GetHashCode() ?? 0);
+                hash = hash * 31 + CellX;
+                hash = hash * 31 + CellY;
+                hash = hash * 31 + FieldType;
+                hash = hash * 31 + (FieldHeader?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
