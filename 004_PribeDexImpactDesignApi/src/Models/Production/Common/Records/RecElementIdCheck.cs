@@ -145,7 +145,24 @@ return true;
             }
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.ElementId;
+                hash = hash * 31 + this.CheckType;
+                hash = hash * 31 + this.CheckStatus;
+                hash = hash * 31 + (this.Remark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.CreatedDate.GetHashCode();
+                hash = hash * 31 + (this.ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.ChangedDate.GetHashCode();
+                return hash;
+            }
+        }
 
     }
 }
