@@ -121,7 +121,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + MessageId;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Text?.GetHashCode() ?? 0);
+                hash = hash * 31 + TextId;
+                hash = hash * 31 + LogPriority;
+                hash = hash * 31 + LogStatus;
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
