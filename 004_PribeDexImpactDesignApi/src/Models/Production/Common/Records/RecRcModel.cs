@@ -407,7 +407,51 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcId;
+                hash = hash * 31 + (Building?.GetHashCode() ?? 0);
+                hash = hash * 31 + FloorId;
+                hash = hash * 31 + (Phase?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (ShapeCode?.GetHashCode() ?? 0);
+                hash = hash * 31 + (MeshType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcText?.GetHashCode() ?? 0);
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + Spacing.GetHashCode();
+                hash = hash * 31 + (Quality?.GetHashCode() ?? 0);
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + Cutlength.GetHashCode();
+                hash = hash * 31 + RcWidth.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + Area.GetHashCode();
+                hash = hash * 31 + (ConstructionPart?.GetHashCode() ?? 0);
+                hash = hash * 31 + (PouringPhase?.GetHashCode() ?? 0);
+                hash = hash * 31 + InsertionPoint;
+                hash = hash * 31 + InsertionX.GetHashCode();
+                hash = hash * 31 + InsertionY.GetHashCode();
+                hash = hash * 31 + InsertionZ.GetHashCode();
+                hash = hash * 31 + NormalX.GetHashCode();
+                hash = hash * 31 + NormalY.GetHashCode();
+                hash = hash * 31 + NormalZ.GetHashCode();
+                hash = hash * 31 + DirectionX.GetHashCode();
+                hash = hash * 31 + DirectionY.GetHashCode();
+                hash = hash * 31 + DirectionZ.GetHashCode();
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + (DrawingName?.GetHashCode() ?? 0);
+                hash = hash * 31 + GroupNumberOf;
+                hash = hash * 31 + BundleNumberOf;
+                hash = hash * 31 + EndHook1Type;
+                hash = hash * 31 + EndHook2Type;
+                hash = hash * 31 + JigRadius.GetHashCode();
+                hash = hash * 31 + (Revision?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Remark?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         #endregion
