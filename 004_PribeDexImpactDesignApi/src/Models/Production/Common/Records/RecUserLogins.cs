@@ -63,7 +63,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Loginprovider?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Providerkey?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Userid?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         /// <summary>
