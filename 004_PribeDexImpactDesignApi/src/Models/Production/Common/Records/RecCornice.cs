@@ -126,7 +126,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+				hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+				hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+				hash = hash * 31 + CorniceId;
+				hash = hash * 31 + (Cornice?.GetHashCode() ?? 0);
+				hash = hash * 31 + Side;
+				hash = hash * 31 + CorniceX.GetHashCode();
+				hash = hash * 31 + CorniceY.GetHashCode();
+				hash = hash * 31 + CorniceZ.GetHashCode();
+				hash = hash * 31 + AngleLeft.GetHashCode();
+				hash = hash * 31 + AngleRight.GetHashCode();
+				hash = hash * 31 + Length.GetHashCode();
+				return hash;
+			}
 		}
 	}
 }
