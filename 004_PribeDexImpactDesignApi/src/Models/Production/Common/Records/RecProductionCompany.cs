@@ -125,7 +125,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + (this.Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.CopyrightText?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.DateFormat;
+                hash = hash * 31 + this.UnitFormat;
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
