@@ -114,7 +114,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.DivisionId;
+                hash = hash * 31 + (this.Userid?.GetHashCode() ?? 0);
+                hash = hash * 31 + this.Policy;
+                hash = hash * 31 + this.Permission;
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
