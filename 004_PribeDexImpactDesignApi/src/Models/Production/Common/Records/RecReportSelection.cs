@@ -241,7 +241,32 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ReportId;
+                hash = hash * 31 + (SelectionName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + SelectionDate.GetHashCode();
+                hash = hash * 31 + (Revision?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Building?.GetHashCode() ?? 0);
+                hash = hash * 31 + (FloorId?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Phase?.GetHashCode() ?? 0);
+                hash = hash * 31 + ReadyForProduction;
+                hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 31 + SelectAll;
+                hash = hash * 31 + (DrawingStatus?.GetHashCode() ?? 0);
+                hash = hash * 31 + DateFrom.GetHashCode();
+                hash = hash * 31 + DateTo.GetHashCode();
+                hash = hash * 31 + Parameter1;
+                hash = hash * 31 + Parameter2;
+                hash = hash * 31 + Parameter3;
+                hash = hash * 31 + Parameter4;
+                hash = hash * 31 + Parameter5;
+                return hash;
+            }
         }
     }
 }
