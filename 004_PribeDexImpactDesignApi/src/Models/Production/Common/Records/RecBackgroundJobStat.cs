@@ -203,7 +203,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + ProductionFactoryId;
+                hash = hash * 31 + (JobName?.GetHashCode() ?? 0);
+                hash = hash * 31 + RunId;
+                hash = hash * 31 + (JobData?.GetHashCode() ?? 0);
+                hash = hash * 31 + RunMode;
+                hash = hash * 31 + JobPended.GetHashCode();
+                hash = hash * 31 + JobStarted.GetHashCode();
+                hash = hash * 31 + JobFinished.GetHashCode();
+                hash = hash * 31 + JobRunStatus;
+                hash = hash * 31 + JobRunResult;
+                hash = hash * 31 + JobClient;
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
