@@ -135,7 +135,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (this.Factory?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Project?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.ElementType?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Name?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Description?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.Label?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.FileName?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.ReferenceName?.GetHashCode() ?? 0);
+        hash = hash * 31 + (this.CreatedBy?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.CreatedDate.GetHashCode();
+        hash = hash * 31 + (this.ChangedBy?.GetHashCode() ?? 0);
+        hash = hash * 31 + this.ChangedDate.GetHashCode();
+        return hash;
+      }
     }
   }
 
