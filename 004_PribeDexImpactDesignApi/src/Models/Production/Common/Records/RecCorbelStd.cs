@@ -195,7 +195,36 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+				hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+				hash = hash * 31 + CorbelType;
+				hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+				hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+				hash = hash * 31 + L.GetHashCode();
+				hash = hash * 31 + H1.GetHashCode();
+				hash = hash * 31 + H2.GetHashCode();
+				hash = hash * 31 + H3.GetHashCode();
+				hash = hash * 31 + W.GetHashCode();
+				hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+				hash = hash * 31 + (CimDimensionType?.GetHashCode() ?? 0);
+				hash = hash * 31 + (CimAnnotation?.GetHashCode() ?? 0);
+				hash = hash * 31 + (CimTreatment?.GetHashCode() ?? 0);
+				hash = hash * 31 + CimRotation.GetHashCode();
+				hash = hash * 31 + CimPlacingW;
+				hash = hash * 31 + Wa.GetHashCode();
+				hash = hash * 31 + Wb.GetHashCode();
+				hash = hash * 31 + Wc.GetHashCode();
+				hash = hash * 31 + CimPlacingL;
+				hash = hash * 31 + La.GetHashCode();
+				hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+				hash = hash * 31 + CreatedDate.GetHashCode();
+				hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+				hash = hash * 31 + ChangedDate.GetHashCode();
+				return hash;
+			}
 		}
 	}
 }
