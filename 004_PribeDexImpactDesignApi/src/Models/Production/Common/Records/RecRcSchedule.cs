@@ -126,7 +126,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + ScheduleId;
+                hash = hash * 31 + (Variable?.GetHashCode() ?? 0);
+                hash = hash * 31 + VariableDimension;
+                hash = hash * 31 + VariableValue.GetHashCode();
+                return hash;
+            }
         }
 
         
