@@ -91,7 +91,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.UserDivisionId;
+                hash = hash * 31 + (this.Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Street?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Zipcode?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.City?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Country?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Phone?.GetHashCode() ?? 0);
+                hash = hash * 31 + (this.Fax?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         /// <summary>
