@@ -106,7 +106,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DeliveryCompanyId;
+                hash = hash * 31 + TransportPriceListId;
+                hash = hash * 31 + PriceId;
+                hash = hash * 31 + ElementSizeCategory;
+                hash = hash * 31 + DistanceFrom.GetHashCode();
+                hash = hash * 31 + DistanceTo.GetHashCode();
+                hash = hash * 31 + Price.GetHashCode();
+                hash = hash * 31 + (Currency?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
     }
