@@ -125,7 +125,22 @@ return true;
             }
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + StatusId;
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
+        }
 
     }
 }
