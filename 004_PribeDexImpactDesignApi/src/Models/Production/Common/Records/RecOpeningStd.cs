@@ -204,7 +204,38 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (OpeningType?.GetHashCode() ?? 0);
+                hash = hash * 31 + OpeningWidth.GetHashCode();
+                hash = hash * 31 + OpeningHeight.GetHashCode();
+                hash = hash * 31 + RadiusTopEdge.GetHashCode();
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 31 + CimNumberOf;
+                hash = hash * 31 + (OpeningTopEndcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (OpeningBottomEndcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (OpeningLeftEndcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (OpeningRightEndcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Frieze?.GetHashCode() ?? 0);
+                hash = hash * 31 + OpeningDiameter.GetHashCode();
+                hash = hash * 31 + OpeningA.GetHashCode();
+                hash = hash * 31 + OpeningB.GetHashCode();
+                hash = hash * 31 + OpeningC.GetHashCode();
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + (ProductionCode?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
