@@ -154,7 +154,25 @@ return true;
             }
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + ProductionFactoryId;
+                hash = hash * 31 + (ElementGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Unit?.GetHashCode() ?? 0);
+                hash = hash * 31 + IsBbc;
+                hash = hash * 31 + IsCe;
+                hash = hash * 31 + (EnCode?.GetHashCode() ?? 0);
+                hash = hash * 31 + (EnDescription?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Text1?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Text2?.GetHashCode() ?? 0);
+                return hash;
+            }
+        }
 
     }
 }
