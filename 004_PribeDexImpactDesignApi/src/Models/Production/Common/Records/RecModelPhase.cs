@@ -82,7 +82,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + StartDate.GetHashCode();
+                hash = hash * 31 + EndDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
