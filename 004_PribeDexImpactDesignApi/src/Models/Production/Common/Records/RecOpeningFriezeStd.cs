@@ -112,7 +112,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + FriezeWidth.GetHashCode();
+                hash = hash * 31 + Depth.GetHashCode();
+                hash = hash * 31 + RadiusTopEdge.GetHashCode();
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
