@@ -530,7 +530,65 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + CastId;
+                hash = hash * 31 + ProductionFactoryId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + CastType;
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + Shift;
+                hash = hash * 31 + StartDate.GetHashCode();
+                hash = hash * 31 + EndDate.GetHashCode();
+                hash = hash * 31 + FormId;
+                hash = hash * 31 + (Form?.GetHashCode() ?? 0);
+                hash = hash * 31 + FormType;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Style?.GetHashCode() ?? 0);
+                hash = hash * 31 + StrandType;
+                hash = hash * 31 + (Strandptn?.GetHashCode() ?? 0);
+                hash = hash * 31 + CastStatus;
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + MaxLength.GetHashCode();
+                hash = hash * 31 + Length.GetHashCode();
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + Height.GetHashCode();
+                hash = hash * 31 + ToleranceX.GetHashCode();
+                hash = hash * 31 + ToleranceY.GetHashCode();
+                hash = hash * 31 + ToleranceZ.GetHashCode();
+                hash = hash * 31 + PositionX.GetHashCode();
+                hash = hash * 31 + PositionY.GetHashCode();
+                hash = hash * 31 + PositionZ.GetHashCode();
+                hash = hash * 31 + PositionRotation.GetHashCode();
+                hash = hash * 31 + MaxMass.GetHashCode();
+                hash = hash * 31 + MaxHeight.GetHashCode();
+                hash = hash * 31 + MaxWidth.GetHashCode();
+                hash = hash * 31 + MaxElementLength.GetHashCode();
+                hash = hash * 31 + MaxElementWidth.GetHashCode();
+                hash = hash * 31 + MaxElementHeight.GetHashCode();
+                hash = hash * 31 + MaxElementCount;
+                hash = hash * 31 + MaxElementMass.GetHashCode();
+                hash = hash * 31 + MaxPrestressCapacity.GetHashCode();
+                hash = hash * 31 + EdgeDistanceBack.GetHashCode();
+                hash = hash * 31 + EdgeDistanceFront.GetHashCode();
+                hash = hash * 31 + EdgeDistanceRight.GetHashCode();
+                hash = hash * 31 + EdgeDistanceLeft.GetHashCode();
+                hash = hash * 31 + CastDirection;
+                hash = hash * 31 + StartWaste.GetHashCode();
+                hash = hash * 31 + EndWaste.GetHashCode();
+                hash = hash * 31 + ChamferFront.GetHashCode();
+                hash = hash * 31 + ChamferBack.GetHashCode();
+                hash = hash * 31 + IsTiltable;
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                hash = hash * 31 + FormSequenceNo;
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
