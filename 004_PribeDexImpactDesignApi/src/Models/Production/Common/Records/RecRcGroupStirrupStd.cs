@@ -270,7 +270,35 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcGroup?.GetHashCode() ?? 0);
+                hash = hash * 31 + StirrupId;
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (RcMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ShapeCode?.GetHashCode() ?? 0);
+                hash = hash * 31 + (MeshType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Quality?.GetHashCode() ?? 0);
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + (EndHook1Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + EndHook1Type;
+                hash = hash * 31 + (EndHook2Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + EndHook2Type;
+                hash = hash * 31 + JigRadius.GetHashCode();
+                hash = hash * 31 + BendedMeshDirection;
+                hash = hash * 31 + InsertionX.GetHashCode();
+                hash = hash * 31 + InsertionY.GetHashCode();
+                hash = hash * 31 + InsertionNbr;
+                hash = hash * 31 + StirrupView;
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + Spacing.GetHashCode();
+                hash = hash * 31 + LocationFirst.GetHashCode();
+                hash = hash * 31 + LocationLast.GetHashCode();
+                return hash;
+            }
         }
 
         #endregion
