@@ -674,7 +674,103 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + Tolerance.GetHashCode();
+                hash = hash * 31 + ElementThickness.GetHashCode();
+                hash = hash * 31 + Thickness.GetHashCode();
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + (EndStopCim?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DirectionArrowCim?.GetHashCode() ?? 0);
+                hash = hash * 31 + DirectionArrowJustify;
+                hash = hash * 31 + (ProductionLine?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcPrimary;
+                hash = hash * 31 + RcSecondary;
+                hash = hash * 31 + RcBentEnds;
+                hash = hash * 31 + CoverBottom.GetHashCode();
+                hash = hash * 31 + PlacementLower;
+                hash = hash * 31 + RcMeshAddPrimary;
+                hash = hash * 31 + RcMeshAddSecondary;
+                hash = hash * 31 + PrimaryRcDistribution;
+                hash = hash * 31 + PrimaryRcDimension.GetHashCode();
+                hash = hash * 31 + (PrimaryRcQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + PrimaryRcSpacing.GetHashCode();
+                hash = hash * 31 + PrimaryRcEdgeDistance.GetHashCode();
+                hash = hash * 31 + PrimaryRcCoverCut.GetHashCode();
+                hash = hash * 31 + PrimaryLength1Left.GetHashCode();
+                hash = hash * 31 + PrimaryLength2Left.GetHashCode();
+                hash = hash * 31 + PrimaryLength1Right.GetHashCode();
+                hash = hash * 31 + PrimaryLength2Right.GetHashCode();
+                hash = hash * 31 + PrimaryAngle1Left.GetHashCode();
+                hash = hash * 31 + PrimaryAngle2Left.GetHashCode();
+                hash = hash * 31 + PrimaryAngle1Right.GetHashCode();
+                hash = hash * 31 + PrimaryAngle2Right.GetHashCode();
+                hash = hash * 31 + SecondaryRcDistribution;
+                hash = hash * 31 + SecondaryRcDimension.GetHashCode();
+                hash = hash * 31 + (SecondaryRcQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + SecondaryRcSpacing.GetHashCode();
+                hash = hash * 31 + SecondaryRcEdgeDistance.GetHashCode();
+                hash = hash * 31 + SecondaryRcCoverCut.GetHashCode();
+                hash = hash * 31 + (LatticeGirderCim?.GetHashCode() ?? 0);
+                hash = hash * 31 + LatticeGirderEdgeDistance.GetHashCode();
+                hash = hash * 31 + LatticeGirderNumberOf;
+                hash = hash * 31 + LatticeGirderCover.GetHashCode();
+                hash = hash * 31 + LatticeGirderEdgeMax.GetHashCode();
+                hash = hash * 31 + LatticeGirderEdgeMin.GetHashCode();
+                hash = hash * 31 + LatticeGirderAddPrimary;
+                hash = hash * 31 + LatticeGirderOverlap;
+                hash = hash * 31 + LatticeGirderDistribution;
+                hash = hash * 31 + LatticeGirderSpacing.GetHashCode();
+                hash = hash * 31 + LatticeGirderSpacingLimit.GetHashCode();
+                hash = hash * 31 + LatticeGirderMassLimit.GetHashCode();
+                hash = hash * 31 + LatticeGirderWidthLimit.GetHashCode();
+                hash = hash * 31 + LatticeGirderLengthLimit.GetHashCode();
+                hash = hash * 31 + StrandDistribution;
+                hash = hash * 31 + StrandDimension.GetHashCode();
+                hash = hash * 31 + (StrandQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + StrandSpacing.GetHashCode();
+                hash = hash * 31 + StrandEdgeDistance.GetHashCode();
+                hash = hash * 31 + StrandPrestressing.GetHashCode();
+                hash = hash * 31 + StrandZ.GetHashCode();
+                hash = hash * 31 + LiftRotation.GetHashCode();
+                hash = hash * 31 + (LiftCim?.GetHashCode() ?? 0);
+                hash = hash * 31 + LiftPlacingSs;
+                hash = hash * 31 + LiftPlacingParameterSs.GetHashCode();
+                hash = hash * 31 + LiftPlacingLs;
+                hash = hash * 31 + LiftPlacingParameterLs.GetHashCode();
+                hash = hash * 31 + LiftLargeElements;
+                hash = hash * 31 + LiftMassLimit.GetHashCode();
+                hash = hash * 31 + LiftWidthLimit.GetHashCode();
+                hash = hash * 31 + LiftLengthLimit.GetHashCode();
+                hash = hash * 31 + LiftSpacing.GetHashCode();
+                hash = hash * 31 + (LiftType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (InsulationMaterial?.GetHashCode() ?? 0);
+                hash = hash * 31 + (InsulationCim?.GetHashCode() ?? 0);
+                hash = hash * 31 + InsulationOffsetLs.GetHashCode();
+                hash = hash * 31 + InsulationOffsetSs.GetHashCode();
+                hash = hash * 31 + InsulationOffsetHole.GetHashCode();
+                hash = hash * 31 + (ElementMarkPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingNamePrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (EdgeStandardBetweenElements?.GetHashCode() ?? 0);
+                hash = hash * 31 + (EdgeStandardOther?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
