@@ -133,7 +133,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + ModelGeometryX.GetHashCode();
+                hash = hash * 31 + ModelGeometryY.GetHashCode();
+                hash = hash * 31 + ModelGeometryZ.GetHashCode();
+                hash = hash * 31 + VectorUX.GetHashCode();
+                hash = hash * 31 + VectorUY.GetHashCode();
+                hash = hash * 31 + VectorUZ.GetHashCode();
+                hash = hash * 31 + VectorVX.GetHashCode();
+                hash = hash * 31 + VectorVY.GetHashCode();
+                hash = hash * 31 + VectorVZ.GetHashCode();
+                return hash;
+            }
         }
     }
 }
