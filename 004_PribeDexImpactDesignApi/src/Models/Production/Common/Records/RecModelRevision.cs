@@ -78,7 +78,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Phase?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Revision?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
