@@ -87,7 +87,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + GeometryId;
+                hash = hash * 31 + VariableDimension;
+                hash = hash * 31 + GeometryValue.GetHashCode();
+                return hash;
+            }
         }
     }
 }
