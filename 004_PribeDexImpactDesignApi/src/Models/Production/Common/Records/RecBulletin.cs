@@ -176,7 +176,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + BulletinId;
+                hash = hash * 31 + BulletinType;
+                hash = hash * 31 + AlertType;
+                hash = hash * 31 + (Title?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
