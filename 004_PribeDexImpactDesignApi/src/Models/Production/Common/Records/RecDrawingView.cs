@@ -99,7 +99,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingName?.GetHashCode() ?? 0);
+                hash = hash * 31 + ViewId;
+                hash = hash * 31 + ViewX.GetHashCode();
+                hash = hash * 31 + ViewY.GetHashCode();
+                hash = hash * 31 + DisplayMode;
+                hash = hash * 31 + Rotation.GetHashCode();
+                return hash;
+            }
         }
     }
 }
