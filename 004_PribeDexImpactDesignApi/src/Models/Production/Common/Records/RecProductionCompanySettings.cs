@@ -100,7 +100,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + (SettingId?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SettingValue?.GetHashCode() ?? 0);
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
