@@ -141,7 +141,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + ProductionFactoryId;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + DivisionType;
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + ManagerId;
+                hash = hash * 31 + AddressId;
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
