@@ -173,7 +173,27 @@ return true;
             }
         }
 
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + LayerId;
+                hash = hash * 31 + Thickness.GetHashCode();
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + Volume.GetHashCode();
+                hash = hash * 31 + VolumeLock.GetHashCode();
+                hash = hash * 31 + Weight.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + CenterOfGravityX.GetHashCode();
+                hash = hash * 31 + CenterOfGravityY.GetHashCode();
+                hash = hash * 31 + Area.GetHashCode();
+                return hash;
+            }
+        }
 
     }
 }
