@@ -85,7 +85,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + PricelistId;
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + Cost.GetHashCode();
+                return hash;
+            }
         }
     }
 
