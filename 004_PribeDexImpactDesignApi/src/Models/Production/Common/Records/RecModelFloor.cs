@@ -149,7 +149,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Building?.GetHashCode() ?? 0);
+                hash = hash * 31 + FloorId;
+                hash = hash * 31 + (FloorLevel?.GetHashCode() ?? 0);
+                hash = hash * 31 + (FloorName?.GetHashCode() ?? 0);
+                hash = hash * 31 + DefaultLevel;
+                hash = hash * 31 + ElevationFloor.GetHashCode();
+                hash = hash * 31 + Topping.GetHashCode();
+                hash = hash * 31 + FloorHeight.GetHashCode();
+                hash = hash * 31 + FloorToHeadOfOpening.GetHashCode();
+                hash = hash * 31 + FloorToCeiling.GetHashCode();
+                hash = hash * 31 + WallBlockUp.GetHashCode();
+                return hash;
+            }
         }
     }
 }
