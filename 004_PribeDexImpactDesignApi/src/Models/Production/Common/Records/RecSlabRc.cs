@@ -288,7 +288,49 @@ if (LatticeGirderSpacing != other.LatticeGirderSpacing) { return false; }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcMesh?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcMeshCoverZ.GetHashCode();
+                hash = hash * 31 + CoverBottom.GetHashCode();
+                hash = hash * 31 + PlacementLower;
+                hash = hash * 31 + PrimaryRcDimension.GetHashCode();
+                hash = hash * 31 + (PrimaryRcQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + PrimaryRcArea.GetHashCode();
+                hash = hash * 31 + PrimaryRcSpacing.GetHashCode();
+                hash = hash * 31 + PrimaryRcCoverCutLeft.GetHashCode();
+                hash = hash * 31 + PrimaryRcCoverCutRight.GetHashCode();
+                hash = hash * 31 + PrimaryRcEdgeDistance.GetHashCode();
+                hash = hash * 31 + PrimaryLength1Left.GetHashCode();
+                hash = hash * 31 + PrimaryLength2Left.GetHashCode();
+                hash = hash * 31 + PrimaryLength1Right.GetHashCode();
+                hash = hash * 31 + PrimaryLength2Right.GetHashCode();
+                hash = hash * 31 + PrimaryAngle1Left.GetHashCode();
+                hash = hash * 31 + PrimaryAngle2Left.GetHashCode();
+                hash = hash * 31 + PrimaryAngle1Right.GetHashCode();
+                hash = hash * 31 + PrimaryAngle2Right.GetHashCode();
+                hash = hash * 31 + SecondaryRcDimension.GetHashCode();
+                hash = hash * 31 + (SecondaryRcQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + SecondaryRcArea.GetHashCode();
+                hash = hash * 31 + SecondaryRcSpacing.GetHashCode();
+                hash = hash * 31 + SecondaryRcCovercut.GetHashCode();
+                hash = hash * 31 + SecondaryRcEdgeDistance.GetHashCode();
+                hash = hash * 31 + StrandDimension.GetHashCode();
+                hash = hash * 31 + (StrandQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + StrandEdgeDistance.GetHashCode();
+                hash = hash * 31 + StrandSpacing.GetHashCode();
+                hash = hash * 31 + StrandPrestressing.GetHashCode();
+                hash = hash * 31 + StrandZ.GetHashCode();
+                hash = hash * 31 + LatticeGirderOverlap;
+                hash = hash * 31 + LatticeGirderEdgeDistance.GetHashCode();
+                hash = hash * 31 + (LatticeGirder?.GetHashCode() ?? 0);
+                hash = hash * 31 + LatticeGirderSpacing.GetHashCode();
+                return hash;
+            }
         }
     }
 }
