@@ -155,7 +155,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcWireId;
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + (Quality?.GetHashCode() ?? 0);
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + Cutlength.GetHashCode();
+                return hash;
+            }
         }
     }
 }
