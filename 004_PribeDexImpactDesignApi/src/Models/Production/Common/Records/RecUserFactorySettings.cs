@@ -75,7 +75,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Userid?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + ObjectType;
+                hash = hash * 31 + (ObjectName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SettingValue?.GetHashCode() ?? 0);
+                hash = hash * 31 + IsGlobal;
+                return hash;
+            }
         }
 
         /// <summary>
