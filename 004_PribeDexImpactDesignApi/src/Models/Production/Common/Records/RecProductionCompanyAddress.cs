@@ -106,7 +106,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + AddressId;
+                hash = hash * 31 + AddressType;
+                hash = hash * 31 + OrderNo;
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
