@@ -143,7 +143,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + CoreId;
+                hash = hash * 31 + CoreWidth.GetHashCode();
+                hash = hash * 31 + CoreHeight.GetHashCode();
+                hash = hash * 31 + CoreArea.GetHashCode();
+                hash = hash * 31 + CoreCenterX.GetHashCode();
+                hash = hash * 31 + CoreCenterY.GetHashCode();
+                return hash;
+            }
         }
     }
 }
