@@ -204,7 +204,33 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ColumnTopType;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Label?.GetHashCode() ?? 0);
+                hash = hash * 31 + A.GetHashCode();
+                hash = hash * 31 + B.GetHashCode();
+                hash = hash * 31 + C.GetHashCode();
+                hash = hash * 31 + D.GetHashCode();
+                hash = hash * 31 + E.GetHashCode();
+                hash = hash * 31 + F.GetHashCode();
+                hash = hash * 31 + G.GetHashCode();
+                hash = hash * 31 + H.GetHashCode();
+                hash = hash * 31 + I.GetHashCode();
+                hash = hash * 31 + J.GetHashCode();
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 31 + CimPlacingType;
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     #endregion
     }
