@@ -89,7 +89,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DeliveryCompanyId;
+                hash = hash * 31 + TransportPriceListId;
+                hash = hash * 31 + ValidFrom.GetHashCode();
+                hash = hash * 31 + ValidTo.GetHashCode();
+                hash = hash * 31 + (ExternalName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
     }
