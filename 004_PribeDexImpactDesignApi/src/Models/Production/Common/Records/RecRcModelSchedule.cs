@@ -121,7 +121,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ScheduleId;
+                hash = hash * 31 + (Variable?.GetHashCode() ?? 0);
+                hash = hash * 31 + GeometryDimension;
+                hash = hash * 31 + (VariableValue?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         
