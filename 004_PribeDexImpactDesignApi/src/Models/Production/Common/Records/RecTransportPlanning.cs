@@ -154,7 +154,28 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + CompanyTransportId;
+                hash = hash * 31 + TransportVehicleId;
+                hash = hash * 31 + StackId;
+                hash = hash * 31 + StackSequenceNo;
+                hash = hash * 31 + StackY.GetHashCode();
+                hash = hash * 31 + StackZ.GetHashCode();
+                hash = hash * 31 + StackRotation.GetHashCode();
+                hash = hash * 31 + StackX.GetHashCode();
+                hash = hash * 31 + (ElementSideOut?.GetHashCode() ?? 0);
+                hash = hash * 31 + RackSide;
+                hash = hash * 31 + IsReported1;
+                hash = hash * 31 + IsReported2;
+                hash = hash * 31 + ErrandId;
+                hash = hash * 31 + TransportPhaseId;
+                return hash;
+            }
         }
 
     }
