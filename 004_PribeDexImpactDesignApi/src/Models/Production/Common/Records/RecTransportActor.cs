@@ -100,7 +100,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + ProductionCompanyId;
+        hash = hash * 31 + CompanyTransportId;
+        hash = hash * 31 + ActorId;
+        hash = hash * 31 + ActorType;
+        hash = hash * 31 + OrderNo;
+        return hash;
+      }
     }
   }
 
