@@ -413,7 +413,46 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + RecessId;
+                hash = hash * 31 + RecessMainType;
+                hash = hash * 31 + (RecessType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RecessTreatment?.GetHashCode() ?? 0);
+                hash = hash * 31 + RecessX1.GetHashCode();
+                hash = hash * 31 + RecessY1.GetHashCode();
+                hash = hash * 31 + RecessX2.GetHashCode();
+                hash = hash * 31 + RecessY2.GetHashCode();
+                hash = hash * 31 + RecessZ.GetHashCode();
+                hash = hash * 31 + RecessRotation.GetHashCode();
+                hash = hash * 31 + RecessCutOut;
+                hash = hash * 31 + RecessCountersinking.GetHashCode();
+                hash = hash * 31 + RecessDiameter.GetHashCode();
+                hash = hash * 31 + RecessArea.GetHashCode();
+                hash = hash * 31 + (Side?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DimensionType?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElectricKeyId;
+                hash = hash * 31 + (AnnotationText?.GetHashCode() ?? 0);
+                hash = hash * 31 + Mark;
+                hash = hash * 31 + (MarkText?.GetHashCode() ?? 0);
+                hash = hash * 31 + (EndStop?.GetHashCode() ?? 0);
+                hash = hash * 31 + CutMesh;
+                hash = hash * 31 + RcEdge;
+                hash = hash * 31 + (RcQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcDimension.GetHashCode();
+                hash = hash * 31 + RcAnchorLength.GetHashCode();
+                hash = hash * 31 + CutGirder;
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + MaterialText;
+                hash = hash * 31 + RecessPerimeter.GetHashCode();
+                hash = hash * 31 + RecessVolume.GetHashCode();
+                hash = hash * 31 + (SideAnnotationText?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     }
 }
