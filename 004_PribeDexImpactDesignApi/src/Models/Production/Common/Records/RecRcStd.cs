@@ -263,7 +263,36 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcText?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (ShapeCode?.GetHashCode() ?? 0);
+                hash = hash * 31 + (MeshType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Quality?.GetHashCode() ?? 0);
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + Cutlength.GetHashCode();
+                hash = hash * 31 + RcWidth.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + (EndHook1Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + EndHook1Type;
+                hash = hash * 31 + (EndHook2Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + EndHook2Type;
+                hash = hash * 31 + JigRadius.GetHashCode();
+                hash = hash * 31 + (Revision?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Remark?.GetHashCode() ?? 0);
+                hash = hash * 31 + BendedMeshDirection;
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
 
         
