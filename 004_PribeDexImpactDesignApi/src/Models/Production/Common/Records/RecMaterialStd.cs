@@ -135,7 +135,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + UnitWeight.GetHashCode();
+                hash = hash * 31 + Density.GetHashCode();
+                hash = hash * 31 + MaterialType;
+                hash = hash * 31 + HatchType;
+                hash = hash * 31 + (HatchPattern?.GetHashCode() ?? 0);
+                hash = hash * 31 + ColorRed;
+                hash = hash * 31 + ColorGreen;
+                hash = hash * 31 + ColorBlue;
+                return hash;
+            }
         }
     }
 }
