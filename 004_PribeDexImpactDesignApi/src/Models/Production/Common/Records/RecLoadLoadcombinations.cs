@@ -96,7 +96,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + LoadcombinationId;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (BaseLoadcaseName?.GetHashCode() ?? 0);
+                hash = hash * 31 + Coefficient.GetHashCode();
+                return hash;
+            }
         }
     }
 }
