@@ -160,7 +160,32 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + ErectionSequenceNo;
+                hash = hash * 31 + PlannedDrawingDate.GetHashCode();
+                hash = hash * 31 + PlannedProductionDate.GetHashCode();
+                hash = hash * 31 + PlannedReadyForDeliveryDate.GetHashCode();
+                hash = hash * 31 + PlannedDeliveryDate.GetHashCode();
+                hash = hash * 31 + PlannedErectionDate.GetHashCode();
+                hash = hash * 31 + ProductionDate.GetHashCode();
+                hash = hash * 31 + StorageDate.GetHashCode();
+                hash = hash * 31 + DeliveryDate.GetHashCode();
+                hash = hash * 31 + ErectionDate.GetHashCode();
+                hash = hash * 31 + (Remark?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementIdStatus;
+                hash = hash * 31 + PlannedProductionFactoryId;
+                hash = hash * 31 + PlannedDrawingDivisionId;
+                hash = hash * 31 + PlannedProductionDivisionId;
+                hash = hash * 31 + PlannedStorageDivisionId;
+                hash = hash * 31 + PlannedDeliveryDivisionId;
+                hash = hash * 31 + PlannedErectionDivisionId;
+                hash = hash * 31 + LockStatus;
+                return hash;
+            }
         }
     }
 }
