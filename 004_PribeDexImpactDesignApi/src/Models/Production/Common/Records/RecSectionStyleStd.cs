@@ -406,7 +406,68 @@ if (ChangedBy != other.ChangedBy) { return false; }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SectionType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + WidthTolerance.GetHashCode();
+                hash = hash * 31 + DiffBottomTop.GetHashCode();
+                hash = hash * 31 + Height.GetHashCode();
+                hash = hash * 31 + (Endcap?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Strandptn?.GetHashCode() ?? 0);
+                hash = hash * 31 + (RcTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductionLine?.GetHashCode() ?? 0);
+                hash = hash * 31 + CutType;
+                hash = hash * 31 + UseCutZone;
+                hash = hash * 31 + LiftMethod;
+                hash = hash * 31 + LiftRotation1.GetHashCode();
+                hash = hash * 31 + LiftRotation2.GetHashCode();
+                hash = hash * 31 + LiftPlacingLs;
+                hash = hash * 31 + LiftParameterLs.GetHashCode();
+                hash = hash * 31 + LiftPlacingSs;
+                hash = hash * 31 + LiftParameterSs.GetHashCode();
+                hash = hash * 31 + (LiftCores?.GetHashCode() ?? 0);
+                hash = hash * 31 + LiftCoreLength.GetHashCode();
+                hash = hash * 31 + LiftCoreDisplayMode;
+                hash = hash * 31 + LiftDistanceMax.GetHashCode();
+                hash = hash * 31 + LiftDistanceMin.GetHashCode();
+                hash = hash * 31 + LiftSpacing.GetHashCode();
+                hash = hash * 31 + (LiftType?.GetHashCode() ?? 0);
+                hash = hash * 31 + LiftHolePlacing;
+                hash = hash * 31 + LiftHolePlacingParameter.GetHashCode();
+                hash = hash * 31 + SectionViewDimStrandGrp;
+                hash = hash * 31 + SectionViewNbrCores;
+                hash = hash * 31 + SectionViewTxtStrandGrp;
+                hash = hash * 31 + SectionViewScale.GetHashCode();
+                hash = hash * 31 + UseSectionViewSymbol;
+                hash = hash * 31 + (SectionViewFilename?.GetHashCode() ?? 0);
+                hash = hash * 31 + SectionViewTextHeight.GetHashCode();
+                hash = hash * 31 + SectionViewDimscaleOverall.GetHashCode();
+                hash = hash * 31 + ChamferDistance.GetHashCode();
+                hash = hash * 31 + (ChamferText?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChamferVisibility;
+                hash = hash * 31 + RcCoverCut1.GetHashCode();
+                hash = hash * 31 + RcCoverCut2.GetHashCode();
+                hash = hash * 31 + (ElementGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMarkPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingNamePrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
