@@ -141,7 +141,27 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + OpeningSide;
+                hash = hash * 31 + (RcGroup?.GetHashCode() ?? 0);
+                hash = hash * 31 + OffsetStart.GetHashCode();
+                hash = hash * 31 + OffsetEnd.GetHashCode();
+                hash = hash * 31 + OffsetEdge.GetHashCode();
+                hash = hash * 31 + Alignment;
+                hash = hash * 31 + Depth.GetHashCode();
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + MaterialText;
+                hash = hash * 31 + MaterialOffset.GetHashCode();
+                hash = hash * 31 + MirrorX;
+                hash = hash * 31 + MirrorY;
+                hash = hash * 31 + Rotation.GetHashCode();
+                return hash;
+            }
         }
     }
 }
