@@ -141,7 +141,33 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + VehicleId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + VehicleType;
+                hash = hash * 31 + TransportType;
+                hash = hash * 31 + Length.GetHashCode();
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + Height.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + MaxLength.GetHashCode();
+                hash = hash * 31 + MaxWidth.GetHashCode();
+                hash = hash * 31 + MaxHeight.GetHashCode();
+                hash = hash * 31 + MaxMass.GetHashCode();
+                hash = hash * 31 + MaxElementCount;
+                hash = hash * 31 + MinMass.GetHashCode();
+                hash = hash * 31 + (MediumMass?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
 
         /// <summary>
