@@ -120,7 +120,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + LoadId;
+                hash = hash * 31 + ForceId;
+                hash = hash * 31 + ForceX.GetHashCode();
+                hash = hash * 31 + ForceY.GetHashCode();
+                hash = hash * 31 + ForceZ.GetHashCode();
+                return hash;
+            }
         }
     }
 }
