@@ -107,7 +107,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+				hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+				hash = hash * 31 + (Cornice?.GetHashCode() ?? 0);
+				hash = hash * 31 + PointNbr;
+				hash = hash * 31 + PointX.GetHashCode();
+				hash = hash * 31 + PointY.GetHashCode();
+				hash = hash * 31 + Bulge.GetHashCode();
+				hash = hash * 31 + Visible;
+				return hash;
+			}
 		}
 	}
 }
