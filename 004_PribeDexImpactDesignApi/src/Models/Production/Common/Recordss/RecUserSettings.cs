@@ -63,7 +63,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordss
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (Userid?.GetHashCode() ?? 0);
+        hash = hash * 31 + (SettingId?.GetHashCode() ?? 0);
+        hash = hash * 31 + (SettingValue?.GetHashCode() ?? 0);
+        return hash;
+      }
     }
   }
 }
