@@ -160,7 +160,36 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordss
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+        hash = hash * 31 + (DrawingName?.GetHashCode() ?? 0);
+        hash = hash * 31 + CreatedDate.GetHashCode();
+        hash = hash * 31 + ApprovedDate.GetHashCode();
+        hash = hash * 31 + (SignatureFilename?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Status?.GetHashCode() ?? 0);
+        hash = hash * 31 + (DesignedBy?.GetHashCode() ?? 0);
+        hash = hash * 31 + (DesignedByUserid?.GetHashCode() ?? 0);
+        hash = hash * 31 + (CheckedBy?.GetHashCode() ?? 0);
+        hash = hash * 31 + (ApprovedBy?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Text1?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Text2?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Text3?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Text4?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Text5?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Text6?.GetHashCode() ?? 0);
+        hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+        hash = hash * 31 + Scale;
+        hash = hash * 31 + (Sheet?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Panel?.GetHashCode() ?? 0);
+        hash = hash * 31 + (Filename?.GetHashCode() ?? 0);
+        hash = hash * 31 + Template;
+        hash = hash * 31 + DrawingState;
+        hash = hash * 31 + DrawingSource;
+        return hash;
+      }
     }
   }
 }
