@@ -119,7 +119,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + (Calendar == null ? 0 : Calendar.GetHashCode());
+                hash = hash * 31 + Day.GetHashCode();
+                hash = hash * 31 + DayType;
+                hash = hash * 31 + (ChangedBy == null ? 0 : ChangedBy.GetHashCode());
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
