@@ -67,7 +67,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + (this.ElementType == null ? 0 : this.ElementType.GetHashCode());
+                hash = hash * 31 + (this.Product == null ? 0 : this.Product.GetHashCode());
+                return hash;
+            }
         }
     }
 }
