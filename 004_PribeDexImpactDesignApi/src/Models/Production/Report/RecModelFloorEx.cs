@@ -103,7 +103,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + (this.Building == null ? 0 : this.Building.GetHashCode());
+                hash = hash * 31 + this.FloorId;
+                hash = hash * 31 + (this.FloorLevel == null ? 0 : this.FloorLevel.GetHashCode());
+                hash = hash * 31 + (this.FloorName == null ? 0 : this.FloorName.GetHashCode());
+                hash = hash * 31 + this.DefaultLevel;
+                hash = hash * 31 + this.ElevationFloor.GetHashCode();
+                hash = hash * 31 + this.Topping.GetHashCode();
+                hash = hash * 31 + this.FloorHeight.GetHashCode();
+                hash = hash * 31 + this.FloorToHeadOfOpening.GetHashCode();
+                hash = hash * 31 + this.FloorToCeiling.GetHashCode();
+                hash = hash * 31 + this.WallBlockUp.GetHashCode();
+                return hash;
+            }
         }
     }
 }
