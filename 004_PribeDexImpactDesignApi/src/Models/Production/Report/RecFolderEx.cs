@@ -66,7 +66,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + this.ConnectionId;
+                hash = hash * 31 + (this.FolderPath == null ? 0 : this.FolderPath.GetHashCode());
+                return hash;
+            }
         }
     }
 }
