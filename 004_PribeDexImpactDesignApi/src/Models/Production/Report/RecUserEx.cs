@@ -108,7 +108,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Userid == null ? 0 : this.Userid.GetHashCode());
+                hash = hash * 31 + (this.CurrentFactory == null ? 0 : this.CurrentFactory.GetHashCode());
+                hash = hash * 31 + (this.CurrentProject == null ? 0 : this.CurrentProject.GetHashCode());
+                hash = hash * 31 + (this.Signature == null ? 0 : this.Signature.GetHashCode());
+                hash = hash * 31 + (this.FirstName == null ? 0 : this.FirstName.GetHashCode());
+                hash = hash * 31 + (this.LastName == null ? 0 : this.LastName.GetHashCode());
+                hash = hash * 31 + (this.Title == null ? 0 : this.Title.GetHashCode());
+                hash = hash * 31 + (this.Email == null ? 0 : this.Email.GetHashCode());
+                hash = hash * 31 + (this.Phone == null ? 0 : this.Phone.GetHashCode());
+                hash = hash * 31 + (this.Mobile == null ? 0 : this.Mobile.GetHashCode());
+                hash = hash * 31 + this.LockedDate.GetHashCode();
+                hash = hash * 31 + this.LockStatus;
+                hash = hash * 31 + this.SysAdmin;
+                return hash;
+            }
         }
     }
 }
