@@ -85,7 +85,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Name == null ? 0 : this.Name.GetHashCode());
+                hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+                hash = hash * 31 + (this.Street == null ? 0 : this.Street.GetHashCode());
+                hash = hash * 31 + (this.ZipCode == null ? 0 : this.ZipCode.GetHashCode());
+                hash = hash * 31 + (this.City == null ? 0 : this.City.GetHashCode());
+                hash = hash * 31 + (this.Country == null ? 0 : this.Country.GetHashCode());
+                hash = hash * 31 + (this.Phone == null ? 0 : this.Phone.GetHashCode());
+                hash = hash * 31 + (this.Fax == null ? 0 : this.Fax.GetHashCode());
+                return hash;
+            }
         }
     }
 }
