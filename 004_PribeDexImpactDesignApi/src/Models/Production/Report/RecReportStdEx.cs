@@ -129,7 +129,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.ReportId;
+                hash = hash * 31 + (this.Name == null ? 0 : this.Name.GetHashCode());
+                hash = hash * 31 + this.ReportType;
+                hash = hash * 31 + (this.Filename == null ? 0 : this.Filename.GetHashCode());
+                hash = hash * 31 + (this.Foldername == null ? 0 : this.Foldername.GetHashCode());
+                hash = hash * 31 + this.PageMaxX;
+                hash = hash * 31 + this.PageMaxY;
+                hash = hash * 31 + this.ContinuousHeaderRow;
+                hash = hash * 31 + this.ContinuousStartRow;
+                hash = hash * 31 + this.ContinuousEndRow;
+                hash = hash * 31 + this.ContinuousSumRow;
+                return hash;
+            }
         }
 
         /// <summary>
