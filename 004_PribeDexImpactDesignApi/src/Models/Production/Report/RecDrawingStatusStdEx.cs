@@ -72,7 +72,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + (this.Name == null ? 0 : this.Name.GetHashCode());
+                hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+                hash = hash * 31 + this.StatusType;
+                return hash;
+            }
         }
     }
 }
