@@ -82,7 +82,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.ReportId;
+                hash = hash * 31 + (this.FieldName == null ? 0 : this.FieldName.GetHashCode());
+                hash = hash * 31 + this.CellX;
+                hash = hash * 31 + this.CellY;
+                hash = hash * 31 + this.FieldType;
+                hash = hash * 31 + (this.FieldHeader == null ? 0 : this.FieldHeader.GetHashCode());
+                return hash;
+            }
         }
     }
 }
