@@ -204,7 +204,46 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordsds
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (Userid == null ? 0 : Userid.GetHashCode());
+        hash = hash * 31 + (CurrentFactory == null ? 0 : CurrentFactory.GetHashCode());
+        hash = hash * 31 + (CurrentProject == null ? 0 : CurrentProject.GetHashCode());
+        hash = hash * 31 + CurrentProductionCompanyId;
+        hash = hash * 31 + CurrentProductionFactoryId;
+        hash = hash * 31 + CurrentDivisionId;
+        hash = hash * 31 + (Signature == null ? 0 : Signature.GetHashCode());
+        hash = hash * 31 + (FirstName == null ? 0 : FirstName.GetHashCode());
+        hash = hash * 31 + (LastName == null ? 0 : LastName.GetHashCode());
+        hash = hash * 31 + (Title == null ? 0 : Title.GetHashCode());
+        hash = hash * 31 + (Email == null ? 0 : Email.GetHashCode());
+        hash = hash * 31 + (Phone == null ? 0 : Phone.GetHashCode());
+        hash = hash * 31 + (Mobile == null ? 0 : Mobile.GetHashCode());
+        hash = hash * 31 + (Description == null ? 0 : Description.GetHashCode());
+        hash = hash * 31 + (Localeid == null ? 0 : Localeid.GetHashCode());
+        hash = hash * 31 + (CustomFormatId == null ? 0 : CustomFormatId.GetHashCode());
+        hash = hash * 31 + (StartPage == null ? 0 : StartPage.GetHashCode());
+        hash = hash * 31 + LockedDate.GetHashCode();
+        hash = hash * 31 + LockStatus;
+        hash = hash * 31 + (Password == null ? 0 : Password.GetHashCode());
+        hash = hash * 31 + (Salt == null ? 0 : Salt.GetHashCode());
+        hash = hash * 31 + PasswordExpired;
+        hash = hash * 31 + SysAdmin;
+        hash = hash * 31 + EmailConfirmed;
+        hash = hash * 31 + (SecurityStamp == null ? 0 : SecurityStamp.GetHashCode());
+        hash = hash * 31 + PhoneConfirmed;
+        hash = hash * 31 + TwoFactorEnabled;
+        hash = hash * 31 + LockoutEndDateUtc.GetHashCode();
+        hash = hash * 31 + LockoutEnabled;
+        hash = hash * 31 + AccessFailedCount;
+        hash = hash * 31 + (Guid == null ? 0 : Guid.GetHashCode());
+        hash = hash * 31 + (CreatedBy == null ? 0 : CreatedBy.GetHashCode());
+        hash = hash * 31 + CreatedDate.GetHashCode();
+        hash = hash * 31 + (ChangedBy == null ? 0 : ChangedBy.GetHashCode());
+        hash = hash * 31 + ChangedDate.GetHashCode();
+        return hash;
+      }
     }
   }
 }
