@@ -154,7 +154,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementMark == null ? 0 : ElementMark.GetHashCode());
+                hash = hash * 31 + RecessId;
+                hash = hash * 31 + PointId;
+                hash = hash * 31 + PointX.GetHashCode();
+                hash = hash * 31 + PointY.GetHashCode();
+                hash = hash * 31 + Bulge.GetHashCode();
+                return hash;
+            }
         }
     }
 }
