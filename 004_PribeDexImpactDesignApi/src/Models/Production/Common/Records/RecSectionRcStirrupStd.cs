@@ -165,7 +165,32 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementType == null ? 0 : ElementType.GetHashCode());
+                hash = hash * 31 + (Section == null ? 0 : Section.GetHashCode());
+                hash = hash * 31 + (RcTemplate == null ? 0 : RcTemplate.GetHashCode());
+                hash = hash * 31 + StirrupId;
+                hash = hash * 31 + StirrupType;
+                hash = hash * 31 + ElementPart;
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (ShapeCode == null ? 0 : ShapeCode.GetHashCode());
+                hash = hash * 31 + (MeshType == null ? 0 : MeshType.GetHashCode());
+                hash = hash * 31 + (RcMark == null ? 0 : RcMark.GetHashCode());
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + StirrupX.GetHashCode();
+                hash = hash * 31 + StirrupY.GetHashCode();
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + Spacing.GetHashCode();
+                hash = hash * 31 + LocationFirst.GetHashCode();
+                hash = hash * 31 + LocationLast.GetHashCode();
+                hash = hash * 31 + Length.GetHashCode();
+                hash = hash * 31 + DisplayMode;
+                return hash;
+            }
         }
     }
 }
