@@ -156,7 +156,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (Name == null ? 0 : Name.GetHashCode());
+                hash = hash * 31 + (Executable == null ? 0 : Executable.GetHashCode());
+                hash = hash * 31 + (Arguments == null ? 0 : Arguments.GetHashCode());
+                hash = hash * 31 + (Foldername == null ? 0 : Foldername.GetHashCode());
+                hash = hash * 31 + (Extension == null ? 0 : Extension.GetHashCode());
+                hash = hash * 31 + CalculationIcon;
+                return hash;
+            }
         }
     }
 }
