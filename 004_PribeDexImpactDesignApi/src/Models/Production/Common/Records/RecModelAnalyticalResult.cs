@@ -94,7 +94,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + (ResultName == null ? 0 : ResultName.GetHashCode());
+                hash = hash * 31 + ResultType;
+                hash = hash * 31 + (ResultValue == null ? 0 : ResultValue.GetHashCode());
+                return hash;
+            }
         }
     }
 }
