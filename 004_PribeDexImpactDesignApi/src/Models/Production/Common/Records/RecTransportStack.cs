@@ -163,7 +163,31 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + CompanyTransportId;
+                hash = hash * 31 + TransportVehicleId;
+                hash = hash * 31 + StackId;
+                hash = hash * 31 + StackNo;
+                hash = hash * 31 + PlannedStockId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + RackId;
+                hash = hash * 31 + StackX.GetHashCode();
+                hash = hash * 31 + StackY.GetHashCode();
+                hash = hash * 31 + StackZ.GetHashCode();
+                hash = hash * 31 + StackRotation.GetHashCode();
+                hash = hash * 31 + (Description == null ? 0 : Description.GetHashCode());
+                hash = hash * 31 + StackType;
+                hash = hash * 31 + StackPosition;
+                hash = hash * 31 + MaxLength.GetHashCode();
+                hash = hash * 31 + MaxWidth.GetHashCode();
+                hash = hash * 31 + MaxHeight.GetHashCode();
+                hash = hash * 31 + MaxMass.GetHashCode();
+                hash = hash * 31 + MaxElementCount;
+                return hash;
+            }
         }
 
     }
