@@ -67,7 +67,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.UserRoleId;
+                hash = hash * 31 + this.PolicyId;
+                hash = hash * 31 + this.Permission;
+                return hash;
+            }
         }
 
         /// <summary>
