@@ -136,7 +136,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+        hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+        hash = hash * 31 + (this.ElementType == null ? 0 : this.ElementType.GetHashCode());
+        hash = hash * 31 + (this.Style == null ? 0 : this.Style.GetHashCode());
+        hash = hash * 31 + this.MeshId;
+        hash = hash * 31 + this.LayerId;
+        hash = hash * 31 + (this.Side == null ? 0 : this.Side.GetHashCode());
+        hash = hash * 31 + (this.Mesh == null ? 0 : this.Mesh.GetHashCode());
+        hash = hash * 31 + this.Representation;
+        hash = hash * 31 + this.Mto;
+        hash = hash * 31 + this.CoverXy.GetHashCode();
+        hash = hash * 31 + this.CoverZ.GetHashCode();
+        hash = hash * 31 + this.PlacementHorizontal;
+        return hash;
+      }
     }
   }
 
