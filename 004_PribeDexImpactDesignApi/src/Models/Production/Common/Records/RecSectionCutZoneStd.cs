@@ -118,7 +118,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementType == null ? 0 : ElementType.GetHashCode());
+                hash = hash * 31 + (Section == null ? 0 : Section.GetHashCode());
+                hash = hash * 31 + CutZoneId;
+                hash = hash * 31 + CutZoneStartAt.GetHashCode();
+                hash = hash * 31 + CutZoneEndAt.GetHashCode();
+                return hash;
+            }
         }
     }
 }
