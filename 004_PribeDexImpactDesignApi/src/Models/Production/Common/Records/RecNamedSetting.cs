@@ -104,7 +104,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + (this.Userid == null ? 0 : this.Userid.GetHashCode());
+                hash = hash * 31 + this.ObjectType;
+                hash = hash * 31 + (this.ObjectName == null ? 0 : this.ObjectName.GetHashCode());
+                hash = hash * 31 + this.Scope;
+                hash = hash * 31 + (this.SettingName == null ? 0 : this.SettingName.GetHashCode());
+                hash = hash * 31 + this.IsGlobal;
+                hash = hash * 31 + (this.Setting == null ? 0 : this.Setting.GetHashCode());
+                hash = hash * 31 + (this.ChangedBy == null ? 0 : this.ChangedBy.GetHashCode());
+                hash = hash * 31 + this.ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
