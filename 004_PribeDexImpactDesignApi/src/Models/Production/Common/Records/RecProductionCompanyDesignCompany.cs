@@ -90,7 +90,13 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Company == null ? 0 : this.Company.GetHashCode());
+                hash = hash * 31 + this.ProductionCompanyId;
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
