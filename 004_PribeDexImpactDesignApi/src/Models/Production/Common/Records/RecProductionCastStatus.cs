@@ -148,7 +148,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + this.CastId;
+                hash = hash * 31 + this.CastStatus;
+                hash = hash * 31 + this.ProductionFactoryId;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.CreatedBy == null ? 0 : this.CreatedBy.GetHashCode());
+                hash = hash * 31 + this.CreatedDate.GetHashCode();
+                hash = hash * 31 + (this.ChangedBy == null ? 0 : this.ChangedBy.GetHashCode());
+                hash = hash * 31 + this.ChangedDate.GetHashCode();
+                return hash;
+            }
         } // GetHashCode
 
 		#endregion IEquatable, == and !=
