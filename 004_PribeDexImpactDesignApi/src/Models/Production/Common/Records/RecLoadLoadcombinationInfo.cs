@@ -157,7 +157,23 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (Name == null ? 0 : Name.GetHashCode());
+                hash = hash * 31 + (Description == null ? 0 : Description.GetHashCode());
+                hash = hash * 31 + Stage;
+                hash = hash * 31 + LoadcombinationIndex;
+                hash = hash * 31 + (Dependency == null ? 0 : Dependency.GetHashCode());
+                hash = hash * 31 + (Material == null ? 0 : Material.GetHashCode());
+                hash = hash * 31 + UniformShrinkage.GetHashCode();
+                hash = hash * 31 + Creep.GetHashCode();
+                hash = hash * 31 + Limitstate;
+                hash = hash * 31 + LoadcombinationType;
+                return hash;
+            }
         }
     }
 }
