@@ -96,7 +96,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionCompanyId;
+                hash = hash * 31 + CompanyTransportId;
+                hash = hash * 31 + TransportVehicleId;
+                hash = hash * 31 + VehicleId;
+                hash = hash * 31 + DivisionId;
+                hash = hash * 31 + VehicleSequenceNo;
+                hash = hash * 31 + TransportType;
+                return hash;
+            }
         }
 
     }
