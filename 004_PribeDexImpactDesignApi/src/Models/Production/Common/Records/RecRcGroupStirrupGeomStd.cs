@@ -122,7 +122,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (RcGroup == null ? 0 : RcGroup.GetHashCode());
+                hash = hash * 31 + StirrupId;
+                hash = hash * 31 + GeometryId;
+                hash = hash * 31 + VariableDimension;
+                hash = hash * 31 + GeometryValue.GetHashCode();
+                return hash;
+            }
         }
 
         #endregion
