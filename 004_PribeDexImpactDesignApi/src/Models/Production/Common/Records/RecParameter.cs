@@ -90,7 +90,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ObjectType == null ? 0 : ObjectType.GetHashCode());
+                hash = hash * 31 + (Object == null ? 0 : Object.GetHashCode());
+                hash = hash * 31 + (ParameterName == null ? 0 : ParameterName.GetHashCode());
+                hash = hash * 31 + ParameterType;
+                hash = hash * 31 + (ParameterValue == null ? 0 : ParameterValue.GetHashCode());
+                return hash;
+            }
         }
     }
 }
