@@ -94,7 +94,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (SiteId == null ? 0 : SiteId.GetHashCode());
+                hash = hash * 31 + ElementSiteId;
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + (ElementMark == null ? 0 : ElementMark.GetHashCode());
+                return hash;
+            }
         }
     }
 }
