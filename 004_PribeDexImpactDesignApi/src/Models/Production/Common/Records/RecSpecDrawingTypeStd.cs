@@ -83,7 +83,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + (this.DrawingType == null ? 0 : this.DrawingType.GetHashCode());
+                hash = hash * 31 + (this.FieldName == null ? 0 : this.FieldName.GetHashCode());
+                return hash;
+            }
         }
     }
 }
