@@ -291,7 +291,33 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + ReportId;
+                hash = hash * 31 + (SelectionName == null ? 0 : SelectionName.GetHashCode());
+                hash = hash * 31 + ExtendedNumber;
+                hash = hash * 31 + RowId;
+                hash = hash * 31 + (ExtendedNumberDate == null ? 0 : ExtendedNumberDate.GetHashCode());
+                hash = hash * 31 + (ObjectDescription1 == null ? 0 : ObjectDescription1.GetHashCode());
+                hash = hash * 31 + (ObjectDescription2 == null ? 0 : ObjectDescription2.GetHashCode());
+                hash = hash * 31 + (FirstName == null ? 0 : FirstName.GetHashCode());
+                hash = hash * 31 + (LastName == null ? 0 : LastName.GetHashCode());
+                hash = hash * 31 + (SpecNumber == null ? 0 : SpecNumber.GetHashCode());
+                hash = hash * 31 + (Phase == null ? 0 : Phase.GetHashCode());
+                hash = hash * 31 + (Building == null ? 0 : Building.GetHashCode());
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (ShapeCode == null ? 0 : ShapeCode.GetHashCode());
+                hash = hash * 31 + (RcText == null ? 0 : RcText.GetHashCode());
+                hash = hash * 31 + (RcQuality == null ? 0 : RcQuality.GetHashCode());
+                hash = hash * 31 + RcDiameter.GetHashCode();
+                hash = hash * 31 + Cutlength.GetHashCode();
+                hash = hash * 31 + (RcSchedule == null ? 0 : RcSchedule.GetHashCode());
+                hash = hash * 31 + NumberOfPerElement.GetHashCode();
+                return hash;
+            }
         }
     }
 }
