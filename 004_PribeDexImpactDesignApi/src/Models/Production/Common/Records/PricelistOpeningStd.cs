@@ -83,7 +83,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + PricelistId;
+                hash = hash * 31 + (ElementType == null ? 0 : ElementType.GetHashCode());
+                hash = hash * 31 + (ProductionCode == null ? 0 : ProductionCode.GetHashCode());
+                hash = hash * 31 + Cost.GetHashCode();
+                return hash;
+            }
         }
 
     }
