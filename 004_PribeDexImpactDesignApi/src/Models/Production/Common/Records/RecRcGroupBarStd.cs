@@ -97,7 +97,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (RcGroup == null ? 0 : RcGroup.GetHashCode());
+                hash = hash * 31 + BarId;
+                hash = hash * 31 + (Quality == null ? 0 : Quality.GetHashCode());
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + InsertionX.GetHashCode();
+                hash = hash * 31 + InsertionY.GetHashCode();
+                return hash;
+            }
         }
     }
 }
