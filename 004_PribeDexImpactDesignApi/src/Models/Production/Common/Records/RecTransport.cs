@@ -221,7 +221,43 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int hash = 17;
+        hash = hash * 31 + this.ProductionCompanyId;
+        hash = hash * 31 + this.CompanyTransportId;
+        hash = hash * 31 + this.TransportId;
+        hash = hash * 31 + (this.DeliveryNoteId == null ? 0 : this.DeliveryNoteId.GetHashCode());
+        hash = hash * 31 + this.TransportTemplateId;
+        hash = hash * 31 + this.DivisionId;
+        hash = hash * 31 + (this.DestinationInfo == null ? 0 : this.DestinationInfo.GetHashCode());
+        hash = hash * 31 + (this.LoadLocation == null ? 0 : this.LoadLocation.GetHashCode());
+        hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+        hash = hash * 31 + this.LoadDate.GetHashCode();
+        hash = hash * 31 + this.DeliveryDate.GetHashCode();
+        hash = hash * 31 + this.TimeInterval;
+        hash = hash * 31 + this.TransportStatus;
+        hash = hash * 31 + this.TransportType;
+        hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+        hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+        hash = hash * 31 + this.ProductionFactoryId;
+        hash = hash * 31 + (this.GlobalTransportId == null ? 0 : this.GlobalTransportId.GetHashCode());
+        hash = hash * 31 + this.DeliveryDistance.GetHashCode();
+        hash = hash * 31 + this.DeliveryCost.GetHashCode();
+        hash = hash * 31 + this.IsJoinedTransport;
+        hash = hash * 31 + (this.Text1 == null ? 0 : this.Text1.GetHashCode());
+        hash = hash * 31 + (this.Text2 == null ? 0 : this.Text2.GetHashCode());
+        hash = hash * 31 + (this.Text3 == null ? 0 : this.Text3.GetHashCode());
+        hash = hash * 31 + (this.Text4 == null ? 0 : this.Text4.GetHashCode());
+        hash = hash * 31 + this.UnloadStart.GetHashCode();
+        hash = hash * 31 + (this.CreatedBy == null ? 0 : this.CreatedBy.GetHashCode());
+        hash = hash * 31 + this.CreatedDate.GetHashCode();
+        hash = hash * 31 + (this.ChangedBy == null ? 0 : this.ChangedBy.GetHashCode());
+        hash = hash * 31 + this.ChangedDate.GetHashCode();
+        hash = hash * 31 + this.Latitude.GetHashCode();
+        hash = hash * 31 + this.Longitude.GetHashCode();
+        return hash;
+      }
     }
   }
 }
