@@ -236,7 +236,49 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + this.ElementId;
+                hash = hash * 31 + (this.ElementGuid == null ? 0 : this.ElementGuid.GetHashCode());
+                hash = hash * 31 + (this.ElementMark == null ? 0 : this.ElementMark.GetHashCode());
+                hash = hash * 31 + (this.Building == null ? 0 : this.Building.GetHashCode());
+                hash = hash * 31 + this.FloorId;
+                hash = hash * 31 + (this.Phase == null ? 0 : this.Phase.GetHashCode());
+                hash = hash * 31 + (this.Elevation == null ? 0 : this.Elevation.GetHashCode());
+                hash = hash * 31 + this.ElevationGeometryX.GetHashCode();
+                hash = hash * 31 + this.ElevationGeometryY.GetHashCode();
+                hash = hash * 31 + this.ElevationGeometryZ.GetHashCode();
+                hash = hash * 31 + this.ElevationMirror;
+                hash = hash * 31 + this.ModelGeometryX.GetHashCode();
+                hash = hash * 31 + this.ModelGeometryY.GetHashCode();
+                hash = hash * 31 + this.ModelGeometryZ.GetHashCode();
+                hash = hash * 31 + this.ModelRotation.GetHashCode();
+                hash = hash * 31 + this.ModelNormalX.GetHashCode();
+                hash = hash * 31 + this.ModelNormalY.GetHashCode();
+                hash = hash * 31 + this.ModelNormalZ.GetHashCode();
+                hash = hash * 31 + this.ModelDirectionX.GetHashCode();
+                hash = hash * 31 + this.ModelDirectionY.GetHashCode();
+                hash = hash * 31 + this.ModelDirectionZ.GetHashCode();
+                hash = hash * 31 + this.Justification;
+                hash = hash * 31 + this.JustificationX.GetHashCode();
+                hash = hash * 31 + this.JustificationY.GetHashCode();
+                hash = hash * 31 + this.OffsetStart.GetHashCode();
+                hash = hash * 31 + this.OffsetEnd.GetHashCode();
+                hash = hash * 31 + this.DrawInModel;
+                hash = hash * 31 + this.DrawInElevation;
+                hash = hash * 31 + this.Deleted;
+                hash = hash * 31 + this.ReadyForProduction;
+                hash = hash * 31 + this.ReadyForProductionDate.GetHashCode();
+                hash = hash * 31 + (this.Remark == null ? 0 : this.Remark.GetHashCode());
+                hash = hash * 31 + (this.CreatedBy == null ? 0 : this.CreatedBy.GetHashCode());
+                hash = hash * 31 + this.CreatedDate.GetHashCode();
+                hash = hash * 31 + (this.ChangedBy == null ? 0 : this.ChangedBy.GetHashCode());
+                hash = hash * 31 + this.ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     }
 }
