@@ -98,7 +98,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records {
             return Equals(other);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + (this.Name == null ? 0 : this.Name.GetHashCode());
+                hash = hash * 31 + (this.Description == null ? 0 : this.Description.GetHashCode());
+                hash = hash * 31 + this.Status;
+                hash = hash * 31 + this.OriginX.GetHashCode();
+                hash = hash * 31 + this.OriginY.GetHashCode();
+                hash = hash * 31 + this.Rotation.GetHashCode();
+                hash = hash * 31 + this.GridlineLength.GetHashCode();
+                return hash;
+            }
         }
     }
 }
