@@ -59,7 +59,13 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Userid == null ? 0 : this.Userid.GetHashCode());
+                hash = hash * 31 + (this.Roleid == null ? 0 : this.Roleid.GetHashCode());
+                return hash;
+            }
         }
 
         /// <summary>
