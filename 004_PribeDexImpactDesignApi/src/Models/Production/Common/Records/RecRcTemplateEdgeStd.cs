@@ -150,7 +150,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementType == null ? 0 : ElementType.GetHashCode());
+                hash = hash * 31 + (RcTemplate == null ? 0 : RcTemplate.GetHashCode());
+                hash = hash * 31 + Edge;
+                hash = hash * 31 + Panel;
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + (RcMark == null ? 0 : RcMark.GetHashCode());
+                hash = hash * 31 + Spacing.GetHashCode();
+                hash = hash * 31 + DisplayMode;
+                return hash;
+            }
         }
 
         
