@@ -271,7 +271,50 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementMark == null ? 0 : ElementMark.GetHashCode());
+                hash = hash * 31 + RcId;
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (ShapeCode == null ? 0 : ShapeCode.GetHashCode());
+                hash = hash * 31 + (MeshType == null ? 0 : MeshType.GetHashCode());
+                hash = hash * 31 + (RcMark == null ? 0 : RcMark.GetHashCode());
+                hash = hash * 31 + (RcText == null ? 0 : RcText.GetHashCode());
+                hash = hash * 31 + NumberOf;
+                hash = hash * 31 + Spacing.GetHashCode();
+                hash = hash * 31 + (Quality == null ? 0 : Quality.GetHashCode());
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + Cutlength.GetHashCode();
+                hash = hash * 31 + RcWidth.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + Area.GetHashCode();
+                hash = hash * 31 + (ConstructionPart == null ? 0 : ConstructionPart.GetHashCode());
+                hash = hash * 31 + (PouringPhase == null ? 0 : PouringPhase.GetHashCode());
+                hash = hash * 31 + InsertionPoint;
+                hash = hash * 31 + InsertionX.GetHashCode();
+                hash = hash * 31 + InsertionY.GetHashCode();
+                hash = hash * 31 + InsertionZ.GetHashCode();
+                hash = hash * 31 + NormalX.GetHashCode();
+                hash = hash * 31 + NormalY.GetHashCode();
+                hash = hash * 31 + NormalZ.GetHashCode();
+                hash = hash * 31 + DirectionX.GetHashCode();
+                hash = hash * 31 + DirectionY.GetHashCode();
+                hash = hash * 31 + DirectionZ.GetHashCode();
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + PlacingDepth1.GetHashCode();
+                hash = hash * 31 + PlacingDepth2.GetHashCode();
+                hash = hash * 31 + GroupNumberOf;
+                hash = hash * 31 + BundleNumberOf;
+                hash = hash * 31 + EndHook1Type;
+                hash = hash * 31 + EndHook2Type;
+                hash = hash * 31 + JigRadius.GetHashCode();
+                hash = hash * 31 + (Revision == null ? 0 : Revision.GetHashCode());
+                hash = hash * 31 + (Remark == null ? 0 : Remark.GetHashCode());
+                return hash;
+            }
         }
     }
 }
