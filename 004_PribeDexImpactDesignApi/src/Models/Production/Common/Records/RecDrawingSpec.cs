@@ -99,7 +99,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (DrawingName == null ? 0 : DrawingName.GetHashCode());
+                hash = hash * 31 + (FieldName == null ? 0 : FieldName.GetHashCode());
+                hash = hash * 31 + (SpecValue == null ? 0 : SpecValue.GetHashCode());
+                return hash;
+            }
         }
     }
 }
