@@ -110,7 +110,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + ReportId;
+                hash = hash * 31 + (SelectionName == null ? 0 : SelectionName.GetHashCode());
+                hash = hash * 31 + (SelectionFrom == null ? 0 : SelectionFrom.GetHashCode());
+                hash = hash * 31 + (SelectionTo == null ? 0 : SelectionTo.GetHashCode());
+                return hash;
+            }
         }
     }
 }
