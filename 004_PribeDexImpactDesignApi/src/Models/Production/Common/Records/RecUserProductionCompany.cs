@@ -64,7 +64,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.ProductionCompanyId;
+                hash = hash * 31 + (this.Userid == null ? 0 : this.Userid.GetHashCode());
+                hash = hash * 31 + this.UserDivisionId;
+                return hash;
+            }
         }
 
         /// <summary>
