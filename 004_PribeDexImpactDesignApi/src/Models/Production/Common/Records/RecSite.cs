@@ -85,7 +85,13 @@ if (DatabaseVersion != other.DatabaseVersion) { return false; }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (SiteId == null ? 0 : SiteId.GetHashCode());
+                hash = hash * 31 + (DatabaseVersion == null ? 0 : DatabaseVersion.GetHashCode());
+                return hash;
+            }
         }
     }
 }
