@@ -102,7 +102,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (ElementType == null ? 0 : ElementType.GetHashCode());
+                hash = hash * 31 + (DrawingType == null ? 0 : DrawingType.GetHashCode());
+                hash = hash * 31 + (Description == null ? 0 : Description.GetHashCode());
+                hash = hash * 31 + (EndcapPrefix == null ? 0 : EndcapPrefix.GetHashCode());
+                hash = hash * 31 + ConstructionPart;
+                hash = hash * 31 + Prestressed;
+                hash = hash * 31 + VisibleElement;
+                return hash;
+            }
         }
     }
 }
