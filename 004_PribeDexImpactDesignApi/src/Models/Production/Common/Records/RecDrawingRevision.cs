@@ -118,7 +118,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (DrawingName == null ? 0 : DrawingName.GetHashCode());
+                hash = hash * 31 + (Revision == null ? 0 : Revision.GetHashCode());
+                hash = hash * 31 + (NumberOf == null ? 0 : NumberOf.GetHashCode());
+                hash = hash * 31 + (Text == null ? 0 : Text.GetHashCode());
+                hash = hash * 31 + RevisionDate.GetHashCode();
+                hash = hash * 31 + (Signature == null ? 0 : Signature.GetHashCode());
+                return hash;
+            }
         }
     }
 }
