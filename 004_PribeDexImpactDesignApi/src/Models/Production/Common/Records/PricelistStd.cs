@@ -107,7 +107,22 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + PricelistId;
+                hash = hash * 31 + (Name == null ? 0 : Name.GetHashCode());
+                hash = hash * 31 + (Description == null ? 0 : Description.GetHashCode());
+                hash = hash * 31 + (Currency == null ? 0 : Currency.GetHashCode());
+                hash = hash * 31 + DefaultValue;
+                hash = hash * 31 + (CreatedBy == null ? 0 : CreatedBy.GetHashCode());
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy == null ? 0 : ChangedBy.GetHashCode());
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
 
     }
