@@ -195,7 +195,35 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory == null ? 0 : Factory.GetHashCode());
+                hash = hash * 31 + (Project == null ? 0 : Project.GetHashCode());
+                hash = hash * 31 + (RcGroupMark == null ? 0 : RcGroupMark.GetHashCode());
+                hash = hash * 31 + ItemId;
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + (RcMark == null ? 0 : RcMark.GetHashCode());
+                hash = hash * 31 + (ShapeCode == null ? 0 : ShapeCode.GetHashCode());
+                hash = hash * 31 + (MeshType == null ? 0 : MeshType.GetHashCode());
+                hash = hash * 31 + (Quality == null ? 0 : Quality.GetHashCode());
+                hash = hash * 31 + Diameter.GetHashCode();
+                hash = hash * 31 + (EndHook1Name == null ? 0 : EndHook1Name.GetHashCode());
+                hash = hash * 31 + EndHook1Type;
+                hash = hash * 31 + (EndHook2Name == null ? 0 : EndHook2Name.GetHashCode());
+                hash = hash * 31 + EndHook2Type;
+                hash = hash * 31 + JigRadius.GetHashCode();
+                hash = hash * 31 + BendedMeshDirection;
+                hash = hash * 31 + InsertionX.GetHashCode();
+                hash = hash * 31 + InsertionY.GetHashCode();
+                hash = hash * 31 + InsertionZ.GetHashCode();
+                hash = hash * 31 + InsertionNbr;
+                hash = hash * 31 + RcView;
+                hash = hash * 31 + Rotation.GetHashCode();
+                hash = hash * 31 + Mass.GetHashCode();
+                hash = hash * 31 + CutLength.GetHashCode();
+                return hash;
+            }
         }
     }
 }
