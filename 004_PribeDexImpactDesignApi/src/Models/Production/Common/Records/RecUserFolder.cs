@@ -70,7 +70,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.Factory == null ? 0 : this.Factory.GetHashCode());
+                hash = hash * 31 + (this.Project == null ? 0 : this.Project.GetHashCode());
+                hash = hash * 31 + (this.Userid == null ? 0 : this.Userid.GetHashCode());
+                hash = hash * 31 + (this.ComputerName == null ? 0 : this.ComputerName.GetHashCode());
+                hash = hash * 31 + (this.FolderPath == null ? 0 : this.FolderPath.GetHashCode());
+                return hash;
+            }
         }
 
         /// <summary>
