@@ -174,7 +174,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (FieldName?.GetHashCode() ?? 0);
+                hash = hash * 31 + GrpId;
+                hash = hash * 31 + (Label?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Attribute?.GetHashCode() ?? 0);
+                hash = hash * 31 + FieldType;
+                hash = hash * 31 + DisplaySequence;
+                return hash;
+            }
         }
     } // RecSpecFieldStd
 
@@ -306,7 +318,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + GrpId;
+                hash = hash * 31 + (Label?.GetHashCode() ?? 0);
+                hash = hash * 31 + DisplaySequence;
+                return hash;
+            }
         }
     } // RecSpecGrpStd
 
@@ -444,7 +465,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (FieldName?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SpecOption?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     } // RecSpecOptionsStd
 
@@ -660,7 +690,24 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + Layout;
+                hash = hash * 31 + (BlockFilename?.GetHashCode() ?? 0);
+                hash = hash * 31 + BlockX.GetHashCode();
+                hash = hash * 31 + BlockY.GetHashCode();
+                hash = hash * 31 + (HeadFilename?.GetHashCode() ?? 0);
+                hash = hash * 31 + HeadX.GetHashCode();
+                hash = hash * 31 + HeadY.GetHashCode();
+                hash = hash * 31 + (BlockJustify?.GetHashCode() ?? 0);
+                hash = hash * 31 + VisibleDrawing;
+                return hash;
+            }
         }
     } // RecSpecStd
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
