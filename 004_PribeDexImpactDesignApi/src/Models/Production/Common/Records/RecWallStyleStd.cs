@@ -218,6 +218,48 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
             return true;
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CastType?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcLayout;
+                hash = hash * 31 + (RcTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductionLine?.GetHashCode() ?? 0);
+                hash = hash * 31 + (LiftType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (LiftOtherType?.GetHashCode() ?? 0);
+                hash = hash * 31 + LiftDistanceMax.GetHashCode();
+                hash = hash * 31 + LiftDistanceMin.GetHashCode();
+                hash = hash * 31 + LiftSpacing.GetHashCode();
+                hash = hash * 31 + LiftRotation1.GetHashCode();
+                hash = hash * 31 + LiftRotation2.GetHashCode();
+                hash = hash * 31 + (LiftOtherSide?.GetHashCode() ?? 0);
+                hash = hash * 31 + (BracingCim?.GetHashCode() ?? 0);
+                hash = hash * 31 + (BracingSide?.GetHashCode() ?? 0);
+                hash = hash * 31 + BracingPlacingLs;
+                hash = hash * 31 + BracingPlacingParameterLs.GetHashCode();
+                hash = hash * 31 + BracingPlacingEl;
+                hash = hash * 31 + BracingPlacingParameterEl.GetHashCode();
+                hash = hash * 31 + ElementRotation;
+                hash = hash * 31 + (ElementGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMarkPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingNamePrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
+        }
     }
 }
