@@ -171,7 +171,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + PointId;
+                hash = hash * 31 + PointX.GetHashCode();
+                hash = hash * 31 + PointY.GetHashCode();
+                hash = hash * 31 + PointBulge.GetHashCode();
+                hash = hash * 31 + PointVisibility;
+                return hash;
+            }
         }
     } // RecSteelSectionGeometryStd
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
