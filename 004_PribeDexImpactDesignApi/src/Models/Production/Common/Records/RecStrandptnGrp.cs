@@ -150,7 +150,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + (StrandGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (StrandQuality?.GetHashCode() ?? 0);
+                hash = hash * 31 + StrandDimension.GetHashCode();
+                hash = hash * 31 + StrandPrestressing.GetHashCode();
+                return hash;
+            }
         }
     } // RecStrandptnGrp
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
