@@ -157,7 +157,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Section?.GetHashCode() ?? 0);
+                hash = hash * 31 + ParameterId;
+                hash = hash * 31 + ParameterValue.GetHashCode();
+                return hash;
+            }
         }
     } // RecSteelSectionStyleParameterStd
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
