@@ -86,6 +86,19 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
             return true;
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + RcType;
+                hash = hash * 31 + RcGroup;
+                hash = hash * 31 + ParameterType;
+                hash = hash * 31 + Duration.GetHashCode();
+                return hash;
+            }
+        }
     }
 }
