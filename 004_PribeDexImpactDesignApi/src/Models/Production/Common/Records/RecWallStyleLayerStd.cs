@@ -88,6 +88,20 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
             return true;
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Style?.GetHashCode() ?? 0);
+                hash = hash * 31 + LayerId;
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                return hash;
+            }
+        }
     }
 }
