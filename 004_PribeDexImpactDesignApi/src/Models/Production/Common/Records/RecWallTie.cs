@@ -113,6 +113,26 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
             return true;
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + WallTieId;
+                hash = hash * 31 + WallTieX1.GetHashCode();
+                hash = hash * 31 + WallTieY1.GetHashCode();
+                hash = hash * 31 + WallTieX2.GetHashCode();
+                hash = hash * 31 + WallTieY2.GetHashCode();
+                hash = hash * 31 + (Cim?.GetHashCode() ?? 0);
+                hash = hash * 31 + NbrOf.GetHashCode();
+                hash = hash * 31 + Spacing.GetHashCode();
+                hash = hash * 31 + DistanceBottom.GetHashCode();
+                hash = hash * 31 + DistanceTop.GetHashCode();
+                return hash;
+            }
+        }
     }
 }
