@@ -153,7 +153,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + ProductionFactoryId;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMark?.GetHashCode() ?? 0);
+                hash = hash * 31 + Balance;
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     } // RecStockItemBalance
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
