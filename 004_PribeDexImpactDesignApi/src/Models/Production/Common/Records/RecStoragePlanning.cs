@@ -151,7 +151,18 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + ElementId;
+                hash = hash * 31 + StockId;
+                hash = hash * 31 + StorageType;
+                hash = hash * 31 + ErrandId;
+                hash = hash * 31 + (StoragePhaseId?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
     } // RecStoragePlanning
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
