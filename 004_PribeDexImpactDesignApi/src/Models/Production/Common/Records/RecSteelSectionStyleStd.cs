@@ -326,7 +326,36 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         /// </summary>
         public override int GetHashCode()
         {
-            return (base.GetHashCode());
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                hash = hash * 31 + (SectionType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + Width.GetHashCode();
+                hash = hash * 31 + Height.GetHashCode();
+                hash = hash * 31 + (Material?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductionLine?.GetHashCode() ?? 0);
+                hash = hash * 31 + SectionViewTextHeight.GetHashCode();
+                hash = hash * 31 + SectionViewDimscaleOverall;
+                hash = hash * 31 + SectionViewScale.GetHashCode();
+                hash = hash * 31 + UseSectionViewSymbol;
+                hash = hash * 31 + (ElementGrp?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ProductPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                hash = hash * 31 + (ElementMarkPrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingNamePrefix?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                hash = hash * 31 + (DrawingTemplate?.GetHashCode() ?? 0);
+                hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + CreatedDate.GetHashCode();
+                hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                hash = hash * 31 + ChangedDate.GetHashCode();
+                return hash;
+            }
         }
     } // RecSteelSectionStyleStd
 } // PribeDex.Impact.Design.Api.Models.Production.Common.Records
