@@ -360,7 +360,75 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordsords
                 return false;
             }
 
-            public override int GetHashCode() => base.GetHashCode();
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    int hash = 17;
+                    hash = hash * 31 + (Factory?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (Project?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (Name?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                    hash = hash * 31 + WidthPanel1.GetHashCode();
+                    hash = hash * 31 + WidthPanel2.GetHashCode();
+                    hash = hash * 31 + WidthTotal.GetHashCode();
+                    hash = hash * 31 + (ProductionLine?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (BracingCim?.GetHashCode() ?? 0);
+                    hash = hash * 31 + BracingPlacingLs;
+                    hash = hash * 31 + BracingPlacingParameterLs.GetHashCode();
+                    hash = hash * 31 + BracingPlacingEl;
+                    hash = hash * 31 + BracingPlacingParameterEl.GetHashCode();
+                    hash = hash * 31 + (LatticeGirderCim?.GetHashCode() ?? 0);
+                    hash = hash * 31 + LatticeGirderMax.GetHashCode();
+                    hash = hash * 31 + LatticeGirderMin.GetHashCode();
+                    hash = hash * 31 + (LiftCim?.GetHashCode() ?? 0);
+                    hash = hash * 31 + LatticeGirderSpacing.GetHashCode();
+                    hash = hash * 31 + MeshAlignment;
+                    hash = hash * 31 + Panel1RcPlacing;
+                    hash = hash * 31 + Panel1RcCover.GetHashCode();
+                    hash = hash * 31 + Panel1Horiz;
+                    hash = hash * 31 + Panel1HorizRcDimension.GetHashCode();
+                    hash = hash * 31 + (Panel1HorizRcQuality?.GetHashCode() ?? 0);
+                    hash = hash * 31 + Panel1HorizRcSpacing.GetHashCode();
+                    hash = hash * 31 + Panel1Vert;
+                    hash = hash * 31 + Panel1VertRcDimension.GetHashCode();
+                    hash = hash * 31 + (Panel1VertRcQuality?.GetHashCode() ?? 0);
+                    hash = hash * 31 + Panel1VertRcSpacing.GetHashCode();
+                    hash = hash * 31 + Panel2RcPlacing;
+                    hash = hash * 31 + Panel2RcCover.GetHashCode();
+                    hash = hash * 31 + Panel2Horiz;
+                    hash = hash * 31 + Panel2HorizRcDimension.GetHashCode();
+                    hash = hash * 31 + (Panel2HorizRcQuality?.GetHashCode() ?? 0);
+                    hash = hash * 31 + Panel2HorizRcSpacing.GetHashCode();
+                    hash = hash * 31 + Panel2Vert;
+                    hash = hash * 31 + Panel2VertRcDimension.GetHashCode();
+                    hash = hash * 31 + (Panel2VertRcQuality?.GetHashCode() ?? 0);
+                    hash = hash * 31 + Panel2VertRcSpacing.GetHashCode();
+                    hash = hash * 31 + (EndStopCim?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (MaterialPanel1?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (MaterialPanel2?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (ElementMarkPrefix?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (ElementGrp?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (ProductPrefix?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (Product?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (DrawingNamePrefix?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (DrawingType?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (DrawingTemplate?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (LiftType?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (LiftOtherType?.GetHashCode() ?? 0);
+                    hash = hash * 31 + LiftDistanceMax.GetHashCode();
+                    hash = hash * 31 + LiftDistanceMin.GetHashCode();
+                    hash = hash * 31 + LiftSpacing.GetHashCode();
+                    hash = hash * 31 + LiftRotation1.GetHashCode();
+                    hash = hash * 31 + LiftRotation2.GetHashCode();
+                    hash = hash * 31 + (LiftOtherSide?.GetHashCode() ?? 0);
+                    hash = hash * 31 + (CreatedBy?.GetHashCode() ?? 0);
+                    hash = hash * 31 + CreatedDate.GetHashCode();
+                    hash = hash * 31 + (ChangedBy?.GetHashCode() ?? 0);
+                    hash = hash * 31 + ChangedDate.GetHashCode();
+                    return hash;
+                }
+            }
 
         #endregion
     }
