@@ -288,18 +288,17 @@ public class DesignApiLibraryJobsTests
         Assert.Contains(received, new List<RecCalendar> { sent });
     }
 
-    /// <summary>Every Rec* type compares all its public fields, and null only equals null.</summary>
+    /// <summary>Every Rec* type compares all its public fields, equal records hash alike, and null only equals null.</summary>
     [Fact]
     public void Records_CompareEveryField()
     {
-        var bytes = new byte[] { 1 };
         object Sample(Type type, int k)
         {
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t == typeof(string)) return "s" + k;
             if (t == typeof(DateTime)) return new DateTime(2020, 1, k);
             if (t == typeof(bool)) return k == 1;
-            if (t == typeof(byte[])) return k == 1 ? bytes : new byte[] { 1 };
+            if (t == typeof(byte[])) return new byte[] { (byte)k };
             if (t.IsEnum) return Enum.GetValues(t).GetValue(k % Enum.GetValues(t).Length);
             return t.IsPrimitive || t == typeof(decimal) ? Convert.ChangeType(k, t) : null;
         }
@@ -313,7 +312,7 @@ public class DesignApiLibraryJobsTests
             object a = Activator.CreateInstance(type), b = Activator.CreateInstance(type);
             fields.ForEach(p => { p.SetValue(a, Sample(p.PropertyType, 1)); p.SetValue(b, Sample(p.PropertyType, 1)); });
             bool Same(object x, object y) => (bool)type.GetMethod("op_Equality").Invoke(null, new[] { x, y });
-            Assert.True(a.Equals(b) && Same(a, b), type.Name);
+            Assert.True(a.Equals(b) && Same(a, b) && a.GetHashCode() == b.GetHashCode(), type.Name);
             Assert.False(a.Equals(null) || Same(a, null) || Same(null, b), type.Name);
             foreach (var p in fields)
             {
