@@ -510,6 +510,7 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
                             {
                                 var memoryStream = new MemoryStream();
                                 memoryStream.Write(attatchment.FileContent, 0, attatchment.FileContent.Length);
+                                memoryStream.Position = 0;
                                 return memoryStream as Stream;
                             });
                         };
