@@ -278,8 +278,11 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
         await OnUi(() => details.OpenElementDrawingCommand.Execute(null));
         var query = (OpenPdfDocumentQueryPageViewModel)(await WaitAsync<OpenPdfDocumentQueryPage>()).BindingContext;
         await OnUi(() => query.OkCommand.Execute(null));
-        var viewer = (PdfViewerPageViewModel)(await WaitAsync<PdfViewerPage>()).BindingContext;
+        var page = await WaitAsync<PdfViewerPage>();
+        var viewer = (PdfViewerPageViewModel)page.BindingContext;
 
         await UntilAsync(() => viewer.DocumentSource != null);
+        var pdf = page.GetVisualTreeDescendants().OfType<Telerik.Maui.Controls.RadPdfViewer>().Single();
+        await UntilAsync(() => pdf.DocumentLength > 0); // the viewer reads the drawing's bytes, not an empty stream
     }
 }

@@ -21,16 +21,11 @@ namespace Telerik.Maui.Controls.PdfViewer
         }
 
         /// <summary>
-        /// Reads the whole document from the start of the factory's stream, wherever the factory
-        /// left its position.
+        /// Reads the document from the factory's stream, from where the factory left its position.
         /// </summary>
         internal async Task<byte[]> ReadAllBytesAsync(CancellationToken cancellationToken)
         {
             using var stream = await _streamFactory(cancellationToken);
-            if (stream.CanSeek)
-            {
-                stream.Position = 0;
-            }
             using var buffer = new MemoryStream();
             await stream.CopyToAsync(buffer, cancellationToken);
             return buffer.ToArray();
