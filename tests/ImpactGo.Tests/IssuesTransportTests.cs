@@ -138,6 +138,16 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
         Assert.False(form.SaveErrandCommand.CanExecute(null));
         await OnUi(() => form.SelectedReasonType = form.Reasons[0]);
         Assert.False(form.SaveErrandCommand.CanExecute(null));
+
+        await OnUi(() =>
+        {
+            form.SelectedReasonType = form.Reasons.First(r => r.Name == "Damage");
+            form.SelectedSubReason = form.SelectedReasonType.SubReasonsObservableCollection.Single();
+            form.SelectedCategory = form.SelectedSubReason.SubReasonCategoriesObservableCollection.Single();
+            form.SelectedReasonType = form.Reasons.First(r => r.Name == "Wrong dimension");
+        });
+        Assert.Null(form.SelectedSubReason); // another reason drops the sub reason and category picked under the old one
+        Assert.Null(form.SelectedCategory);
     }
 
     [Fact]
