@@ -215,6 +215,8 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
             form.SaveErrandCommand.Execute(null);
         });
         await WaitAsync<ElementDetailsPage>();
+        await Task.Delay(500);
+        Assert.IsType<ElementDetailsPage>(HeadlessPlatform.TopPage); // the save goes back to the details, not past them
 
         await OnUi(() => details.OpenRejectionCommand.Execute(null));
         await WaitAsync<RejectedDescriptionPage>();
