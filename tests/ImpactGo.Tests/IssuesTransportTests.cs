@@ -138,6 +138,16 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
         Assert.False(form.SaveErrandCommand.CanExecute(null));
         await OnUi(() => form.SelectedReasonType = form.Reasons[0]);
         Assert.False(form.SaveErrandCommand.CanExecute(null));
+
+        await OnUi(() =>
+        {
+            form.SelectedReasonType = form.Reasons.First(r => r.Name == "Damage");
+            form.SelectedSubReason = form.SelectedReasonType.SubReasonsObservableCollection.Single();
+            form.SelectedCategory = form.SelectedSubReason.SubReasonCategoriesObservableCollection.Single();
+            form.SelectedReasonType = form.Reasons.First(r => r.Name == "Wrong dimension");
+        });
+        Assert.Null(form.SelectedSubReason); // another reason drops the sub reason and category picked under the old one
+        Assert.Null(form.SelectedCategory);
     }
 
     [Fact]
@@ -205,6 +215,8 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
             form.SaveErrandCommand.Execute(null);
         });
         await WaitAsync<ElementDetailsPage>();
+        await Task.Delay(500);
+        Assert.IsType<ElementDetailsPage>(HeadlessPlatform.TopPage); // the save goes back to the details, not past them
 
         await OnUi(() => details.OpenRejectionCommand.Execute(null));
         await WaitAsync<RejectedDescriptionPage>();
@@ -278,8 +290,11 @@ public class IssuesTransportTests : IClassFixture<ImpactServerFixture>, IAsyncLi
         await OnUi(() => details.OpenElementDrawingCommand.Execute(null));
         var query = (OpenPdfDocumentQueryPageViewModel)(await WaitAsync<OpenPdfDocumentQueryPage>()).BindingContext;
         await OnUi(() => query.OkCommand.Execute(null));
-        var viewer = (PdfViewerPageViewModel)(await WaitAsync<PdfViewerPage>()).BindingContext;
+        var page = await WaitAsync<PdfViewerPage>();
+        var viewer = (PdfViewerPageViewModel)page.BindingContext;
 
         await UntilAsync(() => viewer.DocumentSource != null);
+        var pdf = page.GetVisualTreeDescendants().OfType<Telerik.Maui.Controls.RadPdfViewer>().Single();
+        await UntilAsync(() => pdf.DocumentLength > 0); // the viewer reads the drawing's bytes, not an empty stream
     }
 }
