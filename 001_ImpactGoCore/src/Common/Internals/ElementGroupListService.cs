@@ -1304,8 +1304,6 @@ namespace ImpactGo.Core.Common.Internals
                 }
             }
 
-            OnFail(group);
-            OnFail(new List<IFetchable>() { group });
             return false;
         }
         private async Task<bool> SetGroupStatusImpactStackAsync(ElementGroupViewModel group, IEnumerable<ElementViewModel> affected, ImpactStatusTypes statusType)
@@ -1338,8 +1336,6 @@ namespace ImpactGo.Core.Common.Internals
                     return true;
                 }
             }
-            OnFail(group);
-            OnFail(new List<IFetchable>() { group });
             return false;
         }
         private async Task<bool> SetGroupStatusImpactTransportAsync(ElementGroupViewModel group, IEnumerable<ElementViewModel> affected, ImpactStatusTypes statusType)
@@ -1386,8 +1382,6 @@ namespace ImpactGo.Core.Common.Internals
                     return true;
                 }
             }
-            OnFail(group);
-            OnFail(new List<IFetchable>() { group });
             return false;
         }
         private bool OnElementAdded(ElementGroupViewModel group, ElementViewModel element)
