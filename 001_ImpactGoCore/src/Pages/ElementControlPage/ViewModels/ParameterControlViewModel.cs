@@ -209,12 +209,7 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
             item.SelectedControl = mainControl;
 
             // check if readonly
-            if ((_productionCompanySettingsData.ProductionCompanySettings!.ECSChecksMandatory!.ToBoolean() &&
-                 mainControl.Status == (int)ElementControl.ControlStatus.Signed) ||
-                mainControl.Status == (int) ElementControl.ControlStatus.Blocked ||
-                IsReadOnly ||
-                (!mainControl.IsStatusEditable &&
-                 _productionCompanySettingsData.ProductionCompanySettings!.EcsMandatoryParameterOrder!.ToBoolean()))
+            if (IsReadOnlyFor(mainControl))
             {
                 item.IsStatusEditable = false;
             }
@@ -243,7 +238,7 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
         }
 
         // Items of a locked control stay as the read-only rule left them.
-        if (IsReadOnly || controlParameterItemVms.Any(x => IsControlLocked(x.SelectedControl)))
+        if (controlParameterItemVms.Any(x => x.SelectedControl != null && IsReadOnlyFor(x.SelectedControl)))
         {
             return;
         }
@@ -290,13 +285,18 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
         }
     }
 
-    private bool IsControlLocked(ElementControlItemViewModel? control)
+    /// <summary>
+    /// The read-only rule for a control's parameters: signed while checks are mandatory, blocked, a
+    /// read-only user, or a status that cannot change while the parameter order is mandatory.
+    /// </summary>
+    private bool IsReadOnlyFor(ElementControlItemViewModel control)
     {
-        return control != null &&
-               ((_productionCompanySettingsData.ProductionCompanySettings!.ECSChecksMandatory!.ToBoolean() &&
-                 control.Status == (int)ElementControl.ControlStatus.Signed) ||
-                control.Status == (int)ElementControl.ControlStatus.Blocked ||
-                !control.IsStatusEditable);
+        return (_productionCompanySettingsData.ProductionCompanySettings!.ECSChecksMandatory!.ToBoolean() &&
+                control.Status == (int)ElementControl.ControlStatus.Signed) ||
+               control.Status == (int)ElementControl.ControlStatus.Blocked ||
+               IsReadOnly ||
+               (!control.IsStatusEditable &&
+                _productionCompanySettingsData.ProductionCompanySettings!.EcsMandatoryParameterOrder!.ToBoolean());
     }
 
     private void LoadMesureCheckList(ElementControlItemViewModel mainControl)
@@ -321,11 +321,7 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
             item.Tolerance = SetTolerances(controlItem.Model);
 
             // check if readonly
-            if ((_productionCompanySettingsData.ProductionCompanySettings!.ECSChecksMandatory!.ToBoolean() &&
-                 mainControl.Status == (int)ElementControl.ControlStatus.Signed) ||
-                mainControl.Status == (int)ElementControl.ControlStatus.Blocked ||
-                IsReadOnly ||
-                (!mainControl.IsStatusEditable && _productionCompanySettingsData.ProductionCompanySettings!.EcsMandatoryParameterOrder!.ToBoolean()))
+            if (IsReadOnlyFor(mainControl))
             {
                 item.IsStatusEditable = false;
             }
