@@ -41,22 +41,21 @@ public partial class MainFlyoutPage
         _loginNavigationService = MauiProgram.ServiceProvider.GetService<ILoginNavigationService>();
         _navigationService = MauiProgram.ServiceProvider.GetService<INavigationService>();
 
-        // Registered with this page as recipient, so the weak messenger does not keep the page
-        // alive; the handlers are removed again in OnDisappearing.
-        WeakReferenceMessenger.Default.Register<ShowHideSideMenuMessage>(this, (r, m) =>
-        {
-            this.IsPresented = m.Value.IsPresented;
-        });
-
-        WeakReferenceMessenger.Default.Register<SideMenuTapEventMessage>(this, (r, m) =>
-        {
-            ProcessMessage(m.Value.MainMasterPageMenuItem);
-        });
+        RegisterMessages();
     }
 
     protected override void OnAppearing()
     {
         base.OnAppearing();
+        RegisterMessages();
+    }
+
+    /// <summary>
+    /// Registered with this page as recipient, so the weak messenger does not keep the page alive;
+    /// the handlers are removed again in OnDisappearing.
+    /// </summary>
+    private void RegisterMessages()
+    {
         if (!WeakReferenceMessenger.Default.IsRegistered<ShowHideSideMenuMessage>(this))
         {
             WeakReferenceMessenger.Default.Register<ShowHideSideMenuMessage>(this, (r, m) =>
