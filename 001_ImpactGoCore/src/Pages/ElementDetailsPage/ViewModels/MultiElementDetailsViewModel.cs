@@ -324,8 +324,7 @@ public class MultiElementDetailsViewModel : BaseViewModelWithDataProvider, IElem
         // Permission slot 1008 must equal 1 to allow setting status. When it does not, the button
         // is also greyed. Nothing switches the colour back to green here, so the constructor
         // colour is the only enabled one.
-        var hasPermission = _companyUsersData.Permission.ContainsKey(1008) &&
-                            _companyUsersData.Permission[1008] == 1;
+        var hasPermission = _companyUsersData.Permission.TryGetValue(1008, out var permission) && permission == 1;
 
         if (!hasPermission)
         {

@@ -542,13 +542,12 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
 
         /// <summary>
         /// Reads permission 1008, and a user without that key is treated as lacking it. Only the
-        /// exact value 1 enables the action. When the permission is
-        /// missing, the button is greyed, and it is never reset to green here.
+        /// exact value 1 enables the action. When the permission is missing, the button is greyed,
+        /// and it is never reset to green here.
         /// </summary>
         private bool OpenSetStatusCanExecute()
         {
-            var hasPermission = _companyUsersData.Permission.ContainsKey(1008) &&
-                                _companyUsersData.Permission[1008] == 1;
+            var hasPermission = _companyUsersData.Permission.TryGetValue(1008, out var permission) && permission == 1;
             if (!hasPermission)
             {
                 SetStatusColor = (Color) Microsoft.Maui.Controls.Application.Current.Resources["DisabledGray"];
