@@ -11,7 +11,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.DataTypes
   public enum Justification
   {
     [EnumMember(Value = "TopLeft")] TopLeft = 0,
-    [EnumMember(Value = "EnumMember")] TopCenter = 1,
+    [EnumMember(Value = "TopCenter")] TopCenter = 1,
     [EnumMember(Value = "TopRight")] TopRight = 2,
     [EnumMember(Value = "MiddleLeft")] MiddleLeft = 3,
     [EnumMember(Value = "MiddleCenter")] MiddleCenter = 4,
