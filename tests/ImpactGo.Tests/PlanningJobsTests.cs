@@ -256,8 +256,8 @@ public class PlanningJobsTests
         Assert.False(control.IsEffective(CastStatus.Planned));
         Assert.True(control.IsEffective(CastStatus.PublishedForeman));
         Assert.True(new ElementControl { StatusType = 10 }.IsEffective(CastStatus.Planned));
-        // The shallow copy drops the status type, the deep copy keeps it.
-        Assert.True(new ElementControl(control).IsEffective(CastStatus.Planned));
+        // Both copies keep the status type.
+        Assert.False(new ElementControl(control).IsEffective(CastStatus.Planned));
         Assert.False(new ElementControl(control, true).IsEffective(CastStatus.Planned));
     }
 

@@ -51,9 +51,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.ElementControl
             ControlledDate = record.ControlledDate;
             
             IsDirty = false;
-            // StatusType is reset to 0 instead of copied, so IsEffective on the copy returns true
-            // for every cast status.
-            StatusType = 0;
+            StatusType = record.StatusType;
         }
 
         /// <summary>
