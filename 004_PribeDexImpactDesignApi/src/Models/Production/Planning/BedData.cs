@@ -20,11 +20,12 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
 		public CastUnit CastUnit;
 
 		/// <summary>
-		/// CastDate and Shift have no ProtoMember attributes, so protobuf does not transfer them
-		/// and they are lost across the wire.
+		/// Date of the cast on this bed.
 		/// </summary>
+		[ProtoMember(3)]
 		public DateTime? CastDate { get; set; }
 
+		[ProtoMember(4)]
 		public int Shift { get; set; }
 
 		public BedData(CastUnit castUnit, ProductionCast cast, DateTime? castDate, int shift)
