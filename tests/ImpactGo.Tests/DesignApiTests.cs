@@ -70,6 +70,10 @@ public class DesignApiTests
         helper.CreateClusters(new GenericPolygonList(new[] { Slab(1, 0, 0), Slab(2, 80, 10), Slab(3, 500, 0) }));
 
         Assert.Equal(new[] { 2, 1 }, helper.ElementClusters.Select(c => c.GenericPolygons.Count));
+
+        helper.CreateClusters(new GenericPolygonList(new[] { Slab(4, 0, 0) }));
+
+        Assert.Single(helper.ElementClusters);
     }
 
     [Fact]

@@ -29,13 +29,21 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
             {
                 var key = polygons[i];
                 var j = i + 1;
-                // The last polygon has no next neighbour, so it is only clustered through the step
-                // before it; a list with one polygon yields no clusters.
-                if (j >= polygons.Count) continue;
+                // The last polygon has no next neighbour, so it gets its own cluster unless the step
+                // before it already clustered it.
+                if (j >= polygons.Count)
+                {
+                    Add(new ElementCluster(new List<GenericPolygon> {key}));
+                    continue;
+                }
                 var present = polygons[j];
-                // Neighbours sharing a Key are skipped, so equal-keyed outlines are never compared
-                // or added here.
-                if (key.Key == present.Key) continue;
+                // Neighbours sharing a Key are never compared; the first is kept as its own cluster
+                // unless it is already clustered.
+                if (key.Key == present.Key)
+                {
+                    Add(new ElementCluster(new List<GenericPolygon> {key}));
+                    continue;
+                }
 
                 if (IsCollisionFree(key, present))
                 {
