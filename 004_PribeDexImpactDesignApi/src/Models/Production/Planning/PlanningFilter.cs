@@ -360,7 +360,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
         /// logging. It covers only a subset of members, and null strings appear as empty values.
         /// Dates are formatted with the current culture.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.AppendLine(string.Format("ProductionCompanyId={0}", ProductionCompanyId));
