@@ -1263,9 +1263,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
 				elem.BedY += translationY;
 				if (IsValidPosition(elem, unmovedElements))
 				{
-					// Don't collide -> apply move
-					s.BedX += translationX;
-					s.BedY += translationY;
+					// Don't collide -> mark for move
 					movedElements.Add(s);
 				}
 				else
@@ -1280,6 +1278,12 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
 			{
 				// Elements would collide - move no element...
 				return null;
+			}
+
+			foreach (var s in movedElements)
+			{
+				s.BedX += translationX;
+				s.BedY += translationY;
 			}
 
 			return movedElements;
