@@ -138,6 +138,10 @@ public class PlanningJobsTests
         Assert.Equal(6, calendar.GetTotalNumberOfDays(thursday, 3));
         Assert.Equal(new[] { 4, 5, 7, 8, 9 }, calendar.GetWorkingDaysBetweenDates(thursday, new DateTime(2026, 5, 10), new() { new DateTime(2026, 5, 6) }).Select(d => d.Day));
         Assert.Throws<ArgumentNullException>(() => calendar.GetWorkingDaysBetweenDates(null, thursday, null));
+
+        var division = new RecCalendarBaseEx { InvalidDays = new() { new() { Day = new DateTime(2026, 5, 4), DayType = (int)DayType.Holiday } } };
+        Assert.Equal(new DateTime(2026, 5, 5), calendar.Combine(division).GetNextWorkingDay(thursday));
+        Assert.Equal(2, calendar.InvalidDays.Count);
     }
 
     // Transport stacks

@@ -74,11 +74,10 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
                 return null;
             }
 
-            // The lists are shared, not copied, so the changes below also modify this calendar's
-            // InvalidDays.
+            // InvalidDays is copied, so the changes below leave this calendar's InvalidDays as it is.
             var combined = new RecCalendarBaseEx(this)
             {
-                InvalidDays = this.InvalidDays,
+                InvalidDays = this.InvalidDays == null ? null : new List<RecCalendarInvalidDaysBase>(this.InvalidDays),
                 WorkDays = this.WorkDays,
             };
 
@@ -262,10 +261,10 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
                 return true;
             }
 
-            // The lists are shared, so the merge below alters companyCalendar.InvalidDays.
+            // InvalidDays is copied, so the merge below leaves companyCalendar.InvalidDays as it is.
             var combined = new RecCalendarBaseEx(companyCalendar)
             {
-                InvalidDays = companyCalendar.InvalidDays,
+                InvalidDays = companyCalendar.InvalidDays == null ? null : new List<RecCalendarInvalidDaysBase>(companyCalendar.InvalidDays),
                 WorkDays = companyCalendar.WorkDays,
             };
 
