@@ -13,17 +13,17 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
         }
 
         /// <summary>
-        /// Trim throws if the source Project is null. DivisionId is not copied, so a clone always
-        /// has DivisionId 0.
+        /// Copies all values from the source; a null Project stays null, otherwise it is trimmed.
         /// </summary>
         public RecProductionCastStrandEx(RecProductionCastStrandEx other)
         {
             ProductionCompanyId = other.ProductionCompanyId;
             ProductionFactoryId = other.ProductionFactoryId;
+            DivisionId = other.DivisionId;
             Factory = other.Factory;
             // Trimming makes a copy compare equal by project even when the source value carries
             // padding.
-            Project = other.Project.Trim();
+            Project = other.Project?.Trim();
             ElementType = other.ElementType;
             Style = other.Style;
             Strandpattern = other.Strandpattern;
