@@ -220,6 +220,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Report.Data.Design {
         public double RcWidth { get; set; }
         /// <summary>   Gets or sets the group mark for the rc. </summary>
         /// <value> The rc group mark. </value>
+        [ProtoMember( 37 )]
         public string RcGroupMark { get; set; }
     }
     /// <summary>   Row containing number of NumberOfBendMarksRow. </summary>
