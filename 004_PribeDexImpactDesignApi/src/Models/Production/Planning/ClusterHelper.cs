@@ -29,21 +29,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
             {
                 var key = polygons[i];
                 var j = i + 1;
-                // The last polygon has no next neighbour, so it gets its own cluster unless the step
-                // before it already clustered it.
-                if (j >= polygons.Count)
+                // The last polygon has no next neighbour, and neighbours sharing a Key are never
+                // compared; either way the polygon gets its own cluster unless it is already in one.
+                if (j >= polygons.Count || key.Key == polygons[j].Key)
                 {
                     Add(new ElementCluster(new List<GenericPolygon> {key}));
                     continue;
                 }
                 var present = polygons[j];
-                // Neighbours sharing a Key are never compared; the first is kept as its own cluster
-                // unless it is already clustered.
-                if (key.Key == present.Key)
-                {
-                    Add(new ElementCluster(new List<GenericPolygon> {key}));
-                    continue;
-                }
 
                 if (IsCollisionFree(key, present))
                 {
