@@ -2,7 +2,7 @@ using ProtoBuf;
 
 namespace PribeDex.Impact.Design.Api.Models.Production.UserAdmin
 {
-    [ProtoContract]
+    [ProtoContract(SkipConstructor = true)]
     public class Factory
     {
         /// <summary>
