@@ -63,15 +63,19 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
             return base.ConvertBack(value, culture);
 
           case UnitType.Fractional:
-            // One number is taken as a whole value. Three or more are taken as whole, numerator
-            // and denominator.
+            // One number is taken as a whole value. Two are taken as numerator and denominator.
+            // Three or more are taken as whole, numerator and denominator.
             var v = GetValuesFromString(value);
             double convValue = 0;
 
             if (v.Length == 1)
             {
-              // Exactly two numbers match neither branch, so the value stays 0 and converts to 0.
               convValue = v[0];
+            }
+            else if (v.Length == 2)
+            {
+              var frac = new SimpleFraction(0L, (long)v[0], (long)v[1], true);
+              convValue = frac;
             }
             else if (v.Length > 2)
             {
