@@ -6,8 +6,8 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
   public partial class Imperial
     {
     /// <summary>
-    /// The constant is kilonewtons per pound-force. Reading divides by it and display multiplies by
-    /// it.
+    /// The constant is kilonewtons per pound-force. Reading multiplies by it and display
+    /// divides by it.
     /// </summary>
     public class Force : BaseUnit<ImperialUnits.Force>
       {
@@ -28,8 +28,8 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
         switch (unit)
         {
           case ImperialUnits.Force.PoundForce:
-            // The value becomes kilonewtons divided by the constant, so 1 lbf gives about 224.8.
-            return value / POUNDFORCE_IN_KILONEWTON;
+            // The value becomes kilonewtons multiplied by the constant, so 1 lbf gives about 0.0045.
+            return value * POUNDFORCE_IN_KILONEWTON;
           default:
             throw new InvalidOperationException(unit.ToString());
         }
@@ -40,7 +40,7 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
         switch (unit)
         {
           case ImperialUnits.Force.PoundForce:
-            return value * POUNDFORCE_IN_KILONEWTON;
+            return value / POUNDFORCE_IN_KILONEWTON;
           default:
             throw new InvalidOperationException(unit.ToString());
         }
