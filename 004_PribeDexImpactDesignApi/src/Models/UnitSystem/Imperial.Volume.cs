@@ -62,13 +62,18 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
 
           case UnitType.Fractional:
             // One number is a whole value. Three or more are whole, numerator and denominator, and
-            // exactly two give 0.
+            // exactly two are numerator and denominator.
             var v = GetValuesFromString(value);
             double convValue = 0;
 
             if (v.Length == 1)
             {
               convValue = v[0];
+            }
+            else if (v.Length == 2)
+            {
+              var frac = new SimpleFraction(0L, (long)v[0], (long)v[1], true);
+              convValue = frac;
             }
             else if (v.Length > 2)
             {
