@@ -60,8 +60,8 @@ namespace PribeDex.Impact.Design.Api
             // count of the second part sets the denominator (100) and the digits become the
             // numerator (75), giving 2 3/4 after reduction.
             string[] decimalRest = value.ToString(CultureInfo.InvariantCulture).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-            // Floor rounds toward negative infinity, so for -2.75 the whole part is -3 while the
-            // numerator is still taken from the digits "75".
+            // Floor rounds toward negative infinity, so for -2.75 the whole part is -3 and the
+            // numerator is the complement of the digits "75", that is 25.
             this.Number = (long)System.Math.Floor(value);
             if (decimalRest.Length > 1)
             {
@@ -71,7 +71,7 @@ namespace PribeDex.Impact.Design.Api
                     // the else branch; a long digit tail can overflow and is swallowed by the
                     // catch, leaving the fraction part at zero.
                     this.Denominator = checked((long)System.Math.Pow(10d, decimalRest[1].Length));
-                    this.numerator = long.Parse(decimalRest[1]);
+                    this.numerator = value < 0 ? this.Denominator - long.Parse(decimalRest[1]) : long.Parse(decimalRest[1]);
                 }
                 catch
                 {
@@ -234,8 +234,8 @@ namespace PribeDex.Impact.Design.Api
         {
             get
             {
-                // A numerator of zero or below prints only the whole number.
-                if (this.Numerator > 0)
+                // A numerator of zero prints only the whole number.
+                if (this.Numerator != 0)
                 {
                     return string.Format(
                         "{2} {0}/{1}", 
