@@ -31,8 +31,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
         /// <summary>
         /// A null element list means the whole project is requested in one call. If any request
-        /// throws, the exception is swallowed and whatever has been merged so far is returned,
-        /// which is null if the first call failed.
+        /// throws, the exception is passed on to the caller.
         /// </summary>
         public async Task<ModelPlanningExportList> GetModelPlanningForExportAsync(ProjectIdentityVM projectId,
             IEnumerable<int> elementIds = null, PaginationInfo paginationInfo = null)
@@ -72,7 +71,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                         }
 
                         // If the first response was null, this line throws, and the catch then
-                        // returns null.
+                        // passes the exception on.
                         result.Plannings = p;
 
                     }
@@ -81,7 +80,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             }
             catch (Exception)
             {
-                return result;
+                throw;
             }
             return result;
         }
