@@ -90,9 +90,9 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         /// <returns>Response from server</returns>
         public ParameterToleranceResult InsertUpdateControlParameterTolerance(ParameterToleranceInput input)
         {
-            // This middle segment starts with a slash, so string.Join gives
-            // "api/v1//production/elementcontrolsystem/insertupdatecontrolparametertolerance".
-            string path = string.Join("/", new[] { "api", "v1", "/production/elementcontrolsystem/insertupdatecontrolparametertolerance" });
+            // string.Join gives
+            // "api/v1/production/elementcontrolsystem/insertupdatecontrolparametertolerance".
+            string path = string.Join("/", new[] { "api", "v1", "production/elementcontrolsystem/insertupdatecontrolparametertolerance" });
             var result = this.communicationProvider.Post<ParameterToleranceResult, ParameterToleranceInput>(path, input);
             return result;
         }
