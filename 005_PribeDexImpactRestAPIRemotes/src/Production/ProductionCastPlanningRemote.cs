@@ -243,10 +243,10 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             }
             catch (System.Net.WebException e)
             {
-                // Any WebException, 404 or not, gives null here, so callers must handle a null
-                // schedule as well as an empty one.
+                // A 404 gives null here, so callers must handle a null schedule as well as an
+                // empty one. Every other web error is rethrown with "throw;".
                 if (e.Message.Contains("(404)")) return null;
-                return null;
+                throw;
             }
         }
 
