@@ -200,7 +200,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public List<double> LoadExcludingCountersinknings(int productionCompanyId)
         {
-            string path = string.Join("/", new string[] { "api", "v1", "production/loadexcludingcountersinknings/loadturnoffcolorinreports/" + productionCompanyId });
+            string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/loadexcludingcountersinknings/" + productionCompanyId });
 
             return communicationProvider.Get<List<double>>(path);
         }
