@@ -79,8 +79,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         }
 
         /// <summary>
-        /// Loads the project's actors. Any WebException ends in null, whether the message holds
-        /// "(404)" or not. Exception types other than WebException propagate to the caller.
+        /// Loads the project's actors. A WebException ends in null only when the message holds
+        /// "(404)"; any other exception propagates to the caller.
         /// </summary>
         public ActorData LoadProjectActors(string factory, string project)
         {
@@ -97,6 +97,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                     // message, not by reading the HTTP status.
                     if (ex.Message.Contains("(404)"))
                         return null;
+                    throw;
                 }
                 return null;
             }
@@ -126,7 +127,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         }
 
         /// <summary>
-        /// Same null-on-WebException rule as LoadProjectActors, but for the report version.
+        /// Same null-on-404 rule as LoadProjectActors, but for the report version.
         /// </summary>
         public ActorData LoadProjectActorsReport(string factory, string project)
         {
@@ -141,6 +142,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 {
                     if (ex.Message.Contains("(404)"))
                         return null;
+                    throw;
                 }
                 return null;
             }
@@ -159,6 +161,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 {
                     if (ex.Message.Contains("(404)"))
                         return null;
+                    throw;
                 }
                 return null;
             }
@@ -181,6 +184,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 {
                     if (ex.Message.Contains("(404)"))
                         return null;
+                    throw;
                 }
                 return null;
             }
