@@ -7,7 +7,7 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
     {
     /// <summary>
     /// The constant is kilonewtons per cubic meter for each pound-force per cubic foot. Reading
-    /// divides by it and display multiplies by it.
+    /// multiplies by it and display divides by it.
     /// </summary>
     public class Weight : BaseUnit<ImperialUnits.Weight>
       {
@@ -28,8 +28,8 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
         switch (unit)
         {
           case ImperialUnits.Weight.PoundForcePerCubicFeet:
-            // As written, 1 lbf/cu ft reads as about 6.366 internal units.
-            return value / POUNDFORCE_PER_CUBIC_FEET_IN_KILONEWTON_PER_CUBIC_METER;
+            // 1 lbf/cu ft reads as about 0.157 kN/m³.
+            return value * POUNDFORCE_PER_CUBIC_FEET_IN_KILONEWTON_PER_CUBIC_METER;
           default:
             throw new InvalidOperationException(unit.ToString());
         }
@@ -40,7 +40,7 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
         switch (unit)
         {
           case ImperialUnits.Weight.PoundForcePerCubicFeet:
-            return value * POUNDFORCE_PER_CUBIC_FEET_IN_KILONEWTON_PER_CUBIC_METER;
+            return value / POUNDFORCE_PER_CUBIC_FEET_IN_KILONEWTON_PER_CUBIC_METER;
           default:
             throw new InvalidOperationException(unit.ToString());
         }
