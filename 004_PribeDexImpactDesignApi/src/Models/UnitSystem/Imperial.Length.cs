@@ -185,8 +185,9 @@ namespace PribeDex.Impact.Design.Api.Models.UnitSystem
 
                 convValue += initialVals[0];
 
-                // Two numbers keep only the first. Three give whole plus numerator over
+                // Two numbers are numerator and denominator. Three give whole plus numerator over
                 // denominator.
+                if (initialVals.Length == 2) return ConvertFromUnits(convValue / initialVals[1], Unit);
                 if (initialVals.Length < 3) return ConvertFromUnits(convValue, Unit);
 
                 convValue += initialVals[1] / initialVals[2];
