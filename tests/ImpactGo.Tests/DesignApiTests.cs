@@ -41,6 +41,24 @@ public class DesignApiTests
     }
 
     [Fact]
+    public void Units_ReadAndShowImperialForcesAndFractionsWithoutAWholePart()
+    {
+        var force = new Imperial.Force(ImperialUnits.Force.PoundForce, 1);
+        var weight = new Imperial.Weight(ImperialUnits.Weight.PoundForcePerCubicFeet, 1);
+        var area = new Imperial.Area(ImperialUnits.Area.SquareFeet, 3) { UnitType = UnitType.Fractional };
+        var volume = new Imperial.Volume(ImperialUnits.Volume.CubeFeet, 3) { UnitType = UnitType.Fractional };
+        var length = new Imperial.Length(UnitType.Fractional, ImperialUnits.Length.Inches, 4);
+
+        Assert.Equal(0.0044482216, force.ConvertBack("1", CultureInfo.InvariantCulture), 10);
+        Assert.Equal("224.8", force.Convert(1.0, CultureInfo.InvariantCulture, true, false));
+        Assert.Equal(0.157087464, weight.ConvertBack("1", CultureInfo.InvariantCulture), 10);
+        Assert.Equal("6.4", weight.Convert(1.0, CultureInfo.InvariantCulture, true, false));
+        Assert.Equal(0.09290304 / 2, area.ConvertBack("1/2", CultureInfo.InvariantCulture), 10);
+        Assert.Equal(0.75 / 35.3146667214886, volume.ConvertBack("3/4", CultureInfo.InvariantCulture), 10);
+        Assert.Equal(12.7, length.ConvertBack("1/2", CultureInfo.InvariantCulture), 10);
+    }
+
+    [Fact]
     public void StatusEngine_ReturnsTheStatusAllowedForTheStackTransportCastCell()
     {
         var settings = new List<ElementStatusSetting>

@@ -1,8 +1,11 @@
+using System.Net;
 using PribeDex.Impact.Common.Standard.Client;
 using PribeDex.Impact.Design.Api.Models.Mobile.SendObjects;
+using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
 using PribeDex.Impact.Design.Api.Models.Security;
+using PribeDex.Impact.Design.Api.Models.ViewModels;
 using PribeDex.Impact.RestAPI;
 using ProtoBuf;
 using Xunit;
@@ -105,6 +108,42 @@ public class RestApiRemotesTests
         var input = Proto<Tuple<string, string, List<string>>>(sent.Request);
         Assert.Equal(("F1", "P1", "D1"), (input.Item1, input.Item2, input.Item3.Single()));
         Assert.Equal("share/D1.pdf", sent.Result["D1"]);
+    }
+
+    [Fact]
+    public async Task Settings_CallTheSettingsAndControlSystemRoutes()
+    {
+        var excluded = await Send("[10.0,12.5]", r => Task.FromResult(r.ProductionCompanySettingsRemote.LoadExcludingCountersinknings(7)));
+        var tolerance = await Send("{}", r => Task.FromResult(r.ElementControlParameterRemote.InsertUpdateControlParameterTolerance(new ParameterToleranceInput())));
+
+        Assert.Equal(("GET", "/base/api/v1/production/productioncompanysettings/loadexcludingcountersinknings/7"), (excluded.Request.Method, excluded.Request.PathAndQuery));
+        Assert.Equal(new[] { 10.0, 12.5 }, excluded.Result);
+        Assert.Equal("/base/api/v1/production/elementcontrolsystem/insertupdatecontrolparametertolerance", tolerance.Request.PathAndQuery);
+    }
+
+    [Fact]
+    public async Task Loads_AreNullOnlyWhenNotFoundAndPassServerErrorsOn()
+    {
+        T Load<T>(int status, Func<IRemotes, T> call)
+        {
+            using var server = new LoopbackServer(_ => LoopbackServer.Json("{}", status));
+            using var client = GetClient(server.BaseUrl + "base");
+            return call(client.Remotes);
+        }
+        Func<IRemotes, CastScheduleData> schedule = r => r.ProductionCastPlanningRemote.LoadCastSchedule(new BedFilter(), new List<DataRange>());
+        Func<IRemotes, ActorData> actors = r => r.ProductionProjectPropertyRemote.LoadProjectActors("F1", "P1");
+
+        Assert.Null(Load(404, schedule));
+        Assert.Null(Load(404, actors));
+        Assert.ThrowsAny<WebException>(() => Load(500, schedule));
+        Assert.ThrowsAny<WebException>(() => Load(500, actors));
+
+        var replies = 0;
+        using var server = new LoopbackServer(_ => replies++ == 0 ? LoopbackServer.Json("{\"Plannings\":[]}") : LoopbackServer.Json("{}", 500));
+        using var client = GetClient(server.BaseUrl + "base");
+        await Assert.ThrowsAnyAsync<Exception>(() => client.Remotes.ModelPlanningRemote.GetModelPlanningForExportAsync(
+            new ProjectIdentityVM { Standard = "S1", Project = "P1" }, Enumerable.Range(1, 25)));
+        Assert.Equal(2, server.Requests.Count);
     }
 
     [Fact]
