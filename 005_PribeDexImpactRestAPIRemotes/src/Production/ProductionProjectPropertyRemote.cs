@@ -99,7 +99,6 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                         return null;
                     throw;
                 }
-                return null;
             }
         }
         /// <summary>
@@ -144,7 +143,6 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                         return null;
                     throw;
                 }
-                return null;
             }
         }
 
@@ -163,7 +161,6 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                         return null;
                     throw;
                 }
-                return null;
             }
         }
 
@@ -186,7 +183,6 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                         return null;
                     throw;
                 }
-                return null;
             }
         }
 
