@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System;
 
-namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordss
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 {
   /// <summary>
   /// Tags 1 to 3 are the fields' identity in serialized data and must stay fixed.

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System;
 
-namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordss
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 {
   /// <summary>
   /// Tags 1 to 25 identify the fields in serialized data. Changing or reusing one breaks reading of

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System;
 
-namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordsds
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 {
   /// <summary>
   /// Each ProtoMember tag is the field's identity in serialized data. Renumbering or reusing a tag

@@ -1,5 +1,5 @@
 // ReSharper disable CheckNamespace
-namespace PribeDex.Impact.Design.Api.Models.Production.Planningn
+namespace PribeDex.Impact.Design.Api.Models.Production.Planning
 // ReSharper restore CheckNamespace
 {
 	using ProtoBuf;

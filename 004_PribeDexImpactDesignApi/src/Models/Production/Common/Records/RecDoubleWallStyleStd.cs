@@ -3,7 +3,7 @@ using ProtoBuf;
 
 
 
-namespace PribeDex.Impact.Design.Api.Models.Production.Common.Recordsords
+namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
 {
     /// <summary>
     /// Double-wall panel style record. Each field appears three times by hand: as a numbered
