@@ -148,7 +148,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		var searchTabContent = new TabViewContent();
 
 		var loadingTemplate = new DataTemplate();
-		var loadingTemplateContext = new gq
+		var loadingTemplateContext = new SearchingTemplate
 		{
 			_scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope, _scope6 = nameScope, _scope7 = nameScope,
 			_scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope, _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope,
@@ -236,7 +236,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		recipientList.SeparatorVisibility = SeparatorVisibility.None;
 
 		var itemTemplate = new DataTemplate();
-		var itemTemplateContext = new gr
+		var itemTemplateContext = new RecipientItemTemplate
 		{
 			_scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope, _scope6 = nameScope, _scope7 = nameScope,
 			_scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope, _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope,
@@ -267,7 +267,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		recipientList.SetValue(ItemsView<Cell>.ItemTemplateProperty, itemTemplate);
 
 		var headerTemplate = new DataTemplate();
-		var headerTemplateContext = new gs
+		var headerTemplateContext = new RecipientsHeaderTemplate
 		{
 			_scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope, _scope6 = nameScope, _scope7 = nameScope,
 			_scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope, _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope,
@@ -413,7 +413,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 	/// <summary>
 	/// LoadingTemplate of the search box.
 	/// </summary>
-	private sealed class gq : TemplateLoader
+	private sealed class SearchingTemplate : TemplateLoader
 	{
 		public override object LoadDataTemplate() => ((ErrandEmailPage)root).CreateSearchingView();
 	}
@@ -422,7 +422,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 	/// One selected recipient: name and e-mail, with a delete button that removes it through the
 	/// page view model's DeleteItemCommand.
 	/// </summary>
-	private sealed class gr : TemplateLoader
+	private sealed class RecipientItemTemplate : TemplateLoader
 	{
 		public override object LoadDataTemplate()
 		{
@@ -458,7 +458,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 	/// <summary>
 	/// Header of the recipient list; its binding context is the page view model.
 	/// </summary>
-	private sealed class gs : TemplateLoader
+	private sealed class RecipientsHeaderTemplate : TemplateLoader
 	{
 		public override object LoadDataTemplate()
 		{
