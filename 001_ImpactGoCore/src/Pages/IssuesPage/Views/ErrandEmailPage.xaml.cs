@@ -331,7 +331,6 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
     /// </summary>
     private View CreateSearchingView()
     {
-        string common_Text_Searching = ImpactGoResources.Common_Text_Searching;
         Span span = new Span();
         Span span2 = new Span();
         FormattedString formattedString = new FormattedString();
@@ -352,7 +351,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
         stackLayout.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
         label.SetValue(Label.FontSizeProperty, 16.0);
         label.SetValue(Label.TextColorProperty, Color.FromArgb("#8E8E93"));
-        span.SetValue(Span.TextProperty, common_Text_Searching);
+        span.SetValue(Span.TextProperty, ImpactGoResources.Common_Text_Searching);
         formattedString.Spans.Add(span);
         span2.SetValue(Span.TextProperty, "...");
         formattedString.Spans.Add(span2);
