@@ -331,8 +331,8 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
     /// </summary>
     private View CreateSearchingView()
     {
-        Span span = new Span();
-        Span span2 = new Span();
+        Span searchingSpan = new Span();
+        Span ellipsisSpan = new Span();
         FormattedString formattedString = new FormattedString();
         Label label = new Label();
         RadBusyIndicator radBusyIndicator = new RadBusyIndicator();
@@ -351,10 +351,10 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
         stackLayout.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
         label.SetValue(Label.FontSizeProperty, 16.0);
         label.SetValue(Label.TextColorProperty, Color.FromArgb("#8E8E93"));
-        span.SetValue(Span.TextProperty, ImpactGoResources.Common_Text_Searching);
-        formattedString.Spans.Add(span);
-        span2.SetValue(Span.TextProperty, "...");
-        formattedString.Spans.Add(span2);
+        searchingSpan.SetValue(Span.TextProperty, ImpactGoResources.Common_Text_Searching);
+        formattedString.Spans.Add(searchingSpan);
+        ellipsisSpan.SetValue(Span.TextProperty, "...");
+        formattedString.Spans.Add(ellipsisSpan);
         label.SetValue(Label.FormattedTextProperty, formattedString);
         stackLayout.Children.Add(label);
         // Without an "accent" resource the indicator keeps its default animation colour.
