@@ -49,30 +49,30 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
             disappearingTrigger.Actions.Add(new ElementControlPageDisappearingTrigger());
             Triggers.Add(disappearingTrigger);
 
-            var toolbarItem = new ToolbarItem();
-            toolbarItem.SetBinding(MenuItem.CommandProperty, "ShowPopupCommand");
-            toolbarItem.SetBinding(MenuItem.CommandParameterProperty, new Binding(".", source: popup));
-            toolbarItem.Priority = 0;
-            toolbarItem.IconImageSource = new FontImageSource
+            var showPopupToolbarItem = new ToolbarItem();
+            showPopupToolbarItem.SetBinding(MenuItem.CommandProperty, "ShowPopupCommand");
+            showPopupToolbarItem.SetBinding(MenuItem.CommandParameterProperty, new Binding(".", source: popup));
+            showPopupToolbarItem.Priority = 0;
+            showPopupToolbarItem.IconImageSource = new FontImageSource
             {
                 FontFamily = "FontAwesomeSolid",
                 Glyph = "+",
                 Size = 24d,
                 Color = Colors.White
             };
-            ToolbarItems.Add(toolbarItem);
+            ToolbarItems.Add(showPopupToolbarItem);
 
-            var toolbarItem2 = new ToolbarItem();
-            toolbarItem2.SetBinding(MenuItem.CommandProperty, "RemoveControlCommand");
-            toolbarItem2.Priority = 1;
-            toolbarItem2.IconImageSource = new FontImageSource
+            var removeControlToolbarItem = new ToolbarItem();
+            removeControlToolbarItem.SetBinding(MenuItem.CommandProperty, "RemoveControlCommand");
+            removeControlToolbarItem.Priority = 1;
+            removeControlToolbarItem.IconImageSource = new FontImageSource
             {
                 FontFamily = "FontAwesomeSolid",
                 Glyph = "\uf1f8",
                 Size = 18d,
                 Color = Colors.White
             };
-            ToolbarItems.Add(toolbarItem2);
+            ToolbarItems.Add(removeControlToolbarItem);
 
             var grid = new Grid
             {
@@ -96,17 +96,17 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
                 CornerRadius = 8f,
                 WidthRequest = 280d
             };
-            var grid2 = new Grid();
-            grid2.RowDefinitions.Add(new RowDefinition { Height = new GridLength(50d, GridUnitType.Absolute) });
-            grid2.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
-            grid2.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1d, GridUnitType.Absolute) });
-            grid2.RowDefinitions.Add(new RowDefinition { Height = new GridLength(5d, GridUnitType.Absolute) });
-            grid2.RowDefinitions.Add(new RowDefinition { Height = new GridLength(50d, GridUnitType.Absolute) });
-            grid2.RowDefinitions.Add(new RowDefinition { Height = new GridLength(5d, GridUnitType.Absolute) });
+            var popupLayoutGrid = new Grid();
+            popupLayoutGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(50d, GridUnitType.Absolute) });
+            popupLayoutGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
+            popupLayoutGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1d, GridUnitType.Absolute) });
+            popupLayoutGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(5d, GridUnitType.Absolute) });
+            popupLayoutGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(50d, GridUnitType.Absolute) });
+            popupLayoutGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(5d, GridUnitType.Absolute) });
 
-            var grid3 = new Grid();
-            Grid.SetRow(grid3, 0);
-            grid3.BackgroundColor = FindResource<Color>("primary");
+            var popupTitleGrid = new Grid();
+            Grid.SetRow(popupTitleGrid, 0);
+            popupTitleGrid.BackgroundColor = FindResource<Color>("primary");
             var titleLabel = new Label
             {
                 FontAttributes = FontAttributes.Bold,
@@ -117,17 +117,17 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
                 VerticalOptions = LayoutOptions.Center
             };
             Grid.SetRow(titleLabel, 0);
-            grid3.Children.Add(titleLabel);
-            grid2.Children.Add(grid3);
+            popupTitleGrid.Children.Add(titleLabel);
+            popupLayoutGrid.Children.Add(popupTitleGrid);
 
-            var listView = new ListView
+            var stdControlListView = new ListView
             {
                 HasUnevenRows = true
             };
-            Grid.SetRow(listView, 1);
-            listView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "ElementStdControlViewModel.ControlList");
-            listView.SelectionMode = ListViewSelectionMode.None;
-            DataTemplate __dataTemplate = new DataTemplate();
+            Grid.SetRow(stdControlListView, 1);
+            stdControlListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "ElementStdControlViewModel.ControlList");
+            stdControlListView.SelectionMode = ListViewSelectionMode.None;
+            DataTemplate stdControlTemplate = new DataTemplate();
             StdControlItemTemplate stdTemplateLoader = new StdControlItemTemplate();
             stdTemplateLoader._scope0 = nameScope;
             stdTemplateLoader._scope1 = nameScope;
@@ -302,17 +302,17 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
             stdTemplateLoader._scope170 = nameScope;
             stdTemplateLoader._scope171 = nameScope;
             stdTemplateLoader._scope172 = nameScope;
-            stdTemplateLoader.parentValues = new object[] { __dataTemplate, listView, grid2, frame, popupGrid, popup, grid, this };
+            stdTemplateLoader.parentValues = new object[] { stdControlTemplate, stdControlListView, popupLayoutGrid, frame, popupGrid, popup, grid, this };
             stdTemplateLoader.root = this;
-            __dataTemplate.LoadTemplate = new global::System.Func<object>(stdTemplateLoader.LoadDataTemplate);
-            listView.ItemTemplate = __dataTemplate;
-            grid2.Children.Add(listView);
+            stdControlTemplate.LoadTemplate = new global::System.Func<object>(stdTemplateLoader.LoadDataTemplate);
+            stdControlListView.ItemTemplate = stdControlTemplate;
+            popupLayoutGrid.Children.Add(stdControlListView);
 
             var boxView = new BoxView();
             Grid.SetRow(boxView, 2);
             boxView.Style = FindResource<Style>("HorizontalSeparator");
             boxView.Color = FindResource<Color>("primary");
-            grid2.Children.Add(boxView);
+            popupLayoutGrid.Children.Add(boxView);
 
             var buttonGrid = new Grid();
             Grid.SetRow(buttonGrid, 4);
@@ -342,9 +342,9 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
             addButton.Style = FindResource<Style>("TextButtonStyle");
             addButton.Text = global::ImpactGo.Core.Common.Languages.ImpactGoResources.Common_Text_Add;
             buttonGrid.Children.Add(addButton);
-            grid2.Children.Add(buttonGrid);
+            popupLayoutGrid.Children.Add(buttonGrid);
 
-            frame.Content = grid2;
+            frame.Content = popupLayoutGrid;
             popupGrid.Children.Add(frame);
             popup.SetValue(global::Telerik.Maui.Controls.PopupBase.ContentProperty, popupGrid);
             grid.SetValue(global::Telerik.Maui.Controls.RadPopup.PopupProperty, popup);
@@ -361,16 +361,16 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
             Grid.SetRow(controlsLabel, 0);
             grid.Children.Add(controlsLabel);
 
-            var listView2 = new ListView
+            var elementControlListView = new ListView
             {
                 HasUnevenRows = true
             };
-            Grid.SetRow(listView2, 1);
-            listView2.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "ElementControlList");
-            listView2.SetBinding(ListView.SelectedItemProperty, "SelectedControl", BindingMode.TwoWay);
-            listView2.SelectionMode = ListViewSelectionMode.Single;
-            listView2.VerticalOptions = LayoutOptions.FillAndExpand;
-            DataTemplate __dataTemplate2 = new DataTemplate();
+            Grid.SetRow(elementControlListView, 1);
+            elementControlListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "ElementControlList");
+            elementControlListView.SetBinding(ListView.SelectedItemProperty, "SelectedControl", BindingMode.TwoWay);
+            elementControlListView.SelectionMode = ListViewSelectionMode.Single;
+            elementControlListView.VerticalOptions = LayoutOptions.FillAndExpand;
+            DataTemplate elementControlTemplate = new DataTemplate();
             ElementControlItemTemplate controlTemplateLoader = new ElementControlItemTemplate();
             controlTemplateLoader._scope0 = nameScope;
             controlTemplateLoader._scope1 = nameScope;
@@ -545,11 +545,11 @@ namespace ImpactGo.Core.Pages.ElementControlPage.Views
             controlTemplateLoader._scope170 = nameScope;
             controlTemplateLoader._scope171 = nameScope;
             controlTemplateLoader._scope172 = nameScope;
-            controlTemplateLoader.parentValues = new object[] { __dataTemplate2, listView2, grid, this };
+            controlTemplateLoader.parentValues = new object[] { elementControlTemplate, elementControlListView, grid, this };
             controlTemplateLoader.root = this;
-            __dataTemplate2.LoadTemplate = new global::System.Func<object>(controlTemplateLoader.LoadDataTemplate);
-            listView2.ItemTemplate = __dataTemplate2;
-            grid.Children.Add(listView2);
+            elementControlTemplate.LoadTemplate = new global::System.Func<object>(controlTemplateLoader.LoadDataTemplate);
+            elementControlListView.ItemTemplate = elementControlTemplate;
+            grid.Children.Add(elementControlListView);
 
             var saveButton = new Button();
             Grid.SetRow(saveButton, 3);
