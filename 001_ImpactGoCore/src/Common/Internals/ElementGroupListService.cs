@@ -156,12 +156,12 @@ namespace ImpactGo.Core.Common.Internals
             _currentQrGroupList = items.ToList();
 
             // Remove duplicate groups in the list
-            foreach (var items1 in items)
+            foreach (var item in items)
             {
                 // Groups already in the list with the same id and type are removed first. Without
                 // this, AddItemWithQrAsync would skip a re-scanned group because its GroupId is
                 // present, and the group would never be reloaded.
-                if (items1 is ElementGroupViewModel group)
+                if (item is ElementGroupViewModel group)
                     RemoveDuplicateGroups(group);
             }
 

@@ -605,7 +605,7 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
                     return;
                 }
 
-                var r = element.Status.StatusType;
+                var impactStatus = element.Status.StatusType;
                 var disorderMainPageViewModel =
                     new DisorderMainPageViewModel(_elementGroupListService);
 
@@ -614,7 +614,7 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
                 // without that tab.
                 var rejectionMainPageViewModel =
                     !string.IsNullOrWhiteSpace(element.ElementData?.Planning?.CastStatus.ToString()) &&
-                    element.ElementData.Planning.CastStatus == 4 && r != ImpactStatusTypes.Delivered
+                    element.ElementData.Planning.CastStatus == 4 && impactStatus != ImpactStatusTypes.Delivered
                         ? new RejectionMainPageViewModel(_elementGroupListService)
                         : null;
 

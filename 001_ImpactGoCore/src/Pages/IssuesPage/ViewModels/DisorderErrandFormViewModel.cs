@@ -521,8 +521,8 @@ namespace ImpactGo.Core.Pages.IssuesPage.ViewModels
                     {
                         // The factory makes a new stream each time the image is decoded, since a
                         // used stream cannot be read again.
-                        var imageSource1 = ImageSource.FromStream(() => new MemoryStream(attatchment.FileContent));
-                        Images.Add(new ImageAttatchmentViewModel(imageSource1, attatchment.FileContent, _errandId, attatchment.Id, attatchment.Guid));
+                        var imageSource = ImageSource.FromStream(() => new MemoryStream(attatchment.FileContent));
+                        Images.Add(new ImageAttatchmentViewModel(imageSource, attatchment.FileContent, _errandId, attatchment.Id, attatchment.Guid));
                     }
 
                     // Attachments are added one at a time with a pause between them.

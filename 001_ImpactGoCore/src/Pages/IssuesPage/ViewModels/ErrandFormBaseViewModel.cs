@@ -769,15 +769,15 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
         if (IsSendEmail)
 		{
 			int count = SelectedRecipients.Count;
-			int num = 0;
+			int assigneeAndOwnerCount = 0;
 			// The assignee and the errand owner add one recipient together. For example, 3 extra
 			// recipients plus an assignee with an e-mail address gives 4. With neither address,
 			// the count is 3.
 			if (!string.IsNullOrWhiteSpace(SelectedUser?.UserEMail) || !string.IsNullOrWhiteSpace(SelectedUserErrandOwner?.UserEMail))
 			{
-				num = 1;
+				assigneeAndOwnerCount = 1;
 			}
-			RecipientsCount = num + count;
+			RecipientsCount = assigneeAndOwnerCount + count;
 		}
 		else
 		{
@@ -907,9 +907,9 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 			FileResult photo = await MediaPicker.Default.PickPhotoAsync();
 			// The photo is read into bytes for upload, and ImageSource opens a new stream over
 			// those bytes each time the image is displayed.
-			Stream stream2 = await photo.OpenReadAsync();
-            byte[] fileContent = AttatchmentHelper.GetImageStreamAsBytes(stream2);
-            await stream2.DisposeAsync();
+			Stream photoStream = await photo.OpenReadAsync();
+            byte[] fileContent = AttatchmentHelper.GetImageStreamAsBytes(photoStream);
+            await photoStream.DisposeAsync();
 			ImageSource imageSource = ImageSource.FromStream(() => new MemoryStream(fileContent));
 
 			// Attachments added here are marked new with id 0. Deleting them later therefore never
@@ -964,9 +964,9 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
 		{
 			IsBusy = true;
 			FileResult photo = await MediaPicker.Default.CapturePhotoAsync();
-			Stream stream2 = await photo.OpenReadAsync();
-            byte[] fileContent = AttatchmentHelper.GetImageStreamAsBytes(stream2);
-            await stream2.DisposeAsync();
+			Stream photoStream = await photo.OpenReadAsync();
+            byte[] fileContent = AttatchmentHelper.GetImageStreamAsBytes(photoStream);
+            await photoStream.DisposeAsync();
 			ImageSource imageSource = ImageSource.FromStream(() => new MemoryStream(fileContent));
 
 			Images.Add(new ImageAttatchmentViewModel(imageSource, fileContent, _errandId, 0, null, isNew: true));
@@ -1026,17 +1026,17 @@ public abstract class ErrandFormBaseViewModel : BaseViewModelWithDataProvider, I
             {
                 // Reasons, sub reasons and categories are added sorted by name into the observable
                 // collections the pickers bind to.
-                foreach (Reason item in reasonResult.Reasons.OrderBy((Reason x) => x.Name))
+                foreach (Reason reason in reasonResult.Reasons.OrderBy((Reason x) => x.Name))
                 {
-                    foreach (SubReason subReason in item.SubReasons.OrderBy((SubReason x) => x.Name))
+                    foreach (SubReason subReason in reason.SubReasons.OrderBy((SubReason x) => x.Name))
                     {
-                        foreach (SubReasonCategory item2 in subReason.SubReasonCategories.OrderBy((SubReasonCategory x) => x.Name))
+                        foreach (SubReasonCategory subReasonCategory in subReason.SubReasonCategories.OrderBy((SubReasonCategory x) => x.Name))
                         {
-                            subReason.SubReasonCategoriesObservableCollection.Add(item2);
+                            subReason.SubReasonCategoriesObservableCollection.Add(subReasonCategory);
                         }
-                        item.SubReasonsObservableCollection.Add(subReason);
+                        reason.SubReasonsObservableCollection.Add(subReason);
                     }
-                    Reasons.Add(item);
+                    Reasons.Add(reason);
                 }
             }
         }

@@ -150,14 +150,14 @@ public class LoadingPageViewModel : BaseViewModel
                 // localized strings staying distinct.
                 if (companyDataLoader.Key.Equals(ImpactGoResources.Common_Text_Project))
                 {
-                    var p = companyDataLoader.Value as IProjectsData;
-                    if (p != null)
+                    var projectsData = companyDataLoader.Value as IProjectsData;
+                    if (projectsData != null)
                     {
                         // Projects are limited to the factory list, which the factory loader
                         // fetched in the step before; the order in Init must keep factories first.
                         var factories = MauiProgram.ServiceProvider.GetService<IProductionFactoriesData>();
                         if (factories != null)
-                            p.SetFactories(factories.FactoryListAsInt);
+                            projectsData.SetFactories(factories.FactoryListAsInt);
                     }
                 }
 

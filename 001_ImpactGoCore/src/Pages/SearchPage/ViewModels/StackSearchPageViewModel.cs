@@ -456,10 +456,10 @@ namespace ImpactGo.Core.Pages.SearchPage.ViewModels
             string standard = _localStorageProvider.EnhancedSearchFilterSettingsStorage.StandardForStack;
             string project = _localStorageProvider.EnhancedSearchFilterSettingsStorage.ProjectForStack;
 
-            ProjectModel? fp = Projects.Where(x => x.Factory.Equals(standard) && x.Project.Equals(project)).FirstOrDefault();
-            if (fp != null)
+            ProjectModel? savedProject = Projects.Where(x => x.Factory.Equals(standard) && x.Project.Equals(project)).FirstOrDefault();
+            if (savedProject != null)
             {
-                SelectedProject = fp;
+                SelectedProject = savedProject;
                 // Sets the autocomplete text after the project so the text box shows it; the text
                 // is not blank here, so this does not clear the project.
                 AutoCompleteSelectedProjectText = SelectedProject.ProjectAndTitle;

@@ -314,11 +314,11 @@ namespace ImpactGo.Core.Pages.SearchPage.ViewModels
 
             // Both the stored standard and project must match. On first use, or after the project
             // disappears from the list, nothing is selected and false is returned.
-            var stz = Projects.Where(x => x.Factory.Equals(currentStandard) && x.Project.Equals(currentProject)).FirstOrDefault();
+            var savedProject = Projects.Where(x => x.Factory.Equals(currentStandard) && x.Project.Equals(currentProject)).FirstOrDefault();
 
-            if (stz != null)
+            if (savedProject != null)
             {
-                SelectedProject = stz; 
+                SelectedProject = savedProject; 
 
                 // SelectedProject is set first so the text is non-empty when assigned; the text
                 // setter then leaves the selection in place.
