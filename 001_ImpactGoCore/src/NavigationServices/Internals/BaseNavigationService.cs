@@ -234,8 +234,7 @@ namespace ImpactGo.Core.NavigationServices.Internals
             };
 
             popupPage.BuildNotification(title, text, type);
-            var returnRes = await OpenPopupAsync(popupPage);
-            return returnRes;
+            return await OpenPopupAsync(popupPage);
 
         }
     }

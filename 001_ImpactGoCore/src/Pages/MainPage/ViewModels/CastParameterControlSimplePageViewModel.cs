@@ -97,11 +97,10 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
             // the first item stands for all; an empty list gives null and skips the mandatory
             // check.
             var selectedElementControlItem = SimpleCheckList.FirstOrDefault()?.SelectedControl;
-            var contr = selectedElementControlItem;
             // Status 1 blocks saving only while the company makes checks mandatory.
-            if (IntegerHelper.ToBoolean(_productionCompanySettingsData.ProductionCompanySettings.ECSChecksMandatory) && contr != null && contr.Status == 1)
+            if (IntegerHelper.ToBoolean(_productionCompanySettingsData.ProductionCompanySettings.ECSChecksMandatory) && selectedElementControlItem != null && selectedElementControlItem.Status == 1)
             {
-                MessageService.OkMessageDialog(String.Format(ImpactGoResources.Common_Text_MandatoryCheckNotFollowed0, contr.Name), string.Empty, null);
+                MessageService.OkMessageDialog(String.Format(ImpactGoResources.Common_Text_MandatoryCheckNotFollowed0, selectedElementControlItem.Name), string.Empty, null);
                 return;
             }
             SaveParameterControlsImpl();
