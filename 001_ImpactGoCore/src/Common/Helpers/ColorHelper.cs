@@ -6,7 +6,7 @@ public static class ColorHelper
     /// Black text on a light background, white text on a dark one (perceived brightness
     /// 0.299 R + 0.587 G + 0.114 B above or below one half). No colour gives black.
     /// </summary>
-    public static Color GetTextColorFromBackground2(Color background)
+    public static Color GetTextColorFromBackground(Color background)
     {
         if (background == null)
         {

@@ -17,7 +17,7 @@ namespace ImpactGo.Core.Common.Internals
             Description = description;
             StatusType = type;
             IsPreset = isPreset;
-            StatusIdColor = ColorHelper.GetTextColorFromBackground2(color);
+            StatusIdColor = ColorHelper.GetTextColorFromBackground(color);
         }
 
         public Color StatusColor { get; protected set; }
