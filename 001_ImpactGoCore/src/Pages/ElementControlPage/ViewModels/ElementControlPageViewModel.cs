@@ -59,7 +59,7 @@ public class ElementControlPageViewModel : BaseViewModelWithDataProvider
 
         // Read-only is decided once here. IsReadOnly has no setter, so commands that depend on it
         // never change their answer for this page.
-        IsReadOnly = _companyUsersData.Permission[18] == 1;
+        IsReadOnly = _companyUsersData.Permission[(int)AccessReadWritePolicyType.ElementControl] == (int)AccessReadWritePermissionType.CanRead;
 
         ShowPopupCommand = new AsyncCommand<object>(ShowPopupExecuteAsync, ShowPopupCanExecute);
         AddControlsCommand = new AsyncCommand<object>(AddNewControlExecuteAsync, ElementStdControlViewModel.AddNewControlsCanExecute);

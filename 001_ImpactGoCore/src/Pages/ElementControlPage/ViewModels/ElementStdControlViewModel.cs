@@ -30,7 +30,7 @@ namespace ImpactGo.Core.Pages.ElementControlPage.ViewModels
             ControlList = new ObservableCollection<ElementControl>();
             // Permission slot 18 set to 1 makes the list read-only, so adding controls is never
             // allowed for that user.
-            IsReadOnly = _companyUsersData.Permission[18] == 1;
+            IsReadOnly = _companyUsersData.Permission[(int)AccessReadWritePolicyType.ElementControl] == (int)AccessReadWritePermissionType.CanRead;
         }
 
         public ObservableCollection<ElementControl> ControlList { get; set; }

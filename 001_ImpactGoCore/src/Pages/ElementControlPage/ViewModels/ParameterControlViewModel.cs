@@ -51,7 +51,7 @@ public class ParameterControlViewModel : BaseViewModelWithDataProvider
 
         // Permission slot 18 equal to 1 makes the whole page read-only; SaveCanExecute also checks
         // this flag.
-        IsReadOnly = _companyUsersData.Permission[18] == 1;
+        IsReadOnly = _companyUsersData.Permission[(int)AccessReadWritePolicyType.ElementControl] == (int)AccessReadWritePermissionType.CanRead;
         SaveCommand = new Command(SaveExecute, SaveCanExecute);
         ViewAttachmentCommand = new AsyncCommand<object>(ViewAttachmentExecuteCommandAsync, ViewAttachmentCanExecuteCommand);
 

@@ -8,6 +8,7 @@ using System.Windows.Input;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Commands;
 using ImpactGo.Core.Common.Enums;
+using PribeDex.Impact.Common.Standard.Enums;
 using ImpactGo.Core.Common.Helpers;
 using ImpactGo.Core.Common.ViewModels;
 using ImpactGo.Core.Common.Interfaces;
@@ -324,7 +325,7 @@ public class MultiElementDetailsViewModel : BaseViewModelWithDataProvider, IElem
         // Permission slot 1008 must equal 1 to allow setting status. When it does not, the button
         // is also greyed. Nothing switches the colour back to green here, so the constructor
         // colour is the only enabled one.
-        var hasPermission = _companyUsersData.Permission.TryGetValue(1008, out var permission) && permission == 1;
+        var hasPermission = _companyUsersData.Permission.TryGetValue((int)AccessPolicyType.SetElementStatus, out var permission) && permission == (int)AccessPermissionType.Yes;
 
         if (!hasPermission)
         {

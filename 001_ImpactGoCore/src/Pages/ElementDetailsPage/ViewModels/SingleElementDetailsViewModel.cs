@@ -91,9 +91,9 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
 
             // Permission 18 governs element control. A missing key is treated as no permission,
             // and any value above zero grants it.
-            if (_companyUsersData.Permission.ContainsKey(18))
+            if (_companyUsersData.Permission.ContainsKey((int)AccessReadWritePolicyType.ElementControl))
             {
-                _hasElementControlPermission = _companyUsersData.Permission[18] > 0;
+                _hasElementControlPermission = _companyUsersData.Permission[(int)AccessReadWritePolicyType.ElementControl] > 0;
             }
             else
             {
@@ -266,8 +266,8 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
 
             // Permission 13 must both exist and convert to true. A missing key hides the cost and
             // time rows instead of throwing.
-            if (_companyUsersData.Permission.ContainsKey(13) &&
-                _companyUsersData.Permission[13].ToBoolean())
+            if (_companyUsersData.Permission.ContainsKey((int)AccessReadWritePolicyType.CostData) &&
+                _companyUsersData.Permission[(int)AccessReadWritePolicyType.CostData].ToBoolean())
             {
                 // A null total cost is shown as 0 and rounded to whole units. For example, 1234.56
                 // with currency symbol "kr" gives "1235 kr".
@@ -547,7 +547,7 @@ namespace ImpactGo.Core.Pages.ElementDetailsPage.ViewModels
         /// </summary>
         private bool OpenSetStatusCanExecute()
         {
-            var hasPermission = _companyUsersData.Permission.TryGetValue(1008, out var permission) && permission == 1;
+            var hasPermission = _companyUsersData.Permission.TryGetValue((int)AccessPolicyType.SetElementStatus, out var permission) && permission == (int)AccessPermissionType.Yes;
             if (!hasPermission)
             {
                 SetStatusColor = (Color) Microsoft.Maui.Controls.Application.Current.Resources["DisabledGray"];

@@ -8,6 +8,7 @@ using ImpactGo.Core.Common.ViewModels;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Helpers;
+using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
 using ImpactGo.Core.Pages.ElementControlPage.ViewModels;
 using PribeDex.Impact.RestAPI;
@@ -47,7 +48,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
             SimpleCheckList = new ObservableCollection<ControlParameterItemViewModel>();
             // Indexing throws when key 18 is absent, unlike the TryGetValue check in the cast
             // properties view; a value of exactly 1 makes the checklist read-only.
-            IsReadOnly = _companyUsersData.Permission[18] == 1;
+            IsReadOnly = _companyUsersData.Permission[(int)AccessReadWritePolicyType.ElementControl] == (int)AccessReadWritePermissionType.CanRead;
             // SaveCanExecute reads HaveDirtyControlsParameters, so the setter raises
             // ChangeCanExecute to refresh the button.
             SaveCommand = new Command(SaveExecute, SaveCanExecute);

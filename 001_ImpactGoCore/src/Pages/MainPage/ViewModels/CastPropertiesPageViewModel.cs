@@ -6,6 +6,7 @@ using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Internals;
 using ImpactGo.Core.Common.Interfaces;
 using PribeDex.Impact.Common.Standard.Interfaces;
+using PribeDex.Impact.Common.Standard.Enums;
 using ImpactGo.Core.Common.Commands;
 using ImpactGo.Core.Common.Helpers;
 using Microsoft.Extensions.DependencyInjection;
@@ -42,7 +43,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
             SetGroupStatusPageViewModel = new SetGroupStatusPageViewModel(_elementGroupListService, _elementGroupModel);
             // A missing right 18 means no access; any value above 0 grants it, subject to the
             // settings below.
-            if (_companyUsersData.Permission.TryGetValue(18, out int permission))
+            if (_companyUsersData.Permission.TryGetValue((int)AccessReadWritePolicyType.ElementControl, out int permission))
             {
                 bool hasElementControlPermission = permission > 0;
 
