@@ -1,4 +1,5 @@
 using ImpactGo.Core.Pages.ElementControlPage.ViewModels;
+using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
 
 namespace ImpactGo.Core.Pages.ElementControlPage.Triggers;
 
@@ -10,7 +11,7 @@ public class TabbedPageOnEcsPageApperingTrigger : Microsoft.Maui.Controls.Trigge
         {
             // Switches to the second tab when the simple checks are all done (status 1 or 2) and
             // some measured check is still at status 0, or when only measured checks exist.
-            if(parameterBindingContext.MeasuredCheckList.Any(x =>x.Status == 0) && parameterBindingContext.SimpleCheckList.All(x=> x.Status == 1 || x.Status == 2) ||
+            if(parameterBindingContext.MeasuredCheckList.Any(x =>x.Status == (int)ControlParameter.ControlStatus.NotControlled) && parameterBindingContext.SimpleCheckList.All(x=> x.Status == (int)ControlParameter.ControlStatus.Ok || x.Status == (int)ControlParameter.ControlStatus.Blocked) ||
                 parameterBindingContext.MeasuredCheckList.Count > 0 && parameterBindingContext.SimpleCheckList.Count == 0)
             {
                 sender.CurrentPage = sender.Children?[1];

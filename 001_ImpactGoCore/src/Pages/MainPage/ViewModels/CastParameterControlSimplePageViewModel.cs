@@ -8,6 +8,7 @@ using ImpactGo.Core.Common.ViewModels;
 using ImpactGo.Core.Common.Base;
 using ImpactGo.Core.Common.Interfaces;
 using ImpactGo.Core.Common.Helpers;
+using ImpactGo.Core.Common.Enums;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.Models.Production.ElementControl;
 using ImpactGo.Core.Pages.ElementControlPage.ViewModels;
@@ -99,7 +100,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
             // check.
             var selectedElementControlItem = SimpleCheckList.FirstOrDefault()?.SelectedControl;
             // Status 1 blocks saving only while the company makes checks mandatory.
-            if (IntegerHelper.ToBoolean(_productionCompanySettingsData.ProductionCompanySettings.ECSChecksMandatory) && selectedElementControlItem != null && selectedElementControlItem.Status == 1)
+            if (IntegerHelper.ToBoolean(_productionCompanySettingsData.ProductionCompanySettings.ECSChecksMandatory) && selectedElementControlItem != null && selectedElementControlItem.Status == (int)ElementControl.ControlStatus.Signed)
             {
                 MessageService.OkMessageDialog(String.Format(ImpactGoResources.Common_Text_MandatoryCheckNotFollowed0, selectedElementControlItem.Name), string.Empty, null);
                 return;
@@ -127,7 +128,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
                     {
                         // Status 0 means unchecked, so who and when are cleared; any other status
                         // stamps the current user and local time.
-                        if (control.Status == 0)
+                        if (control.Status == (int)ControlParameter.ControlStatus.NotControlled)
                         {
                             control.ControlledDate = null;
                             control.ControlledBy = String.Empty;
@@ -208,11 +209,11 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
 
             foreach (var controlParameter in _mainElementControlItem.ControlParameters)
             {
-                if (controlParameter.Model.ComplexityType == 1)
+                if (controlParameter.Model.ComplexityType == (int)IaControlCheckComplexityType.Simple)
                 {
                     // Stale who/when on unchecked parameters is cleared on the model before it is
                     // wrapped.
-                    if (controlParameter.Status == 0)
+                    if (controlParameter.Status == (int)ControlParameter.ControlStatus.NotControlled)
                     {
                         controlParameter.ControlledBy = string.Empty;
                         controlParameter.ControlledDate = null;
@@ -221,7 +222,7 @@ namespace ImpactGo.Core.Pages.MainPage.ViewModels
                     controlParameterItemViewModel.SelectedControl = _mainElementControlItem;
                     // Status cannot be edited when mandatory checks are on and the control is at
                     // status 1, when the control is at status 2, or when the user is read-only.
-                    if ((IntegerHelper.ToBoolean(_productionCompanySettingsData.ProductionCompanySettings.ECSChecksMandatory) && _mainElementControlItem.Status == 1) || ((_mainElementControlItem.Status == 2) || IsReadOnly))
+                    if ((IntegerHelper.ToBoolean(_productionCompanySettingsData.ProductionCompanySettings.ECSChecksMandatory) && _mainElementControlItem.Status == (int)ElementControl.ControlStatus.Signed) || ((_mainElementControlItem.Status == (int)ElementControl.ControlStatus.Blocked) || IsReadOnly))
                     {
                         controlParameterItemViewModel.IsStatusEditable = false;
                     }
