@@ -148,7 +148,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		var searchTabContent = new TabViewContent();
 
 		var loadingTemplate = new DataTemplate();
-		var loadingTemplateContext = new gq
+		var loadingTemplateContext = new SearchingTemplate
 		{
 			_scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope, _scope6 = nameScope, _scope7 = nameScope,
 			_scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope, _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope,
@@ -236,7 +236,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		recipientList.SeparatorVisibility = SeparatorVisibility.None;
 
 		var itemTemplate = new DataTemplate();
-		var itemTemplateContext = new gr
+		var itemTemplateContext = new RecipientItemTemplate
 		{
 			_scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope, _scope6 = nameScope, _scope7 = nameScope,
 			_scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope, _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope,
@@ -267,7 +267,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 		recipientList.SetValue(ItemsView<Cell>.ItemTemplateProperty, itemTemplate);
 
 		var headerTemplate = new DataTemplate();
-		var headerTemplateContext = new gs
+		var headerTemplateContext = new RecipientsHeaderTemplate
 		{
 			_scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope, _scope6 = nameScope, _scope7 = nameScope,
 			_scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope, _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope,
@@ -331,9 +331,8 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
     /// </summary>
     private View CreateSearchingView()
     {
-        string common_Text_Searching = ImpactGoResources.Common_Text_Searching;
-        Span span = new Span();
-        Span span2 = new Span();
+        Span searchingSpan = new Span();
+        Span ellipsisSpan = new Span();
         FormattedString formattedString = new FormattedString();
         Label label = new Label();
         RadBusyIndicator radBusyIndicator = new RadBusyIndicator();
@@ -352,10 +351,10 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
         stackLayout.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
         label.SetValue(Label.FontSizeProperty, 16.0);
         label.SetValue(Label.TextColorProperty, Color.FromArgb("#8E8E93"));
-        span.SetValue(Span.TextProperty, common_Text_Searching);
-        formattedString.Spans.Add(span);
-        span2.SetValue(Span.TextProperty, "...");
-        formattedString.Spans.Add(span2);
+        searchingSpan.SetValue(Span.TextProperty, ImpactGoResources.Common_Text_Searching);
+        formattedString.Spans.Add(searchingSpan);
+        ellipsisSpan.SetValue(Span.TextProperty, "...");
+        formattedString.Spans.Add(ellipsisSpan);
         label.SetValue(Label.FormattedTextProperty, formattedString);
         stackLayout.Children.Add(label);
         // Without an "accent" resource the indicator keeps its default animation colour.
@@ -413,7 +412,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 	/// <summary>
 	/// LoadingTemplate of the search box.
 	/// </summary>
-	private sealed class gq : TemplateLoader
+	private sealed class SearchingTemplate : TemplateLoader
 	{
 		public override object LoadDataTemplate() => ((ErrandEmailPage)root).CreateSearchingView();
 	}
@@ -422,7 +421,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 	/// One selected recipient: name and e-mail, with a delete button that removes it through the
 	/// page view model's DeleteItemCommand.
 	/// </summary>
-	private sealed class gr : TemplateLoader
+	private sealed class RecipientItemTemplate : TemplateLoader
 	{
 		public override object LoadDataTemplate()
 		{
@@ -458,7 +457,7 @@ public partial class ErrandEmailPage : global::Microsoft.Maui.Controls.ContentPa
 	/// <summary>
 	/// Header of the recipient list; its binding context is the page view model.
 	/// </summary>
-	private sealed class gs : TemplateLoader
+	private sealed class RecipientsHeaderTemplate : TemplateLoader
 	{
 		public override object LoadDataTemplate()
 		{
