@@ -212,8 +212,8 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
             {
                 if (element.HasAngleLeft() && element.AngleLeft > 0.0)
                 {
-                    double num = Math.Abs(Math.Tan(element.AngleLeft) * element.ElementWidthOnBedUnrotated);
-                    PointD pointD = new PointD(num, 0.0);
+                    double shift = Math.Abs(Math.Tan(element.AngleLeft) * element.ElementWidthOnBedUnrotated);
+                    PointD pointD = new PointD(shift, 0.0);
                     pointD.Rotate(element.BedRotation, new PointD(0.0, 0.0));
                     point3d.X = pointD.X;
                     point3d.Y = pointD.Y;
@@ -253,16 +253,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         public static Point3d GetlinkedInsertionPointOffset(this PlanningElement element, List<ModelBuilderData> modelBuilders)
         {
             Point3d point3d = new Point3d(0.0, 0.0, 0.0);
-            bool flag = (element.TopFaceOnCastUnit == TopFaceOnCastUnit.NearFace || element.TopFaceOnCastUnit == TopFaceOnCastUnit.FarFace) && element.IsLinked();
+            bool isLinkedOnSide = (element.TopFaceOnCastUnit == TopFaceOnCastUnit.NearFace || element.TopFaceOnCastUnit == TopFaceOnCastUnit.FarFace) && element.IsLinked();
             double angleLeft = element.AngleLeft;
-            bool flag2 = flag && !angleLeft.IsZero(true);
-            if (flag2)
+            bool hasLeftAngle = isLinkedOnSide && !angleLeft.IsZero(true);
+            if (hasLeftAngle)
             {
                 // The offset is the height on the bed times the tangent of the left angle, as a
                 // magnitude. It is negative in X unless the element is rotated on the bed, which
                 // flips the sign.
-                double num = Math.Abs(Math.Tan(element.AngleLeft) * element.ElementHeightOnBed);
-                point3d.X = -num;
+                double offset = Math.Abs(Math.Tan(element.AngleLeft) * element.ElementHeightOnBed);
+                point3d.X = -offset;
                 if (!element.BedRotation.IsZero(true))
                 {
                     point3d.X *= -1.0;

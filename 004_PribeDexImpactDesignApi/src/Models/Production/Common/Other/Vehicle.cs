@@ -238,11 +238,11 @@
             /// </summary>
             public static implicit operator GenericPolygon(Vehicle vehicle)
             {
-                var item = new PointD(0.0, 0.0);
-                var item2 = new PointD(vehicle.Length, 0.0);
-                var item3 = new PointD(vehicle.Length, vehicle.Width);
-                var item4 = new PointD(0.0, vehicle.Width);
-                var polygonPoints = new List<PointD> { item, item2, item3, item4 };
+                var origin = new PointD(0.0, 0.0);
+                var lengthCorner = new PointD(vehicle.Length, 0.0);
+                var farCorner = new PointD(vehicle.Length, vehicle.Width);
+                var widthCorner = new PointD(0.0, vehicle.Width);
+                var polygonPoints = new List<PointD> { origin, lengthCorner, farCorner, widthCorner };
                 var result = new GenericPolygon(polygonPoints)
                 {
                     Key = vehicle.VehicleId.ToString()

@@ -465,11 +465,11 @@
             /// </summary>
             public static implicit operator GenericPolygon(VehicleStack stack)
             {
-                var item = new PointD(0.0, 0.0);
-                var item2 = new PointD(stack.Length, 0.0);
-                var item3 = new PointD(stack.Length, stack.Width);
-                var item4 = new PointD(0.0, stack.Width);
-                var polygonPoints = new List<PointD> { item, item2, item3, item4 };
+                var origin = new PointD(0.0, 0.0);
+                var lengthCorner = new PointD(stack.Length, 0.0);
+                var farCorner = new PointD(stack.Length, stack.Width);
+                var widthCorner = new PointD(0.0, stack.Width);
+                var polygonPoints = new List<PointD> { origin, lengthCorner, farCorner, widthCorner };
                 var result = new GenericPolygon(polygonPoints)
                 {
                     Key = stack.StackId.ToString()

@@ -1380,7 +1380,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
 			if (loadingDirectionVertical == StackLoadingDirection.Center)
 			{
-			    var list2 = new List<double>();
+			    var elementWidths = new List<double>();
 
 			    foreach (var v in orderedelements.Where(r => r.StackLayerNo == layerno))
 			    {
@@ -1405,15 +1405,15 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 					out elementTotalWidthOnStackV, out elementTotalHightOnStackV,
 					out elementTotalLengthOnStackV);
 
-				    list2.Add(elementTotalWidthOnStackV);
+				    elementWidths.Add(elementTotalWidthOnStackV);
 				}
 			    }
 
-			    if (list2.Count > 0)
+			    if (elementWidths.Count > 0)
 			    {
 				// A centred layer's height is its widest element, because all its elements share
 				// one centre line.
-				layerHeight = list2.Max();
+				layerHeight = elementWidths.Max();
 			    }
 			}
 			else if (loadingDirectionVertical == StackLoadingDirection.ToTheLeft)
@@ -1843,7 +1843,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 			//Vertikalt i stacken
 			if (loadingDirectionVertical == StackLoadingDirection.Center)
 			{
-			    var list2 = new List<double>();
+			    var elementWidths = new List<double>();
 
 			    foreach (var v in orderedelements.Where(r => r.StackLayerNo == layerno))
 			    {
@@ -1868,13 +1868,13 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 					out elementTotalRotatedWidthOnStack, out elementTotalRotatedHightOnStack,
 					out elementTotalRotatedLengthOnStack);
 
-				    list2.Add(elementTotalRotatedWidthOnStack);
+				    elementWidths.Add(elementTotalRotatedWidthOnStack);
 				}
 			    }
 
-			    if (list2.Count > 0)
+			    if (elementWidths.Count > 0)
 			    {
-				layerHeight = list2.Max();
+				layerHeight = elementWidths.Max();
 			    }
 			}
 
