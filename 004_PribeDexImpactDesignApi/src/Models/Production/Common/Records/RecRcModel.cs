@@ -25,25 +25,25 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Records
         public string Project { get; set; }
 
         /// <summary>
-        /// ReinforcementID, primary key (IMP#6526)
+        /// ReinforcementID, primary key
         /// </summary>
         [ProtoMember(3)]
         public int RcId { get; set; }
 
         /// <summary>
-        /// Building, foreign key (IMP#6526)
+        /// Building, foreign key
         /// </summary>
         [ProtoMember(4)]
         public string Building { get; set; }
 
         /// <summary>
-        /// FloorId, foreign key (IMP#6526)
+        /// FloorId, foreign key
         /// </summary>
         [ProtoMember(5)]
         public int FloorId { get; set; }
 
         /// <summary>
-        /// Phase, foreign key (IMP#6526)
+        /// Phase, foreign key
         /// </summary>
         [ProtoMember(6)]
         public string Phase { get; set; }
