@@ -16,12 +16,12 @@ namespace PribeDex.Impact.RestAPI
     /// </summary>
     internal class ErpbosRemote : IErpbosRemote
     {
-        private readonly ICommunicationProviderV2 communicationProvider;
+        private readonly ICommunicationProviderV2 communicationProviderV2;
         public ICommunicationProvider communicationProviderV1 { get; set; }
 
-        public ErpbosRemote(ICommunicationProviderV2 communicationProvider, ICommunicationProvider communicationProviderV1)
+        public ErpbosRemote(ICommunicationProviderV2 communicationProviderV2, ICommunicationProvider communicationProviderV1)
         {
-            this.communicationProvider = communicationProvider;
+            this.communicationProviderV2 = communicationProviderV2;
             this.communicationProviderV1 = communicationProviderV1;
         }
 
@@ -36,7 +36,7 @@ namespace PribeDex.Impact.RestAPI
                 string url = $"/api/v1/erpbos/factory/{factory}/project/{project}/exporttoxml";
                 // ToList enumerates elementMarks once here, so a null sequence throws before any
                 // request is sent.
-                return await this.communicationProvider.PostAsync<ExportICoreApplication>(
+                return await this.communicationProviderV2.PostAsync<ExportICoreApplication>(
                         url, elementMarks.ToList(),
                         new TimeSpan(0, 10, 0));
             }
@@ -84,7 +84,7 @@ namespace PribeDex.Impact.RestAPI
                 // explicit timeout.
                 string url = $"/api/v1/erpbos/factory/{factory}/project/{project}/GetICoreSettings";
                 var input = new Tuple<string, string>(factory, project);
-                return await this.communicationProvider.PostAsync<IEnumerable<ImpProjectSettings>>(url, input);
+                return await this.communicationProviderV2.PostAsync<IEnumerable<ImpProjectSettings>>(url, input);
             }
             catch (Exception e)
             {
