@@ -168,21 +168,21 @@ namespace PribeDex.Impact.RestAPI.Remotes
     {
       // Reinforcement is read from two paginated endpoints, one request each, and only the items
       // of the page each returns are kept.
-      var d = communicationProvider.Get<PaginatedResult<ImpRcDefaults>>($"/api/v1/company/{company}/rcdefaults");
-      var def = communicationProvider.Get<PaginatedResult<ImpRcDefinitions>>($"/api/v1/company/{company}/rcdefinitions");
-      var r = new ReinforcementTuple();
+      var defaults = communicationProvider.Get<PaginatedResult<ImpRcDefaults>>($"/api/v1/company/{company}/rcdefaults");
+      var definitions = communicationProvider.Get<PaginatedResult<ImpRcDefinitions>>($"/api/v1/company/{company}/rcdefinitions");
+      var reinforcement = new ReinforcementTuple();
       // A missing result or missing item list leaves that member of the tuple as the tuple's own
       // default.
-      if (d != null && d.Items != null)
+      if (defaults != null && defaults.Items != null)
       {
-        r.Default = d.Items;
+        reinforcement.Default = defaults.Items;
       }
-      if (def != null && def.Items != null)
+      if (definitions != null && definitions.Items != null)
       {
-        r.Definition = def.Items;
+        reinforcement.Definition = definitions.Items;
       }
 
-      return r;
+      return reinforcement;
     }
 
     /// <summary>
@@ -330,19 +330,19 @@ namespace PribeDex.Impact.RestAPI.Remotes
     {
       // Both a null tuple and a null list are replaced so callers always get a non-null list; the
       // project itself may still be null.
-      var r = communicationProvider.Get<Tuple<ImpProject, List<ImpProjectSettings>>>($"/api/v1/company/{company}/selectcommonprojectandprojectsettings") ?? 
+      var projectAndSettings = communicationProvider.Get<Tuple<ImpProject, List<ImpProjectSettings>>>($"/api/v1/company/{company}/selectcommonprojectandprojectsettings") ?? 
               new Tuple<ImpProject, List<ImpProjectSettings>>(null, new List<ImpProjectSettings>());
       // Tuple is immutable, so a new one is built to swap in the empty list.
-      if (r.Item2 == null) r = new Tuple<ImpProject, List<ImpProjectSettings>>(r.Item1, new List<ImpProjectSettings>());
-      return r;
+      if (projectAndSettings.Item2 == null) projectAndSettings = new Tuple<ImpProject, List<ImpProjectSettings>>(projectAndSettings.Item1, new List<ImpProjectSettings>());
+      return projectAndSettings;
     }
 
     public Tuple<ImpProject, List<ImpProjectSettings>> SelectLocalProjectAndProjectSettings(string factory)
     {
-      var r =  communicationProvider.Get<Tuple<ImpProject, List<ImpProjectSettings>>>($"/api/v1/factory/{factory}/selectlocalprojectandprojectsettings") ?? 
+      var projectAndSettings =  communicationProvider.Get<Tuple<ImpProject, List<ImpProjectSettings>>>($"/api/v1/factory/{factory}/selectlocalprojectandprojectsettings") ?? 
                new Tuple<ImpProject, List<ImpProjectSettings>>(null, new List<ImpProjectSettings>());
-      if (r.Item2 == null) r = new Tuple<ImpProject, List<ImpProjectSettings>>(r.Item1, new List<ImpProjectSettings>());
-      return r;
+      if (projectAndSettings.Item2 == null) projectAndSettings = new Tuple<ImpProject, List<ImpProjectSettings>>(projectAndSettings.Item1, new List<ImpProjectSettings>());
+      return projectAndSettings;
     }
 
     public int GetProductionCompanyDateFormat(int productionCompany)
@@ -358,17 +358,17 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
     public Dictionary<string, int> GetElementTagColors(int productionCompanyId)
     {
-      var r = communicationProvider.Get<Dictionary<string, int>>($"/api/v1/productioncompanyid/{productionCompanyId}/getelementtagcolors");
+      var tagColors = communicationProvider.Get<Dictionary<string, int>>($"/api/v1/productioncompanyid/{productionCompanyId}/getelementtagcolors");
       // When the server returns nothing, these three tag colour keys are returned with fixed
       // fallback values; a non-null server result is returned untouched, even if some keys are
       // absent.
-      if (r == null) return new Dictionary<string, int>
+      if (tagColors == null) return new Dictionary<string, int>
               {
                 {"ELEMENT_TAG_COLOR_NONE", 250},
                 {"ELEMENT_TAG_COLOR_YES", 255},
                 {"ELEMENT_TAG_COLOR_NO", 254}
               };
-      return r;
+      return tagColors;
     }
 
     public void SaveElementTagColorsSettings(int productionCompanyId, Dictionary<string, int> settings)

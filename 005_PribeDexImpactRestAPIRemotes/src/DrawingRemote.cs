@@ -89,12 +89,12 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             // The trailing "?" becomes its own segment, giving ".../GetBatchGenerateDatas/?"
             // before the query string is appended.
-            string msg = string.Join("/", "api", "v1", "factory", factory, "project", project, "drawing", "GetBatchGenerateDatas", "?");
+            string url = string.Join("/", "api", "v1", "factory", factory, "project", project, "drawing", "GetBatchGenerateDatas", "?");
             // Marks are joined with commas into a single query value. A mark that contains a comma
             // splits into two on the server, and an empty sequence sends "elementMarks=". A null
             // sequence throws in string.Join.
-            msg += string.Format("elementMarks={0}", string.Join(",", elementMarks));
-            BatchGenerateData result = this.communicationProvider.Get<BatchGenerateData>(msg);
+            url += string.Format("elementMarks={0}", string.Join(",", elementMarks));
+            BatchGenerateData result = this.communicationProvider.Get<BatchGenerateData>(url);
             // A null response becomes an empty BatchGenerateData, so callers never get null from
             // this method.
             if (result == null)

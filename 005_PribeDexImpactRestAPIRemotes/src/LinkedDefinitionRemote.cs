@@ -42,16 +42,16 @@ namespace PribeDex.Impact.RestAPI.Remotes
         public static string GetPrefix(string elementMarkId)
         {
             string prefix = "";
-            bool is_str = false;
+            bool inPrefix = false;
             // Throws if elementMarkId is null; an empty mark yields an empty prefix.
             for (int i = elementMarkId.Length - 1; i >= 0; i--)
             {
                 int Number;
                 bool result = Int32.TryParse(elementMarkId[i].ToString(), out Number);
-                if (!result && !is_str)
-                    is_str = true;
+                if (!result && !inPrefix)
+                    inPrefix = true;
 
-                if(is_str)
+                if(inPrefix)
                     prefix = elementMarkId[i].ToString() + prefix;
             }
 

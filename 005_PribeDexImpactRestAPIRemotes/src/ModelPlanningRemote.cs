@@ -59,20 +59,20 @@ namespace PribeDex.Impact.RestAPI.Remotes
                         var url = GetModelPlanningExportUrl(projectId, paginationInfo, chunk);
                         var data = await communicationProviderV2.GetAsync<ModelPlanningExportList>(url);
 
-                        var p = new List<ModelPlanningExport>();
+                        var plannings = new List<ModelPlanningExport>();
                         // The merged list is rebuilt on every chunk, copying the earlier plannings
                         // each time.
                         if (result != null && result.Plannings.Any())
-                            p.AddRange(result.Plannings);
+                            plannings.AddRange(result.Plannings);
 
                         if (data.Plannings != null && data.Plannings.Any())
                         {
-                            p.AddRange(data.Plannings);
+                            plannings.AddRange(data.Plannings);
                         }
 
                         // If the first response was null, this line throws, and the catch then
                         // passes the exception on.
-                        result.Plannings = p;
+                        result.Plannings = plannings;
 
                     }
                 }

@@ -28,7 +28,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         /// </summary>
         public bool HasConnectedDrawingModels(string standard, string project, string building, int floorId)
         {
-            var au = new BuildingsAndFloorsArgs
+            var args = new BuildingsAndFloorsArgs
             {
                 Standard = standard,
                 Project = project,
@@ -40,7 +40,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // "Api/V2/Model/HasConnectedDrawingModels"; most other routes here start with "/".
             string url = String.Join(@"/", "Api", "V2", "Model", "HasConnectedDrawingModels");
 
-            return communicationProvider.Put<bool, BuildingsAndFloorsArgs>(url, au);
+            return communicationProvider.Put<bool, BuildingsAndFloorsArgs>(url, args);
         }
 
         public ImpDrawingModel SelectDrawingModel(string factory, string project, string drawingName)

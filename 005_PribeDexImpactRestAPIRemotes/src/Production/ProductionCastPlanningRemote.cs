@@ -43,8 +43,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             // The segments are joined with "/" below. A segment that is renamed or misspelled here
             // sends the call to a route the server may not have.
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "addmulticast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "addmulticast" };
+            var path = string.Join("/", segments);
 
             // Several arguments travel as one Tuple, in the order Item1 to Item4. The server reads
             // them by position, so reordering the constructor arguments changes which value it
@@ -58,8 +58,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public BedResult InsertElementsBeforeSelected(InsertBeforeInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "insertelementsbeforeselected" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "insertelementsbeforeselected" };
+            var path = string.Join("/", segments);
 
             // A null reply is replaced in the same way as in AddMultiCast, so callers always get a
             // BedResult object.
@@ -69,8 +69,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public List<CastScheduleResult> BulkDeleteProductionCast(List<ProductionCast> list, ProductionCast statusInfo, List<RecElementIdStatusStdEx> standardSettings)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleteproductioncast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleteproductioncast" };
+            var path = string.Join("/", segments);
 
             Tuple<List<ProductionCast>, ProductionCast, List<RecElementIdStatusStdEx>> input = new Tuple<List<ProductionCast>, ProductionCast, List<RecElementIdStatusStdEx>>(list, statusInfo, standardSettings);
             // No fallback here, so the list can come back null and callers must check it before
@@ -81,8 +81,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public int BulkDeleteRejectedElements(int productionCompanyId, System.Collections.Generic.List<RejectedElement> list)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleterejectedelements" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleterejectedelements" };
+            var path = string.Join("/", segments);
 
             // The company id goes first in the Tuple so the server can scope the rejected elements
             // in Item2 to that company.
@@ -93,8 +93,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public int BulkDeleteRejectedElements2(MobileBulkDeleteRejectedElementsInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleterejectedelements2" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleterejectedelements2" };
+            var path = string.Join("/", segments);
             // This shares its route with BulkDeleteRejectedElements2Async. Both must change
             // together if the server route changes.
             int result = communicationProvider.Post<int, MobileBulkDeleteRejectedElementsInput>(path, input);
@@ -103,8 +103,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public async Task<int> BulkDeleteRejectedElements2Async(MobileBulkDeleteRejectedElementsInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleterejectedelements2" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "bulkdeleterejectedelements2" };
+            var path = string.Join("/", segments);
             // PostAsync takes the input type first and the result type second, the reverse of
             // Post. Swapping them changes what is serialized and what is parsed back.
             int result = await communicationProvider.PostAsync<MobileBulkDeleteRejectedElementsInput, int>(path, input);
@@ -113,8 +113,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public PlanningResult SaveUpdateErrand(ErrandsInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "saveupdateerrand" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "saveupdateerrand" };
+            var path = string.Join("/", segments);
             // The sync and async forms hit the same "saveupdateerrand" route and return the same
             // PlanningResult shape.
             PlanningResult result = communicationProvider.Post<PlanningResult, ErrandsInput>(path, input);
@@ -123,16 +123,16 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public async Task<PlanningResult> SaveUpdateErrandAsync(ErrandsInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "saveupdateerrand" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "saveupdateerrand" };
+            var path = string.Join("/", segments);
             PlanningResult result = await communicationProvider.PostAsync<ErrandsInput, PlanningResult>(path, input);
             return result;
         }
 
         public int BulkUpdateAndDeleteProductionCastStrand(List<RecProductionCastStrandEx> deletedStrands, List<RecProductionCastStrandEx> insertedStrands, CastUnit form, BedFilter bedFilter)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "bulkupdateanddeleteproductioncaststrand" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "bulkupdateanddeleteproductioncaststrand" };
+            var path = string.Join("/", segments);
 
             // Deleted strands come first and inserted strands second. The server gets both lists
             // in one request so the update and the delete reach it together.
@@ -143,8 +143,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public PlanningResult DragDropCast(ProductionCast source, ProductionCast destination)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "dragdropcast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "dragdropcast" };
+            var path = string.Join("/", segments);
 
             // Source comes before destination in the Tuple. Swapping them would move the cast the
             // other way.
@@ -155,8 +155,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public PalletPlanningResult ExportPalletPlanningFromCast(PalletPlanningInput palletPlanningInput)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "exportpalletplanningfromcast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "exportpalletplanningfromcast" };
+            var path = string.Join("/", segments);
 
             PalletPlanningResult result = communicationProvider.Post<PalletPlanningResult, PalletPlanningInput>(path, palletPlanningInput);
             return result;
@@ -164,8 +164,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public PlanningResult FillSpace(List<ProductionCast> castList, FillSpaceTypes shiftType)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "fillspace" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "fillspace" };
+            var path = string.Join("/", segments);
 
             Tuple<List<ProductionCast>, FillSpaceTypes> input = new Tuple<List<ProductionCast>, FillSpaceTypes>(castList, shiftType);
             PlanningResult result = communicationProvider.Post<PlanningResult, Tuple<List<ProductionCast>, FillSpaceTypes>>(path, input);
@@ -174,8 +174,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public BedInsertResult ForceInsertIntoCastUnit(List<PlanningElement> elements, CastUnit destination, BedFilter bedFilter, bool insertFromCut)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "forceinsertintocastunit" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "forceinsertintocastunit" };
+            var path = string.Join("/", segments);
 
             // insertFromCut is passed through to the server unchanged, so the same call serves
             // both a normal insert and a paste after a cut.
@@ -186,8 +186,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public ProductionCast InsertProductionCast(ProductionCast record)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "insertproductioncast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "insertproductioncast" };
+            var path = string.Join("/", segments);
 
             // The server's copy of the inserted cast is returned, so callers should use this
             // object rather than the record they passed in.
@@ -197,8 +197,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public OccupiedDayResult SetCastOccupiedDays(OccupiedDayInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "setcastoccupieddays" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "setcastoccupieddays" };
+            var path = string.Join("/", segments);
 
             OccupiedDayResult result = communicationProvider.Post<OccupiedDayResult, OccupiedDayInput>(path, input);
             return result;
@@ -210,8 +210,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // unchanged.
             try
             {
-                IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadbedplanning" };
-                var path = string.Join("/", ee);
+                IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadbedplanning" };
+                var path = string.Join("/", segments);
 
                 Tuple<BedFilter, CastUnit> input = new Tuple<BedFilter, CastUnit>(filter, form);
                 CastData result = communicationProvider.Post<CastData, Tuple<BedFilter, CastUnit>>(path, input);
@@ -231,8 +231,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             try
             {
-                IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadcastschedule" };
-                var path = string.Join("/", ee);
+                IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadcastschedule" };
+                var path = string.Join("/", segments);
 
                 Tuple<BedFilter, List<DataRange>> input = new Tuple<BedFilter, List<DataRange>>(filter, ranges);
                 // A null reply becomes an empty CastScheduleData, so null from this method comes
@@ -252,8 +252,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public string LoadNamedSetting(ClientInfoDataModel clientInfoDataModel)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadnamedsetting" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadnamedsetting" };
+            var path = string.Join("/", segments);
 
             // A missing setting comes back as an empty string rather than null, so callers cannot
             // tell "not found" apart from a stored empty value.
@@ -263,8 +263,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public List<ClientInfoDataModel> LoadNamedSettings(UserSettingInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadnamedsettings" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadnamedsettings" };
+            var path = string.Join("/", segments);
 
             // No fallback here, so a null list can reach callers.
             List<ClientInfoDataModel> result = communicationProvider.Post<List<ClientInfoDataModel>, UserSettingInput>(path, input);
@@ -273,8 +273,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public List<RejectedElement> LoadRejectedElements(ErrandFilterData errandFilterData)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadrejectedelements" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadrejectedelements" };
+            var path = string.Join("/", segments);
             // A null reply becomes an empty list, so callers can enumerate the result without
             // checking it first.
             List<RejectedElement> result =
@@ -285,8 +285,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public async Task<List<RejectedElement>> LoadRejectedElementsAsync(ErrandFilterData errandFilterData)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadrejectedelements" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadrejectedelements" };
+            var path = string.Join("/", segments);
             // This is the only call that passes an explicit timeout. It turns the provider's
             // Timeout into a TimeSpan of that many milliseconds, so changing Timeout in the
             // constructor changes this wait too.
@@ -298,8 +298,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public BedResult MoveBedElement(BedFilter filter, CastUnit form, ProductionCast cast, ProductionCast sourcecast, List<PlanningElement> elements)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "movebedelement" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "movebedelement" };
+            var path = string.Join("/", segments);
 
             // Both the target cast and sourcecast are sent, so the server can take the elements
             // off the source and place them on the target in one request.
@@ -310,8 +310,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public BedResult RunAutoBed(BedFilter filter, List<CastUnit> forms, List<PlanningElement> elements, bool isCutPaste)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "runautobed" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "runautobed" };
+            var path = string.Join("/", segments);
 
             Tuple<BedFilter, List<CastUnit>, List<PlanningElement>, bool> input = new Tuple<BedFilter, List<CastUnit>, List<PlanningElement>, bool>(filter, forms, elements, isCutPaste);
             // A null reply becomes a default BedResult, not one built with true as in
@@ -322,8 +322,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public ElementCastingGeometryResult LoadElementCastingGeometry(ElementCastingGeometryInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadelementcastinggeometry" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadelementcastinggeometry" };
+            var path = string.Join("/", segments);
             // A null reply is replaced with an empty geometry result, so callers always get an
             // object.
             ElementCastingGeometryResult result = communicationProvider.Post<ElementCastingGeometryResult, ElementCastingGeometryInput>(path, input) ?? new ElementCastingGeometryResult();
@@ -332,8 +332,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public DateTime GetNextWorkingDay(BedFilter filter, DateTime currentDate)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "getnextworkingday" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "getnextworkingday" };
+            var path = string.Join("/", segments);
 
             Tuple<BedFilter, DateTime> input = new Tuple<BedFilter, DateTime>(filter, currentDate);
             // DateTime is a value type. If the provider returns default on an empty reply, callers
@@ -344,8 +344,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public void SaveCimChanges(int productionCompanyId, int productionDivisionId, List<CimData> updated)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "savecimchanges" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "savecimchanges" };
+            var path = string.Join("/", segments);
 
             Tuple<int, int, List<CimData>> input = new Tuple<int, int, List<CimData>>(productionCompanyId, productionDivisionId, updated);
             // This uses Put with no reply. Failures show up only as exceptions from the provider.
@@ -354,8 +354,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public int SaveNamedSettingXML(ClientInfoDataModel clientInfoData, string xml)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "savenamedsettingxml" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "savenamedsettingxml" };
+            var path = string.Join("/", segments);
 
             // The XML goes as a raw string in Item2, tied to the client info in Item1 that names
             // the setting.
@@ -366,8 +366,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public int SetBendingScheduleFlag(List<PlanningElement> elementList, bool printStatus)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "setbendingscheduleflag" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "setbendingscheduleflag" };
+            var path = string.Join("/", segments);
 
             // printStatus is sent as given, so the same route both sets and clears the flag.
             Tuple<List<PlanningElement>, bool> input = new Tuple<List<PlanningElement>, bool>(elementList, printStatus);
@@ -377,8 +377,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public int SetBvbsFlag(List<PlanningElement> elementList, bool isSet)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "setbvbsflag" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "setbvbsflag" };
+            var path = string.Join("/", segments);
 
             Tuple<List<PlanningElement>, bool> input = new Tuple<List<PlanningElement>, bool>(elementList, isSet);
             int result = communicationProvider.Post<int, Tuple<List<PlanningElement>, bool>>(path, input);
@@ -387,8 +387,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public int SetElementCheckStatus(List<PlanningElement> elementList, ElementCheckStatus type, bool isSet)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "setelementcheckstatus" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "setelementcheckstatus" };
+            var path = string.Join("/", segments);
 
             // type picks which check status to change, and isSet says whether to set it or clear
             // it.
@@ -399,8 +399,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public bool SortBedElements(BedFilter filter, CastUnit form, SortType sortType)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "sortbedelements" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "sortbedelements" };
+            var path = string.Join("/", segments);
 
             Tuple<BedFilter, CastUnit, SortType> input = new Tuple<BedFilter, CastUnit, SortType>(filter, form, sortType);
             // bool is a value type, so an empty reply can only come back as false here, never as
@@ -411,8 +411,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public StatusEngineResult UpdateStatusProductionCast(List<ProductionCast> casts, ProductionCast status)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "updatestatusproductioncast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "updatestatusproductioncast" };
+            var path = string.Join("/", segments);
 
             // The second ProductionCast holds the target status and is applied to every cast in
             // the list.
@@ -423,8 +423,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public PlanningResult UpdateCastNoteProductionCast(List<ProductionCast> casts)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "updatecastnoteproductioncast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "updatecastnoteproductioncast" };
+            var path = string.Join("/", segments);
 
             var result = communicationProvider.Post<PlanningResult, List<ProductionCast>>(path, casts);
             return result;
@@ -432,8 +432,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public StatusEngineResult UpdateStatusSelectedelements(ProductionCast casts, ProductionCast productionCastStatus, List<PlanningElement> elements)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "updatestatusselectedelements" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "updatestatusselectedelements" };
+            var path = string.Join("/", segments);
 
             // The status applies only to the listed elements of that cast, not to the whole cast.
             Tuple<ProductionCast, ProductionCast, List<PlanningElement>> input = new Tuple<ProductionCast, ProductionCast, List<PlanningElement>>(casts, productionCastStatus, elements);
@@ -443,8 +443,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public PlanningResult MakeSpace(List<ProductionCast> castList)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "makespace" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "makespace" };
+            var path = string.Join("/", segments);
 
             // The list is copied before it is sent, so later changes to castList do not affect
             // what is posted. The copy is shallow, so the casts inside are shared. A null castList
@@ -456,8 +456,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public ValidationResult ValidateCastDeliveryDate(ValidationInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "validatecastdeliverydate" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "validatecastdeliverydate" };
+            var path = string.Join("/", segments);
             ValidationResult result = communicationProvider.Post<ValidationResult, ValidationInput>(path, input);
             return result;
         }
@@ -466,40 +466,40 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             // This segment is mixed case, unlike most routes. Whether case matters depends on the
             // server's routing.
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "UpdateElementCastPlanning" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "UpdateElementCastPlanning" };
+            var path = string.Join("/", segments);
             var result = communicationProvider.Post<BedResult, ProductionCast>(path, cast);
             return result;
         }
 
         public BedResult InsertDirectElementCasting(ProductionCast cast)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "InsertDirectElementCasting" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "InsertDirectElementCasting" };
+            var path = string.Join("/", segments);
             var result = communicationProvider.Post<BedResult, ProductionCast>(path, cast);
             return result;
         }
 
         public ProjectSettingResult LoadProjectSetting(ProjectSettingInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "LoadProjectSetting" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "LoadProjectSetting" };
+            var path = string.Join("/", segments);
             var result = communicationProvider.Post<ProjectSettingResult, ProjectSettingInput>(path, input);
             return result;
         }
 
         public CastUnitsResult LoadCastUnits(CastUnitsInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadcastunits" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadcastunits" };
+            var path = string.Join("/", segments);
             var result = communicationProvider.Post<CastUnitsResult, CastUnitsInput>(path, input);
             return result;
         }
 
         public async Task<List<ModelDetailsResult>> InsertUpdateModelDetailsAsync(ModelDetailsDataInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "insertupdatemodeldetails" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "insertupdatemodeldetails" };
+            var path = string.Join("/", segments);
             // No fallback here, so the awaited list may be null.
             var result = await communicationProvider.PostAsync<ModelDetailsDataInput, List<ModelDetailsResult>>(path, input);
             return result;
@@ -507,8 +507,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public Dictionary<int, string> LoadCastUnitsUsed(List<int> input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadcastunitsused" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadcastunitsused" };
+            var path = string.Join("/", segments);
             // The reply is a dictionary keyed by int. With no fallback, it may be null.
             var result = communicationProvider.Post<Dictionary<int, string>, List<int>>(path, input);
             return result;
@@ -516,8 +516,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
         public ExportBvbsFromCastResult LoadBvbsRcDataForCast(ExportBvbsFromCastInput input)
         {
-            IEnumerable<string> ee = new[] { "api", "v1", "production", "productioncastplanning", "loadbvbsrcdataforcast" };
-            var path = string.Join("/", ee);
+            IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadbvbsrcdataforcast" };
+            var path = string.Join("/", segments);
             var result = communicationProvider.Post<ExportBvbsFromCastResult, ExportBvbsFromCastInput>(path, input);
             return result;
         }

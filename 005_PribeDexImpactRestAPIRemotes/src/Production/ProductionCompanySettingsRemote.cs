@@ -128,29 +128,29 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savepaletpropertydata" });
             // Items are (company id, settings) in this order.
-            var t = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
+            var tuple = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
 
-            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, t);
+            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, tuple);
         }
 
 
         public int SaveCostEstimationSettingsEx(int productionCompanyId, CostEstimationSettings settings)
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savecostestimationsettingsex" });
-            var t = new Tuple<int, CostEstimationSettings>(productionCompanyId, settings);
+            var tuple = new Tuple<int, CostEstimationSettings>(productionCompanyId, settings);
 
             // Returns the server's int reply unchanged.
-            return communicationProvider.Post<int, Tuple<int, CostEstimationSettings>>(path, t);
+            return communicationProvider.Post<int, Tuple<int, CostEstimationSettings>>(path, tuple);
         }
 
 
         public int SaveStackSettings(int productionCompanyId, ProductionCompanySettings productionCompanySettings)
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savestacksettings" });
-            var t = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
+            var tuple = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
 
             // Returns the server's int reply unchanged.
-            return communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, t);
+            return communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, tuple);
         }
 
 		public void UpdateCurrentProject(CurrentProject currentProject)
@@ -215,10 +215,10 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public void SaveNotificationCompanySettings(int productionCompanyId, ProductionCompanySettings productionCompanySettings)
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savenotificationcompanysettings" });
-            var t = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
+            var tuple = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
 
             // As with the other save calls, the int reply is discarded.
-            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, t);
+            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, tuple);
         }
         #endregion
     }

@@ -61,13 +61,13 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The phase/division pairs are sent as a list of entries rather than as a dictionary,
             // because PhaseData keys are objects, not strings. There is one entry per key, in the
             // dictionary's enumeration order, and an empty dictionary sends an empty list.
-            var phasesAndDivisions1 = new List<PhasesAndDivisions>();
+            var phaseAndDivisionList = new List<PhasesAndDivisions>();
             foreach (var phaseAndDiv in phasesAndDivisions)
             {
                 var phaseAndDivisions = new PhasesAndDivisions();
                 phaseAndDivisions.PhaseData = phaseAndDiv.Key;
                 phaseAndDivisions.ApplicationProductionDivision = phaseAndDiv.Value;
-                phasesAndDivisions1.Add(phaseAndDivisions);
+                phaseAndDivisionList.Add(phaseAndDivisions);
             }
 
             var input = new ExportAspect4V2Input
@@ -76,7 +76,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 Factory = factory,
                 Project = project,
                 IsReadyForProduction = isReadyForProduction,
-                PhasesAndDivisions = phasesAndDivisions1,
+                PhasesAndDivisions = phaseAndDivisionList,
             };
 
             // Two hours (days 0, hours 2). This export gets its own limit instead of the shared
