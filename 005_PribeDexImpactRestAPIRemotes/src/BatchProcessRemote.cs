@@ -22,8 +22,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // The drawing list is sent with PUT even though this call reads data; a null response
             // becomes empty dialog data.
             var url = string.Join("/", "Api", "BatchProcess", "GetBatchPlotDialogData",productionCompanyId, factory, project);
-            var dialogData = this.communicationProvider.Put<BatchPlotDialogData, List<string>>(url, drawings) ?? new BatchPlotDialogData();
-            return dialogData;
+            return this.communicationProvider.Put<BatchPlotDialogData, List<string>>(url, drawings) ?? new BatchPlotDialogData();
         }
 
         public Dictionary<string, PlotterType> GetPlotters(int productionCompanyId, int userDivisionId)
@@ -31,8 +30,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // Unlike the other calls, this path has no BatchProcess segment. A null response is
             // passed through as null.
             var url = string.Join("/", "Api", "BatchPlotters", productionCompanyId, userDivisionId);
-            var plotters = this.communicationProvider.Get<Dictionary<string, PlotterType>>(url);
-            return plotters;
+            return this.communicationProvider.Get<Dictionary<string, PlotterType>>(url);
         }
 
         public void DeleteBatchPlotTemplate(int productionCompanyId, string templateName)
@@ -65,8 +63,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
             var url = string.Join("/", "Api", "BatchProcess", "GetBatchPlotData", factory, project);
             // A null response is returned as null, not as an empty list.
-            var result = this.communicationProvider.Post<List<BatchPlotResult>, BatchPlotArgs>(url, args);
-            return result;
+            return this.communicationProvider.Post<List<BatchPlotResult>, BatchPlotArgs>(url, args);
 
         }
 
@@ -80,8 +77,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             var url = string.Join("/", "Api", "BatchProcess", "GetBatchPlotTemplates", productionCompanyId);
             // A null response becomes an empty list.
-            var templates = this.communicationProvider.Get<List<BatchPlotTemplate>>(url) ?? new List<BatchPlotTemplate>();
-            return templates;
+            return this.communicationProvider.Get<List<BatchPlotTemplate>>(url) ?? new List<BatchPlotTemplate>();
         }
     }
 }

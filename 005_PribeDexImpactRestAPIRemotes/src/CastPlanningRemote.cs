@@ -57,8 +57,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // resource name is "castplanning", not plural.
             var urlSegments = new List<string>() {"/api", "v2", "standards",
                 projectIdentity.Standard, "projects", projectIdentity.Project, "elements", elementId.ToString(), "castplanning" };
-            var url = string.Join("/", urlSegments);
-            return url;
+            return string.Join("/", urlSegments);
         }
     }
 }

@@ -347,8 +347,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
     public int GetProductionCompanyDateFormat(int productionCompany)
     {
-      var r = communicationProvider.Get<int>($"/api/v1/productioncompany/{productionCompany}/getproductioncompanydateformat");
-      return r;
+      return communicationProvider.Get<int>($"/api/v1/productioncompany/{productionCompany}/getproductioncompanydateformat");
     }
 
     public void SaveProductionCompanyDateFormat(int productionCompany, int dateFormat)
@@ -379,8 +378,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
     public Dictionary<string,string> GetProductionCompanyWeekFormat(int productionCompany)
     {
       // May return null; no fallback dictionary is supplied.
-      var r = communicationProvider.Get<Dictionary<string, string>>($"api/v1/productioncompany/{productionCompany}/getproductioncompanyweekformat");
-      return r;
+      return communicationProvider.Get<Dictionary<string, string>>($"api/v1/productioncompany/{productionCompany}/getproductioncompanyweekformat");
     }
 
     public void SaveProductionCompanyWeekFormat(int productionCompany, Dictionary<string,string> weekFormatAndPrefix)

@@ -46,8 +46,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                                productionCompanyId.ToString(),
                                "productioncompanies"
                              };
-      var url =  string.Join("/", parts);
-      return url;
+      return string.Join("/", parts);
     }
 
     public ImpCompany SelectCompany(string company)

@@ -1002,9 +1002,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             string path = string.Join("/", "Api", "Components", "Cim", "GetCimGroups", factory, project);
 
-            List<ImpCimGrpStd> componentList = this.communicationProvider.Get<List<ImpCimGrpStd>>(path);
-
-            return componentList;
+            return this.communicationProvider.Get<List<ImpCimGrpStd>>(path);
         }
 
         /// <summary>
@@ -1238,9 +1236,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
             // A null response is replaced by an empty ComponentSearchResult, so callers always get
             // an object back. An empty result may mean either no usage or no response.
-            ComponentSearchResult result = await this.communicationProvider.PutAsync<ComponentSearchArgs, ComponentSearchResult>(path, args) ?? new ComponentSearchResult();
-
-            return result;
+            return await this.communicationProvider.PutAsync<ComponentSearchArgs, ComponentSearchResult>(path, args) ?? new ComponentSearchResult();
         }
 
         /// <summary>
@@ -1263,9 +1259,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
             // Same null-to-empty replacement as GetUsedComponents. Callers can read the result's
             // members without a null check on the result itself.
-            ComponentSearchResult result = await this.communicationProvider.PutAsync<ComponentSearchArgs, ComponentSearchResult>(path, args) ?? new ComponentSearchResult();
-
-            return result;
+            return await this.communicationProvider.PutAsync<ComponentSearchArgs, ComponentSearchResult>(path, args) ?? new ComponentSearchResult();
         }
     }
 }

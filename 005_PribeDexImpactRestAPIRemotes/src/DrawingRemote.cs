@@ -401,9 +401,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // The verbatim string already holds a slash, so this joins to
             // "api/v1/Drawing/GetDrawingInfo".
             var path = string.Join("/", "api", "v1", @"Drawing/GetDrawingInfo");
-            DrawingInfoResult result = communicationProvider.Post<DrawingInfoResult, DrawingInfoInput>(path, input);
-
-            return result;
+            return communicationProvider.Post<DrawingInfoResult, DrawingInfoInput>(path, input);
         }
 
         public List<DrawingType> GetDrawingTypes(string company)

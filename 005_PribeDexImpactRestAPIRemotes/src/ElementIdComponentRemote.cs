@@ -89,9 +89,8 @@ namespace PribeDex.Impact.RestAPI.Remotes
             {
                 string path = string.Join("/", "Api", "ElementIdComponent", "GetElementModelData",
                     factory, project);
-                var result =
+                return
                     communicationProvider.Put<List<ElementIdData>, List<int>>(path, elementIds);
-                return result;
             }
             catch (Exception exception)
             {
@@ -105,7 +104,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             string path = string.Join("/", "Api", "ElementIdComponent", "UpdateElementIdDatas", factory, project);
             // The provider's result is discarded and nothing is caught, so a failed update
             // surfaces only as an exception.
-            var t = communicationProvider.Put<List<ElementIdDataContainer>>(path, dataContainers);            
+            communicationProvider.Put<List<ElementIdDataContainer>>(path, dataContainers);            
         }
 
         public void UpdateElementIdDatasEx(string factory, string project, int origin,
@@ -113,31 +112,28 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             // The int origin is appended as the last route segment, after project.
             string path = string.Join("/", "Api", "ElementIdComponent", "UpdateElementIdDatasEx", factory, project, origin);
-            var t = communicationProvider.Put<List<ElementIdDataContainer>>(path, dataContainers);
+            communicationProvider.Put<List<ElementIdDataContainer>>(path, dataContainers);
         }
 
         public List<MeasuredMassResult> UpdateElementIdDatasNew(string factory, string project,
             List<ElementIdDataContainer> dataContainers)
         {
             string path = string.Join("/", "Api", "ElementIdComponent", "UpdateElementIdDatasNew", factory, project);
-            var t = communicationProvider.Put<List<MeasuredMassResult>, List<ElementIdDataContainer>>(path, dataContainers);
-            return t;
+            return communicationProvider.Put<List<MeasuredMassResult>, List<ElementIdDataContainer>>(path, dataContainers);
         }
 
         public ModelDetailsResults UpdateElementIdDatasNew1(string factory, string project,
             List<ElementIdDataContainer> dataContainers)
         {
             string path = string.Join("/", "Api", "ElementIdComponent", "UpdateElementIdDatasNew1", factory, project);
-            var t = communicationProvider.Put<ModelDetailsResults, List<ElementIdDataContainer>>(path, dataContainers);
-            return t;
+            return communicationProvider.Put<ModelDetailsResults, List<ElementIdDataContainer>>(path, dataContainers);
         }
 
         public StatusEngineResult UpdateElementIdsErectionStatus(string factory, string project,
             List<ElementIdDataContainer> dataContainers)
         {
             string path = string.Join("/", "Api", "ElementIdComponent", "UpdateElementIdsErectionStatus", factory, project);
-            var t = communicationProvider.Put<StatusEngineResult, List<ElementIdDataContainer>>(path, dataContainers);
-            return t;
+            return communicationProvider.Put<StatusEngineResult, List<ElementIdDataContainer>>(path, dataContainers);
         }
 
         public async Task<Tuple<int, int, int>> CopyElementsToFloor(int productionCompanyId, string factory, string project, string sourceBuilding,
@@ -174,9 +170,8 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // rather than the ids; the ids reach the server only in the body.
             string path = string.Join("/", "Api", "ElementIdComponent", "LoadCraneTimeData", factory, project,
                 elementId);
-            var result =
+            return
                 communicationProvider.Post<Dictionary<int, double>, List<int>>(path, elementId);
-            return result;
         }
 
         public async Task<List<int>> DeleteElementIds(string factory, string project, List<int> elementIds, bool deleteAnyway)
@@ -291,9 +286,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // Both ids go in the route and also in the body, source first then destination.
             var result = new List<int> { sourceElementId, destinationElementId };
             
-            var elementsIds = await communicationProvider.PostAsync<List<int>, List<int>>(path, result);
-
-            return elementsIds;
+            return await communicationProvider.PostAsync<List<int>, List<int>>(path, result);
         }
 
         public async Task<int> CopyBuilding(string factory, string project, string sourceBuilding, string destinationBuilding, bool erectionSequance, int productionCompanyId, IEnumerable<ImpModelGeometry> newElements, string userId)

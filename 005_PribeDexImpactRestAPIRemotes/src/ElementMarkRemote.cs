@@ -112,8 +112,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         public async Task<ElementMarkImporter> InsertUpdateCimReinImportAsync(ElementMarkImporterList query, PaginationInfo paginationInfo = null)
         {
             // This relative path has no leading slash, unlike the other element mark routes.
-            var result = await communicationProvider.PostAsync<ElementMarkImporterList, ElementMarkImporter>("api/v1/elementmark/import/cimreinfrec", query);
-            return result;
+            return await communicationProvider.PostAsync<ElementMarkImporterList, ElementMarkImporter>("api/v1/elementmark/import/cimreinfrec", query);
         }
     }
 }

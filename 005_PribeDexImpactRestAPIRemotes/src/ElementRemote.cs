@@ -371,8 +371,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         private static string CreateGetUrl(ProjectIdentityVM projectIdentity, string id)
         {
             var path = new List<string> { "/api", "v1", "standards", projectIdentity.Standard, "projects", projectIdentity.Project, "elements", id };
-            var url = string.Join("/", path);
-            return url;
+            return string.Join("/", path);
         }
 
         public List<ImpRecess> GetElementsRecessData(string factory, string project, List<string> selectedMarks)

@@ -96,9 +96,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             if (elementMarks == null)
             {
                 var url = GetExportAsLinkedWithElementMarksUrl(projectid, null);
-                var data = await this.communicationProvider.GetAsync<ExportLinked>(url);
-
-                return data;
+                return await this.communicationProvider.GetAsync<ExportLinked>(url);
             }
 
             var chunks = elementMarks.Partition(20);

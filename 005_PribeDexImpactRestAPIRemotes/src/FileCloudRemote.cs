@@ -35,8 +35,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 url += "?isProjectDrawings=true";
             }
 
-            var result = communicationProvider.Get<bool>(url);
-            return result;
+            return communicationProvider.Get<bool>(url);
         }
 
         public bool CanSync(string factory, string project, bool isDesignData = false)
@@ -47,16 +46,13 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 url += "?isProjectDrawings=true";
             }
 
-            var result = communicationProvider.Get<bool>(url);
-            return result;
+            return communicationProvider.Get<bool>(url);
         }
 
         public bool IsProjectArchive(string factory, string project)
         {
             var url = $"api/v1/filecloud/factories/{factory}/projects/{project}/isprojectarchive";
-            var result = communicationProvider.Get<bool>(url);
-
-            return result;
+            return communicationProvider.Get<bool>(url);
         }
 
         public bool SetProjectArchiveStatus(string factory, string project, string status)
@@ -64,15 +60,12 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // The status value is part of the route, and the call is a GET even though it changes
             // state.
             var url = $"api/v1/filecloud/factories/{factory}/projects/{project}/status/{status}/setprojectarchive";
-            var result = communicationProvider.Get<bool>(url);
-
-            return result;
+            return communicationProvider.Get<bool>(url);
         }
 
         public async Task<bool> DeleteFileAsync(string guid)
         {
-            var result = await communicationProvider.DeleteAsync($"api/v1/filecloud/{guid}").ConfigureAwait(false);
-            return result;
+            return await communicationProvider.DeleteAsync($"api/v1/filecloud/{guid}").ConfigureAwait(false);
         }
 
         public bool FileCloudIsConfigured()
@@ -100,32 +93,27 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
         public async Task<IEnumerable<ControlParameterStdAttachment>> GetControlParameterStdAttachmentList(int controlParameterStdId)
         {
-            var result = await communicationProvider.GetAsync<IEnumerable<ControlParameterStdAttachment>>($"api/v1/filecloud/controlparameterstdattachmentlist/{controlParameterStdId}");
-            return result;
+            return await communicationProvider.GetAsync<IEnumerable<ControlParameterStdAttachment>>($"api/v1/filecloud/controlparameterstdattachmentlist/{controlParameterStdId}");
         }
 
         public async Task<IEnumerable<ControlStdAttachment>> GetControlStdAttachmentList(int controlSdtId)
         {
-            var result = await communicationProvider.GetAsync<IEnumerable<ControlStdAttachment>>($"api/v1/filecloud/controlstdattachmentlist/{controlSdtId}");
-            return result;
+            return await communicationProvider.GetAsync<IEnumerable<ControlStdAttachment>>($"api/v1/filecloud/controlstdattachmentlist/{controlSdtId}");
         }
 
         public async Task<IEnumerable<ErrandAttachment>> GetAsyncErrandAttachmentList(int errandId)
         {
-            var result = await communicationProvider.GetAsync<IEnumerable<ErrandAttachment>>($"api/v1/filecloud/errandattachmentlist/{errandId}");
-            return result;
+            return await communicationProvider.GetAsync<IEnumerable<ErrandAttachment>>($"api/v1/filecloud/errandattachmentlist/{errandId}");
         }
 
         public IEnumerable<ErrandAttachment> GetErrandAttachmentList(int errandId)
         {
-            var result = communicationProvider.Get<IEnumerable<ErrandAttachment>>($"api/v1/filecloud/errandattachmentlist/{errandId}");
-            return result;
+            return communicationProvider.Get<IEnumerable<ErrandAttachment>>($"api/v1/filecloud/errandattachmentlist/{errandId}");
         }
 
         public async Task<IEnumerable<ErrandAttachment>> GetErrandAttachmentListAsync(int errandId)
         {
-            var result = await communicationProvider.GetAsync<IEnumerable<ErrandAttachment>>($"api/v1/filecloud/errandattachmentlist/{errandId}");
-            return result;
+            return await communicationProvider.GetAsync<IEnumerable<ErrandAttachment>>($"api/v1/filecloud/errandattachmentlist/{errandId}");
         }
 
         /// <summary>
@@ -136,8 +124,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             try
             {
-                var result = await communicationProvider.GetAsync<byte[]>($"api/v1/filecloud/{guid}").ConfigureAwait(false);
-                return result;
+                return await communicationProvider.GetAsync<byte[]>($"api/v1/filecloud/{guid}").ConfigureAwait(false);
             }
             catch (Exception ex)
             {
@@ -150,21 +137,18 @@ namespace PribeDex.Impact.RestAPI.Remotes
         /// </summary>
         public byte[] GetFileContentByGuild(string guid)
         {
-            var result = communicationProvider.Get<byte[]>($"api/v1/filecloud/{guid}");
-            return result;
+            return communicationProvider.Get<byte[]>($"api/v1/filecloud/{guid}");
         }
 
         public async Task<IEnumerable<FileSync>> GetRemoteFileListAsync(string factory, string project, FileSyncType fileSyncType)
         {
             // The enum is written into the query by its name via string interpolation.
-            var result = await communicationProvider.GetAsync<IEnumerable<FileSync>>($"api/v1/factories/{factory}/projects/{project}/filecloud?fileType={fileSyncType}").ConfigureAwait(false);
-            return result;
+            return await communicationProvider.GetAsync<IEnumerable<FileSync>>($"api/v1/factories/{factory}/projects/{project}/filecloud?fileType={fileSyncType}").ConfigureAwait(false);
         }
 
         public IEnumerable<FileSync> GetRemoteFileList(string factory, string project, global::PribeDex.Impact.Common.Standard.Enums.FileSyncType fileSyncType)
         {
-            var result = communicationProvider.Get<IEnumerable<FileSync>>($"api/v1/factories/{factory}/projects/{project}/filecloud?fileType={fileSyncType}");
-            return result;
+            return communicationProvider.Get<IEnumerable<FileSync>>($"api/v1/factories/{factory}/projects/{project}/filecloud?fileType={fileSyncType}");
         }
 
         public async Task<Attachment> LoadFileForAttchment(Attachment attachment)
@@ -177,15 +161,13 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
         public async Task<FileSync> RestoreDeleteFileAsync(string guid)
         {
-            var result = await communicationProvider.GetAsync<FileSync>($"api/v1/filecloud/{guid}/restore");
-            return result;
+            return await communicationProvider.GetAsync<FileSync>($"api/v1/filecloud/{guid}/restore");
         }
 
         public async Task<FileSync> RestoreDeleteFileOnCloudAsync(FileSync document)
         {
             // Posts the whole document, using its Id in the route.
-            var result = await communicationProvider.PostAsync<FileSync, FileSync>($"api/v1/filecloud/restoreoncloud/{document.Id}", document).ConfigureAwait(false);
-            return result;
+            return await communicationProvider.PostAsync<FileSync, FileSync>($"api/v1/filecloud/restoreoncloud/{document.Id}", document).ConfigureAwait(false);
         }
 
         public async Task<FileSync> UpdateFileAsync(FileSync document)
@@ -193,8 +175,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             try
             {
                 // Returns null on any failure, so callers must check before use.
-                var result = await communicationProvider.PostAsync<FileSync, FileSync>($"api/v1/filecloud/{document.Id}", document).ConfigureAwait(false);
-                return result;
+                return await communicationProvider.PostAsync<FileSync, FileSync>($"api/v1/filecloud/{document.Id}", document).ConfigureAwait(false);
             }
             catch (Exception ex)
             {
@@ -256,28 +237,24 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
         public async Task<Attachment> UploadAttachmentAsync(Attachment attachment)
         {
-            var result = await communicationProvider.PutAsync<Attachment, Attachment>("api/v1/filecloud/attachment", attachment);
-            return result;
+            return await communicationProvider.PutAsync<Attachment, Attachment>("api/v1/filecloud/attachment", attachment);
         }
         
         public async Task<Attachment> UpdateAttachmentDetails(Attachment attachment)
         {
-            var result = await communicationProvider.PutAsync<Attachment, Attachment>("api/v1/filecloud/updateattachmentdetails", attachment);
-            return result;
+            return await communicationProvider.PutAsync<Attachment, Attachment>("api/v1/filecloud/updateattachmentdetails", attachment);
         }
 
         public async Task<FileSync> UploadFileAsync(FileSync document)
         {
             // The route is built from the document's own Factory and Project values.
-            var result = await communicationProvider.PutAsync<FileSync, FileSync>($"api/v1/filecloud/factories/{document.Factory}/projects/{document.Project}", document).ConfigureAwait(false);
-            return result;
+            return await communicationProvider.PutAsync<FileSync, FileSync>($"api/v1/filecloud/factories/{document.Factory}/projects/{document.Project}", document).ConfigureAwait(false);
         }
 
         public async Task<bool> DeleteAttachmentFileAsync(Attachment attachment)
         {
             // Uses PUT with the attachment as the body instead of an HTTP DELETE.
-            var result = await communicationProvider.PutAsync<Attachment, bool>("api/v1/filecloud/deleteattachment", attachment);
-            return result;
+            return await communicationProvider.PutAsync<Attachment, bool>("api/v1/filecloud/deleteattachment", attachment);
         }
     }
 }

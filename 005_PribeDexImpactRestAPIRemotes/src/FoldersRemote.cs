@@ -36,9 +36,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             // The enum value is interpolated into the route by its name.
             var path = $"Api/Folders/GetFolderPath/{factory}/{project}/{folderConnectionId}";
-            var result = communicationProvider.Get<string>(path);
-
-            return result;
+            return communicationProvider.Get<string>(path);
         }
     }
 }

@@ -31,8 +31,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // elementType is appended without URL encoding, so reserved characters in it reach the
             // query string unchanged.
             url += "?elementType=" + elementType;
-            var result = await communicationProvider.GetAsync<List<LinkedDefinition>>(url);
-            return result;
+            return await communicationProvider.GetAsync<List<LinkedDefinition>>(url);
         }
 
         /// <summary>

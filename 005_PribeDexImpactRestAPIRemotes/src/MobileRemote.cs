@@ -81,7 +81,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 		{
 			// Holds the result in a local before returning; behaviour is the same as returning the
 			// awaited call directly.
-			var result =  await communicationProvider.PostAsync<BaseSendObject, PaginatedResult<StorageLocation>>
+			return await communicationProvider.PostAsync<BaseSendObject, PaginatedResult<StorageLocation>>
 					(
 						"/api/v1/mobile/companydata/getstoragelocationsEFnew",
 						new BaseSendObject()
@@ -89,7 +89,6 @@ namespace PribeDex.Impact.RestAPI.Remotes
 							ProductionCompanyId = companyId
 						}
 					);
-			return result;
 		}
 
 		/// <summary>
@@ -268,8 +267,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
 		public async Task<List<ElementGroupReceiveDTO>> GetStacks(List<StackElementGroupSendDTO> request)
 		{
-			var result = await communicationProvider.PostAsync<List<StackElementGroupSendDTO>, List<ElementGroupReceiveDTO>>("api/v1/mobile/stack/getstacks", request);
-			return result;
+			return await communicationProvider.PostAsync<List<StackElementGroupSendDTO>, List<ElementGroupReceiveDTO>>("api/v1/mobile/stack/getstacks", request);
 		}
 
 		public async Task<List<ElementGroupReceiveDTO>> SetStackStatus(StackElementGroupSendDTO request)

@@ -57,8 +57,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 			var url = string.Join("/", new string[] { "Api", "V2", "BuildingsAndFloors", "Get" });
 			// Put returns the result type first. A null reply becomes an empty list, so callers
 			// never get null.
-			var result = communicationProvider.Put<List<ImpModelFloor>, BuildingsAndFloorsArgs>(url, argument) ?? new List<ImpModelFloor>();
-			return result;
+			return communicationProvider.Put<List<ImpModelFloor>, BuildingsAndFloorsArgs>(url, argument) ?? new List<ImpModelFloor>();
         }
 
         public void Save(string standard, string project, List<ImpModelFloor> modelFloors, string building = null)

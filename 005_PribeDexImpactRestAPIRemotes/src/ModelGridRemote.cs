@@ -105,9 +105,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             var path = string.Join("/", "Api", "Grid", "Save", factory, project);
             // The result is passed back unchanged, so it may be null when the service returns no
             // body.
-            var result = communicationProvider.Post<List<ImpModelGrid>, List<ImpModelGrid>>(path, grids);
-
-            return result;
+            return communicationProvider.Post<List<ImpModelGrid>, List<ImpModelGrid>>(path, grids);
         }
 
         /// <summary>

@@ -122,9 +122,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         public List<PhaseData> Save(string factory, string project, List<PhaseData> phases)
         {
             var path = string.Join("/", "Api", "Phase", "Save", factory, project);
-            var result = communicationProvider.Post<List<PhaseData>, List<PhaseData>>(path, phases);
-
-            return result;
+            return communicationProvider.Post<List<PhaseData>, List<PhaseData>>(path, phases);
         }
 
         /// <summary>

@@ -209,8 +209,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 "planningsex"
             };
 
-            var url = string.Join("/", args);
-            return url;
+            return string.Join("/", args);
         }
 
         private string GetUrlForModelPlanningsForProject(
@@ -256,17 +255,14 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 "planning"
             };
 
-            var url = string.Join("/", args);
-
-            return url;
+            return string.Join("/", args);
         }
 
         public async Task<bool> PutExportForProject(ProjectIdentityVM projectIdentity, IEnumerable<ModelPlanningExport> exports)
         {
             // ConfigureAwait(false) means the code after the await does not return to the caller's
             // synchronization context.
-            var result = await communicationProviderV2.PutAsync<bool>(GetPutExportUrl(projectIdentity), exports).ConfigureAwait(false);
-            return result;
+            return await communicationProviderV2.PutAsync<bool>(GetPutExportUrl(projectIdentity), exports).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -287,9 +283,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 "planningexports"
             };
 
-            var path = string.Join("/", args);
-
-            return path;
+            return string.Join("/", args);
         }
 
         #endregion

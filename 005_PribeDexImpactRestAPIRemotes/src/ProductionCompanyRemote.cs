@@ -23,8 +23,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
         public static string GetProductionCompaniesForUserUrl()
         {
             var relativeUrl = new List<string> { "/api", "v1", "productioncompanies" };
-            var url = string.Join("/", relativeUrl);
-            return url;
+            return string.Join("/", relativeUrl);
         }
 
         public IEnumerable<ImpProductionCompany> GetAllUserProductionCompanies()

@@ -170,8 +170,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // segments. A null segment becomes empty and leaves a "//" in the path.
             string relativeAddress = string.Join("/", "Api", "Project", "LoadModel", factory, project, lod);
             // No fallback is applied, so a null response reaches the caller as null.
-            var result = communicationProvider.Get<ModelBuilderData>(relativeAddress);
-            return result;
+            return communicationProvider.Get<ModelBuilderData>(relativeAddress);
         }
 
         /// <summary>
@@ -182,8 +181,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             string relativeAddress = string.Join("/", "Api", "Project", "CurrentDateTime");
             // The time comes from the server side, not from the local clock. If the response is
             // empty, the provider decides the value, which may be DateTime's default.
-            var result = communicationProvider.Get<DateTime>(relativeAddress);
-            return result;
+            return communicationProvider.Get<DateTime>(relativeAddress);
         }
 
         /// <inheritdoc />
@@ -193,8 +191,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             // segment is the only thing that tells the server this is an update request and not a
             // full load.
             string relativeAddress = string.Join("/", "Api", "Project", "LoadModel", factory, project, lod, updateTime);
-            var result = communicationProvider.Get<ModelBuilderData>(relativeAddress);
-            return result;
+            return communicationProvider.Get<ModelBuilderData>(relativeAddress);
         }
 
         /// <inheritdoc />
@@ -209,8 +206,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 // provider's current timeout.
                 var timeout = new TimeSpan(1, 0, 0);
                 var relativeAddress = string.Join("/", "Api", "Project", "LoadProject", factory, project);
-                var result = communicationProvider.Get<ProjectRootData>(relativeAddress, timeout);
-                return result;
+                return communicationProvider.Get<ProjectRootData>(relativeAddress, timeout);
             }
             catch (Exception ex)
             {
@@ -295,8 +291,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             var relativeAddress = string.Join("/", "Api", "Project", "LoadProjectForGanttChart", factory, project);
             // No timeout or fallback is applied, so a null response is returned to the caller as
             // null.
-            var result = communicationProvider.Get<ProjectRootData>(relativeAddress);
-            return result;
+            return communicationProvider.Get<ProjectRootData>(relativeAddress);
         }
 
         /// <inheritdoc />
@@ -360,8 +355,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
             var relativeAdress = string.Join("/", "Api", "Project", "createproject");
             // Creation uses PUT with <result, body> type order. A null response becomes an empty
             // CreateProjectResult.
-            var result = communicationProvider.Put<CreateProjectResult, CreateProjectInput>(relativeAdress, input) ?? new CreateProjectResult();
-            return result;
+            return communicationProvider.Put<CreateProjectResult, CreateProjectInput>(relativeAdress, input) ?? new CreateProjectResult();
         }
 
         public int GetProjectId(string factory, string project)

@@ -31,8 +31,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
             // The name and bytes are sent together in one PUT body, so the whole file is held in
             // memory.
-            bool result = await communicationProvider.PutAsync<Tuple<string, byte[]>, bool>((string.Format("api/v1/publish/uploadfile")), fileNameAndData).ConfigureAwait(false);
-            return result;
+            return await communicationProvider.PutAsync<Tuple<string, byte[]>, bool>((string.Format("api/v1/publish/uploadfile")), fileNameAndData).ConfigureAwait(false);
         }
 
         /// <summary>

@@ -17,16 +17,14 @@ namespace PribeDex.Impact.RestAPI.Remotes
         public async Task<IEnumerable<ImpSectionStyleStd>> Get(string factory, string project)
         {
             // No null fallback here; callers must handle a null result.
-            var result = await communicationProvider.GetAsync<IEnumerable<ImpSectionStyleStd>>($"/api/v1/standards/{factory}/projects/{project}/sectionstylestd");
-            return result;
+            return await communicationProvider.GetAsync<IEnumerable<ImpSectionStyleStd>>($"/api/v1/standards/{factory}/projects/{project}/sectionstylestd");
         }
 
         public async Task<List<ImpSlabStyleStd>> GetSlabStyleRecessStd(string factory, string project)
         {
             // The route segment is camel case, unlike the lower-case routes elsewhere; it is sent
             // exactly as written.
-            var result = await communicationProvider.GetAsync<List<ImpSlabStyleStd>>($"/api/v1/standards/{factory}/projects/{project}/slabStyleRecessStd");
-            return result;
+            return await communicationProvider.GetAsync<List<ImpSlabStyleStd>>($"/api/v1/standards/{factory}/projects/{project}/slabStyleRecessStd");
         }
     }
 }

@@ -20,23 +20,21 @@ namespace PribeDex.Impact.RestAPI.Remotes
         {
             // The int id is boxed into the joined path; "Api" is capitalised here and sent as
             // written.
-            var result = await communicationProvider.GetAsync<PaginatedResult<ImpFactory>>(string.Join("/", "Api", 
+            return await communicationProvider.GetAsync<PaginatedResult<ImpFactory>>(string.Join("/", "Api", 
                                                                                                                         "v1", 
                                                                                                                         "productioncompanies",
                                                                                                                         productionCompanyId,
                                                                                                                         "standards"));
-            return result;
         }
 
         public PaginatedResult<ImpFactory> GetStandards(int productionCompanyId)
         {
             // Same route as GetStandardsAsync, called synchronously.
-            var r = communicationProvider.Get<PaginatedResult<ImpFactory>>(string.Join("/", "Api", 
+            return communicationProvider.Get<PaginatedResult<ImpFactory>>(string.Join("/", "Api", 
                                                                                                 "v1", 
                                                                                                 "productioncompanies", 
                                                                                                 productionCompanyId, 
                                                                                                 "standards"));
-            return r;
         }
 
         public ImpFactory SelectFactory(string company, string factory)

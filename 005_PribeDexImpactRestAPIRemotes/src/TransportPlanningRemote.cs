@@ -77,9 +77,7 @@ namespace PribeDex.Impact.RestAPI.Remotes
                 "transportplanning"
             };
 
-            string url = string.Join("/", stringList);
-
-            return url;
+            return string.Join("/", stringList);
         }
     }
 }

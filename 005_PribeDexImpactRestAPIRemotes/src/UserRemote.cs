@@ -22,22 +22,19 @@ namespace PribeDex.Impact.RestAPI.Remotes {
             // joined as they are, without escaping, so a factory or project name holding "/" would
             // change the route.
             var path = string.Join("/", "api", "user", "factory", factory, "project", project, "canDelete");
-            var result = communicationProvider.Get<bool>(path);
-            return result;
+            return communicationProvider.Get<bool>(path);
         }
 
         public Dictionary<int, int> GetAccessRightsForCurrentUser(int productionCompanyId) {
             // The dictionary comes back exactly as the provider deserialises it. No empty fallback
             // is applied, so callers may get null.
             var path = string.Join("/", "Api", "User", "access", productionCompanyId);
-            var result = communicationProvider.Get<Dictionary<int, int>>(path);
-            return result;
+            return communicationProvider.Get<Dictionary<int, int>>(path);
         }
 
         public async Task<Dictionary<int, int>> GetAccessRightsForCurrentUserAsync(int productionCompanyId) {
             var path = string.Join("/", "Api", "User", "access", productionCompanyId);
-            var result = await communicationProvider.GetAsync<Dictionary<int, int>>(path);
-            return result;
+            return await communicationProvider.GetAsync<Dictionary<int, int>>(path);
         }
 
         public async Task<ImpNamedSetting> GetNamedSettingAsync(int productionCompanyId, string objectName, string settingName) {
@@ -78,14 +75,12 @@ namespace PribeDex.Impact.RestAPI.Remotes {
             var path = string.Join("/", "Api", "User", "GetStandardsForUser");
             // An empty list is returned in place of null, so callers can enumerate the result
             // without a check.
-            var result = communicationProvider.Get<List<ImpFactory>>(path) ?? new List<ImpFactory>();
-            return result;
+            return communicationProvider.Get<List<ImpFactory>>(path) ?? new List<ImpFactory>();
         }
 
         public ImpUserDivisionStd GetUserDivision(string userName, int productionCompanyId) {
             var path = string.Join("/", "Api", "User",  "GetUserProfile",userName,"productionCompanyId",productionCompanyId,"userDivision");
-            var result = communicationProvider.Get<ImpUserDivisionStd>(path);
-            return result;
+            return communicationProvider.Get<ImpUserDivisionStd>(path);
         }
 
         /// <summary>
@@ -95,22 +90,19 @@ namespace PribeDex.Impact.RestAPI.Remotes {
         public UserProfile GetUserProfile(int productionCompanyId = -1) {
             var path = string.Join("/", "Api", "User", "GetUserProfile");
             if (productionCompanyId != -1) path = $"{path}?productionCompanyId={productionCompanyId}";
-            var result = communicationProvider.Get<UserProfile>(path);
-            return result;
+            return communicationProvider.Get<UserProfile>(path);
         }
 
         public UserProfile GetUserProfile(string userName, int productionCompanyId = -1) {
             var path = string.Join("/", "Api", "User", "GetUserProfile", userName);
             if (productionCompanyId != -1) path = $"{path}?productionCompanyId={productionCompanyId}";
-            var result = communicationProvider.Get<UserProfile>(path);
-            return result;
+            return communicationProvider.Get<UserProfile>(path);
         }
 
         public async Task<UserProfile> GetUserProfileAsync(int productionCompanyId = -1) {
             var url = string.Join("/", "Api", "User", "GetUserProfile");
             if (productionCompanyId != -1) url = $"{url}?productionCompanyId={productionCompanyId}";
-            var result = await communicationProvider.GetAsync<UserProfile>(url);
-            return result;
+            return await communicationProvider.GetAsync<UserProfile>(url);
         }
 
         public List<UserProfile> GetUsers(string factory) {
@@ -118,14 +110,12 @@ namespace PribeDex.Impact.RestAPI.Remotes {
             // Only an empty string skips the filter. A null factory is not equal to string.Empty,
             // so it would still add "?factory=" with no value.
             if (factory != string.Empty) path = $"{path}?factory={factory}";
-            var result = communicationProvider.Get<List<UserProfile>>(path);
-            return result;
+            return communicationProvider.Get<List<UserProfile>>(path);
         }
 
         public List<UserProfile> GetUsersForProductionCompany(int productionCompanyId) {
             var path = string.Join("/", "Api", "User", "productioncompanies", productionCompanyId);
-            var result = communicationProvider.Get<List<UserProfile>>(path);
-            return result;
+            return communicationProvider.Get<List<UserProfile>>(path);
         }
 
         public void SaveNamedSetting(ImpNamedSetting setting) {
@@ -140,8 +130,7 @@ namespace PribeDex.Impact.RestAPI.Remotes {
 
         public List<ImpNamedSetting> GetNamedSettings(int productionCompanyId, string objectName) {
             var path = string.Join("/", "Api", "User", "GetNamedSettings", productionCompanyId, objectName);
-            var result = communicationProvider.Get<List<ImpNamedSetting>>(path) ?? new List<ImpNamedSetting>();
-            return result;
+            return communicationProvider.Get<List<ImpNamedSetting>>(path) ?? new List<ImpNamedSetting>();
         }
 
         /// <summary>

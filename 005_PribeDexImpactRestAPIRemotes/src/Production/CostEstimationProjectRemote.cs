@@ -205,8 +205,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // This is the only action path with mixed case; route matching on the server decides
             // whether the case matters. A null response is returned as-is.
             string action = string.Join("/", new[] { "api", "v1", "production/costestimationproject/loadprojectcorbelsCostAndTimes" });
-            var corbelResult = communicationProvider.Post<CorbelResult, CorbelLoadInput>(action, input);
-            return corbelResult;
+            return communicationProvider.Post<CorbelResult, CorbelLoadInput>(action, input);
         }
 
         public CorbelResult BulkUpdateProjectCorbels(CorbelUpdateInput input)

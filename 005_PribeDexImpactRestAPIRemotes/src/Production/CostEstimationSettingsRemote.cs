@@ -318,16 +318,14 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string endpoint = "api/v1/production/costestimationsettings/loadelementcostlogs";
             // A null reply becomes an empty ElementLog, so callers can read it without checking
             // for null.
-            var result = communicationProvider.Post<ElementLog, Tuple<List<ProductionCost>, int>>(endpoint, new Tuple<List<ProductionCost>, int>(list, priceListId)) ?? new ElementLog();
-            return result;
+            return communicationProvider.Post<ElementLog, Tuple<List<ProductionCost>, int>>(endpoint, new Tuple<List<ProductionCost>, int>(list, priceListId)) ?? new ElementLog();
         }
 
         // Loads element time logs
         public ElementLog LoadElementTimeLogs(List<ProductionTime> list)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadelementtimelogs";
-            ElementLog result = communicationProvider.Post<ElementLog, List<ProductionTime>>(endpoint, list) ?? new ElementLog();
-            return result;
+            return communicationProvider.Post<ElementLog, List<ProductionTime>>(endpoint, list) ?? new ElementLog();
         }
 
         /// <summary>
@@ -339,22 +337,19 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<OpeningCommon> LoadOpeningCommon(Design.Api.Models.Production.Common.Other.CostProject record, ElementType elementType)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadopeningcommon";
-            var result = communicationProvider.Post<List<OpeningCommon>, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(record, elementType)) ?? new List<OpeningCommon>();
-            return result;
+            return communicationProvider.Post<List<OpeningCommon>, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(record, elementType)) ?? new List<OpeningCommon>();
         }
 
         public List<ComponentStyle> LoadSettingsComponentConcrete(Design.Api.Models.Production.Common.Other.CostProject record, ElementType elementType)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadsettingscomponentconcrete";
-            var result = communicationProvider.Post<List<ComponentStyle>, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(record, elementType)) ?? new List<ComponentStyle>();
-            return result;
+            return communicationProvider.Post<List<ComponentStyle>, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(record, elementType)) ?? new List<ComponentStyle>();
         }
 
         public ComponentStyle LoadConcreteRecipes(Design.Api.Models.Production.Common.Other.CostProject record)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadconcreterecipes";
-            var result = communicationProvider.Post<ComponentStyle, Design.Api.Models.Production.Common.Other.CostProject>(endpoint, record) ?? new ComponentStyle();
-            return result;
+            return communicationProvider.Post<ComponentStyle, Design.Api.Models.Production.Common.Other.CostProject>(endpoint, record) ?? new ComponentStyle();
         }
 
         public List<ComponentStyle> InsertDefaultConcreteRecipies(Design.Api.Models.Production.Common.Other.CostProject record)
@@ -363,15 +358,13 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // Despite the Insert name this posts to a save endpoint. The record is wrapped in a
             // one-item tuple, unlike LoadConcreteRecipes, which posts the bare record, so the two
             // bodies are not interchangeable.
-            var result = communicationProvider.Post<List<ComponentStyle>, Tuple<Design.Api.Models.Production.Common.Other.CostProject>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject>(record)) ?? new List<ComponentStyle>();
-            return result;
+            return communicationProvider.Post<List<ComponentStyle>, Tuple<Design.Api.Models.Production.Common.Other.CostProject>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject>(record)) ?? new List<ComponentStyle>();
         }
 
         public List<ComponentStyle> LoadSettingsComponentCurves(Design.Api.Models.Production.Common.Other.CostProject record, ElementType elementType)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadsettingscomponentcurves";
-            var result = communicationProvider.Post<List<ComponentStyle>, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(record, elementType)) ?? new List<ComponentStyle>();
-            return result;
+            return communicationProvider.Post<List<ComponentStyle>, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(record, elementType)) ?? new List<ComponentStyle>();
         }
 
         /// <summary>
@@ -381,8 +374,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<CimCost> LoadCimTime(string company, string factory)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadcimtime";
-            var result = communicationProvider.Post<List<CimCost>, Tuple<string, string>>(endpoint, new Tuple<string, string>(company, factory)) ?? new List<CimCost>();
-            return result;
+            return communicationProvider.Post<List<CimCost>, Tuple<string, string>>(endpoint, new Tuple<string, string>(company, factory)) ?? new List<CimCost>();
         }
 
         /// <summary>
@@ -394,8 +386,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string endpoint = "api/v1/production/costestimationsettings/loadcorbeltime";
             // Unlike most list loads, there is no empty fallback; a null reply is passed on to the
             // caller.
-            var result = communicationProvider.Post<CorbelResult, CorbelLoadInput>(endpoint, input);
-            return result;
+            return communicationProvider.Post<CorbelResult, CorbelLoadInput>(endpoint, input);
         }
         /// <summary>
         /// Load curve values
@@ -406,8 +397,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string endpoint = "api/v1/production/costestimationsettings/loadcurvevalues";
             // The empty-list fallback means no curve values and a failed or empty reply look the
             // same to the caller.
-            var result = communicationProvider.Post<List<CurveValue>, Tuple<string, string, ElementType>>(endpoint, new Tuple<string, string, ElementType>(company, name, elementType)) ?? new List<CurveValue>();
-            return result;
+            return communicationProvider.Post<List<CurveValue>, Tuple<string, string, ElementType>>(endpoint, new Tuple<string, string, ElementType>(company, name, elementType)) ?? new List<CurveValue>();
         }
         /// <summary>
         /// Loads curves.
@@ -418,8 +408,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string endpoint = "api/v1/production/costestimationsettings/loadcurves";
             // The name is optional and is sent as null inside the tuple when omitted; the server
             // decides whether null means all curves.
-            var result = communicationProvider.Post<List<Curve>, Tuple<string, ElementType, String>>(endpoint, new Tuple<string, ElementType, String>(company, elementType, name)) ?? new List<Curve>();
-            return result;
+            return communicationProvider.Post<List<Curve>, Tuple<string, ElementType, String>>(endpoint, new Tuple<string, ElementType, String>(company, elementType, name)) ?? new List<Curve>();
         }
         /// <summary>
         /// Load formwork.
@@ -428,8 +417,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<Formwork> LoadFormwork(string company, ElementType elementType, string elementGroup)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadformwork";
-            var result = communicationProvider.Post<List<Formwork>, Tuple<string, ElementType, string>>(endpoint, new Tuple<string, ElementType, string>(company, elementType, elementGroup)) ?? new List<Formwork>();
-            return result;
+            return communicationProvider.Post<List<Formwork>, Tuple<string, ElementType, string>>(endpoint, new Tuple<string, ElementType, string>(company, elementType, elementGroup)) ?? new List<Formwork>();
         }
         /// <summary>
         /// Load opening time.
@@ -438,8 +426,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<OpeningTimes> LoadOpeningTimes(string company, ElementType elementType)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadopeningtimes";
-            var result = communicationProvider.Post<List<OpeningTimes>, Tuple<string, ElementType>>(endpoint, new Tuple<string, ElementType>(company, elementType)) ?? new List<OpeningTimes>();
-            return result;
+            return communicationProvider.Post<List<OpeningTimes>, Tuple<string, ElementType>>(endpoint, new Tuple<string, ElementType>(company, elementType)) ?? new List<OpeningTimes>();
         }
 
         /// <summary>
@@ -450,8 +437,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             string endpoint = "api/v1/production/costestimationsettings/loadreinforcementtimenew";
             // No fallback here; a null reply is returned as null, not as an empty list.
-            var result = communicationProvider.Post<List<ReinforcementTime>, Design.Api.Models.Production.CostEstimation.ReinforcementTimeNewInput>(endpoint, input);
-            return result;
+            return communicationProvider.Post<List<ReinforcementTime>, Design.Api.Models.Production.CostEstimation.ReinforcementTimeNewInput>(endpoint, input);
         }
 
         /// <summary>
@@ -461,8 +447,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<CimCost> LoadCimPrices(string company, string factory, int pricelistId)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadcimprices";
-            var result = communicationProvider.Post<List<CimCost>, Tuple<string, string, int>>(endpoint, new Tuple<string, string, int>(company, factory, pricelistId)) ?? new List<CimCost>();
-            return result;
+            return communicationProvider.Post<List<CimCost>, Tuple<string, string, int>>(endpoint, new Tuple<string, string, int>(company, factory, pricelistId)) ?? new List<CimCost>();
         }
 
         /// <summary>
@@ -472,8 +457,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public CorbelResult LoadCorbelPrices(CorbelLoadInput input)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadcorbelprices";
-            var result = communicationProvider.Post<CorbelResult, CorbelLoadInput>(endpoint, input);
-            return result;
+            return communicationProvider.Post<CorbelResult, CorbelLoadInput>(endpoint, input);
         }
 
         /// <summary>
@@ -483,8 +467,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<Formaterial> LoadFormaterials(string company, int pricelistId, ElementType elementType, string elementGroup)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadformaterials";
-            var result = communicationProvider.Post<List<Formaterial>, Tuple<string, int, ElementType, string>>(endpoint, new Tuple<string, int, ElementType, string>(company, pricelistId, elementType, elementGroup)) ?? new List<Formaterial>();
-            return result;
+            return communicationProvider.Post<List<Formaterial>, Tuple<string, int, ElementType, string>>(endpoint, new Tuple<string, int, ElementType, string>(company, pricelistId, elementType, elementGroup)) ?? new List<Formaterial>();
         }
 
         /// <summary>
@@ -494,8 +477,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<Insulation> LoadInsulations(string company, int pricelistId)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadinsulations";
-            var result = communicationProvider.Post<List<Insulation>, Tuple<string, int>>(endpoint, new Tuple<string, int>(company, pricelistId)) ?? new List<Insulation>();
-            return result;
+            return communicationProvider.Post<List<Insulation>, Tuple<string, int>>(endpoint, new Tuple<string, int>(company, pricelistId)) ?? new List<Insulation>();
         }
         /// <summary>
         /// Loads material list.
@@ -506,8 +488,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // A Get with the company in the path, unlike the Post loads that carry the company in
             // the body.
             string endpoint = "api/v1/company/{company}/production/costestimationsettings/loadmateriallist".Replace("{company}", company);
-            var result = communicationProvider.Get<List<string>>(endpoint) ?? new List<string>();
-            return result;
+            return communicationProvider.Get<List<string>>(endpoint) ?? new List<string>();
         }
         /// <summary>
         /// Loads opening prices.
@@ -516,8 +497,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<OpeningPrices> LoadOpeningPrices(string company, int pricelistId, ElementType elementType)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadopeningprices";
-            var result = communicationProvider.Post<List<OpeningPrices>, Tuple<string, int, ElementType>>(endpoint, new Tuple<string, int, ElementType>(company, pricelistId, elementType)) ?? new List<OpeningPrices>();
-            return result;
+            return communicationProvider.Post<List<OpeningPrices>, Tuple<string, int, ElementType>>(endpoint, new Tuple<string, int, ElementType>(company, pricelistId, elementType)) ?? new List<OpeningPrices>();
         }
         /// <summary>
         /// Loads personnels.
@@ -526,8 +506,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public List<Personnel> LoadPersonnels(string company, int pricelistId, string group)
         {
             string endpoint = "api/v1/production/costestimationsettings/loadpersonnels";
-            var result = communicationProvider.Post<List<Personnel>, Tuple<string, int, string>>(endpoint, new Tuple<string, int, string>(company, pricelistId, group)) ?? new List<Personnel>();
-            return result;
+            return communicationProvider.Post<List<Personnel>, Tuple<string, int, string>>(endpoint, new Tuple<string, int, string>(company, pricelistId, group)) ?? new List<Personnel>();
         }
         /// <summary>
         /// Loads price list parameters.
@@ -538,8 +517,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The path segment has a capital L, loadpriceListparameters; whether that matters
             // depends on the server's route matching, so it is kept as is.
             string endpoint = "api/v1/production/costestimationsettings/loadpriceListparameters";
-            var result = communicationProvider.Post<List<PriceListParameter>, Tuple<string, int>>(endpoint, new Tuple<string, int>(company, pricelistId)) ?? new List<PriceListParameter>();
-            return result;
+            return communicationProvider.Post<List<PriceListParameter>, Tuple<string, int>>(endpoint, new Tuple<string, int>(company, pricelistId)) ?? new List<PriceListParameter>();
         }
 
         public List<PriceLists> LoadPriceLists(string company)
@@ -783,8 +761,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string endpoint = "api/v1/production/costestimationsettings/bulkupdatereinforcementtimenew";
             // This update goes by Post and sends the same input type that LoadReinforcementTimeNew
             // uses.
-            int result = communicationProvider.Post<int, Design.Api.Models.Production.CostEstimation.ReinforcementTimeNewInput>(endpoint, input);
-            return result;
+            return communicationProvider.Post<int, Design.Api.Models.Production.CostEstimation.ReinforcementTimeNewInput>(endpoint, input);
         }
             /// <summary>
             /// Bulk save opening prices.
@@ -958,8 +935,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string endpoint = "api/v1/production/costestimationsettings/loadsurfacescodes";
             // Returns one ComponentSurface, not a list, with no fallback, so a null reply reaches
             // the caller.
-            var result = communicationProvider.Post<ComponentSurface, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(ceProject, elementType));
-            return result;
+            return communicationProvider.Post<ComponentSurface, Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>>(endpoint, new Tuple<Design.Api.Models.Production.Common.Other.CostProject, ElementType>(ceProject, elementType));
         }
     }
 }

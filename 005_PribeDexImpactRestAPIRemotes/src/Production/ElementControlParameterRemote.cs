@@ -73,8 +73,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string path = string.Join("/", new[] { "api", "v1", "production/elementcontrolsystem/loadcontrolparametersstd" });
             // A load is sent as a POST so the input can go in the body. The server reply is
             // returned as is and may be null, unlike the loaders in the other remotes.
-            var result = this.communicationProvider.Post<List<ControlParameterStd>, ElementControlInput>(path, input);
-            return result;
+            return this.communicationProvider.Post<List<ControlParameterStd>, ElementControlInput>(path, input);
         }
 
         /// <summary>
@@ -93,8 +92,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // string.Join gives
             // "api/v1/production/elementcontrolsystem/insertupdatecontrolparametertolerance".
             string path = string.Join("/", new[] { "api", "v1", "production/elementcontrolsystem/insertupdatecontrolparametertolerance" });
-            var result = this.communicationProvider.Post<ParameterToleranceResult, ParameterToleranceInput>(path, input);
-            return result;
+            return this.communicationProvider.Post<ParameterToleranceResult, ParameterToleranceInput>(path, input);
         }
     }
 }

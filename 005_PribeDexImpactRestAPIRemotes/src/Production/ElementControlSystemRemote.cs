@@ -45,8 +45,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The TimeSpan(days, hours, minutes, seconds, ms) overload takes Timeout as
             // milliseconds. With 1000000 the span is 16 minutes 40 seconds, because TimeSpan
             // carries the extra milliseconds over into larger units.
-            var result = await communicationProvider.PostAsync<ControlEditInput, ControlEditResult>("/api/v1/production/elementcontrolsystem/insertupdatecontrol", input, timeout: new System.TimeSpan(0, 0, 0, 0, communicationProvider.Timeout));
-            return result;
+            return await communicationProvider.PostAsync<ControlEditInput, ControlEditResult>("/api/v1/production/elementcontrolsystem/insertupdatecontrol", input, timeout: new System.TimeSpan(0, 0, 0, 0, communicationProvider.Timeout));
         }
 
         /// <summary>
@@ -174,8 +173,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string path = string.Join("/", new[] { "api", "v1", "production/elementcontrolsystem/updateallelementcontrolparameterstatus" });
             // The body type comes first here, in the async order, the reverse of the synchronous
             // Post.
-            var result = await this.communicationProvider.PostAsync<ControlParameterInput, int>(path, input, timeout: new System.TimeSpan(0, 0, 0, 0, communicationProvider.Timeout));
-            return result;
+            return await this.communicationProvider.PostAsync<ControlParameterInput, int>(path, input, timeout: new System.TimeSpan(0, 0, 0, 0, communicationProvider.Timeout));
         }
     }
 }

@@ -52,8 +52,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             Tuple<BedFilter, List<CastUnit>, List<ProductionCast>, List<PlanningElement>> input = new Tuple<BedFilter, List<CastUnit>, List<ProductionCast>, List<PlanningElement>>(filter, forms, casts, elements);
             // A null reply becomes a BedResult built with true. RunAutoBed instead uses the
             // parameterless constructor, so the two fallbacks need not be equal.
-            BedResult result = communicationProvider.Post<BedResult, Tuple<BedFilter, List<CastUnit>, List<ProductionCast>, List<PlanningElement>>>(path, input) ?? new BedResult(true);
-            return result;
+            return communicationProvider.Post<BedResult, Tuple<BedFilter, List<CastUnit>, List<ProductionCast>, List<PlanningElement>>>(path, input) ?? new BedResult(true);
         }
 
         public BedResult InsertElementsBeforeSelected(InsertBeforeInput input)
@@ -63,8 +62,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
             // A null reply is replaced in the same way as in AddMultiCast, so callers always get a
             // BedResult object.
-            BedResult result = communicationProvider.Post<BedResult, InsertBeforeInput>(path, input) ?? new BedResult(true);
-            return result;
+            return communicationProvider.Post<BedResult, InsertBeforeInput>(path, input) ?? new BedResult(true);
         }
 
         public List<CastScheduleResult> BulkDeleteProductionCast(List<ProductionCast> list, ProductionCast statusInfo, List<RecElementIdStatusStdEx> standardSettings)
@@ -75,8 +73,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             Tuple<List<ProductionCast>, ProductionCast, List<RecElementIdStatusStdEx>> input = new Tuple<List<ProductionCast>, ProductionCast, List<RecElementIdStatusStdEx>>(list, statusInfo, standardSettings);
             // No fallback here, so the list can come back null and callers must check it before
             // iterating.
-            List<CastScheduleResult> result = communicationProvider.Post<List<CastScheduleResult>, Tuple<List<ProductionCast>, ProductionCast, List<RecElementIdStatusStdEx>>>(path, input);
-            return result;
+            return communicationProvider.Post<List<CastScheduleResult>, Tuple<List<ProductionCast>, ProductionCast, List<RecElementIdStatusStdEx>>>(path, input);
         }
 
         public int BulkDeleteRejectedElements(int productionCompanyId, System.Collections.Generic.List<RejectedElement> list)
@@ -87,8 +84,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The company id goes first in the Tuple so the server can scope the rejected elements
             // in Item2 to that company.
             Tuple<int, System.Collections.Generic.List<RejectedElement>> input = new Tuple<int, System.Collections.Generic.List<RejectedElement>>(productionCompanyId, list);
-            int result = communicationProvider.Post<int, Tuple<int, System.Collections.Generic.List<RejectedElement>>>(path, input);
-            return result;
+            return communicationProvider.Post<int, Tuple<int, System.Collections.Generic.List<RejectedElement>>>(path, input);
         }
 
         public int BulkDeleteRejectedElements2(MobileBulkDeleteRejectedElementsInput input)
@@ -97,8 +93,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
             // This shares its route with BulkDeleteRejectedElements2Async. Both must change
             // together if the server route changes.
-            int result = communicationProvider.Post<int, MobileBulkDeleteRejectedElementsInput>(path, input);
-            return result;
+            return communicationProvider.Post<int, MobileBulkDeleteRejectedElementsInput>(path, input);
         }
 
         public async Task<int> BulkDeleteRejectedElements2Async(MobileBulkDeleteRejectedElementsInput input)
@@ -107,8 +102,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
             // PostAsync takes the input type first and the result type second, the reverse of
             // Post. Swapping them changes what is serialized and what is parsed back.
-            int result = await communicationProvider.PostAsync<MobileBulkDeleteRejectedElementsInput, int>(path, input);
-            return result;
+            return await communicationProvider.PostAsync<MobileBulkDeleteRejectedElementsInput, int>(path, input);
         }
 
         public PlanningResult SaveUpdateErrand(ErrandsInput input)
@@ -117,16 +111,14 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
             // The sync and async forms hit the same "saveupdateerrand" route and return the same
             // PlanningResult shape.
-            PlanningResult result = communicationProvider.Post<PlanningResult, ErrandsInput>(path, input);
-            return result;
+            return communicationProvider.Post<PlanningResult, ErrandsInput>(path, input);
         }
 
         public async Task<PlanningResult> SaveUpdateErrandAsync(ErrandsInput input)
         {
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "saveupdateerrand" };
             var path = string.Join("/", segments);
-            PlanningResult result = await communicationProvider.PostAsync<ErrandsInput, PlanningResult>(path, input);
-            return result;
+            return await communicationProvider.PostAsync<ErrandsInput, PlanningResult>(path, input);
         }
 
         public int BulkUpdateAndDeleteProductionCastStrand(List<RecProductionCastStrandEx> deletedStrands, List<RecProductionCastStrandEx> insertedStrands, CastUnit form, BedFilter bedFilter)
@@ -137,8 +129,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // Deleted strands come first and inserted strands second. The server gets both lists
             // in one request so the update and the delete reach it together.
             Tuple<List<RecProductionCastStrandEx>, List<RecProductionCastStrandEx>, CastUnit, BedFilter> input = new Tuple<List<RecProductionCastStrandEx>, List<RecProductionCastStrandEx>, CastUnit, BedFilter>(deletedStrands, insertedStrands, form, bedFilter);
-            int result = communicationProvider.Post<int, Tuple<List<RecProductionCastStrandEx>, List<RecProductionCastStrandEx>, CastUnit, BedFilter>>(path, input);
-            return result;
+            return communicationProvider.Post<int, Tuple<List<RecProductionCastStrandEx>, List<RecProductionCastStrandEx>, CastUnit, BedFilter>>(path, input);
         }
 
         public PlanningResult DragDropCast(ProductionCast source, ProductionCast destination)
@@ -149,8 +140,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // Source comes before destination in the Tuple. Swapping them would move the cast the
             // other way.
             Tuple<ProductionCast, ProductionCast> input = new Tuple<ProductionCast, ProductionCast>(source, destination);
-            PlanningResult result = communicationProvider.Post<PlanningResult, Tuple<ProductionCast, ProductionCast>>(path, input);
-            return result;
+            return communicationProvider.Post<PlanningResult, Tuple<ProductionCast, ProductionCast>>(path, input);
         }
 
         public PalletPlanningResult ExportPalletPlanningFromCast(PalletPlanningInput palletPlanningInput)
@@ -158,8 +148,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "exportpalletplanningfromcast" };
             var path = string.Join("/", segments);
 
-            PalletPlanningResult result = communicationProvider.Post<PalletPlanningResult, PalletPlanningInput>(path, palletPlanningInput);
-            return result;
+            return communicationProvider.Post<PalletPlanningResult, PalletPlanningInput>(path, palletPlanningInput);
         }
 
         public PlanningResult FillSpace(List<ProductionCast> castList, FillSpaceTypes shiftType)
@@ -168,8 +157,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
 
             Tuple<List<ProductionCast>, FillSpaceTypes> input = new Tuple<List<ProductionCast>, FillSpaceTypes>(castList, shiftType);
-            PlanningResult result = communicationProvider.Post<PlanningResult, Tuple<List<ProductionCast>, FillSpaceTypes>>(path, input);
-            return result;
+            return communicationProvider.Post<PlanningResult, Tuple<List<ProductionCast>, FillSpaceTypes>>(path, input);
         }
 
         public BedInsertResult ForceInsertIntoCastUnit(List<PlanningElement> elements, CastUnit destination, BedFilter bedFilter, bool insertFromCut)
@@ -180,8 +168,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // insertFromCut is passed through to the server unchanged, so the same call serves
             // both a normal insert and a paste after a cut.
             Tuple<List<PlanningElement>, CastUnit, BedFilter, bool> input = new Tuple<List<PlanningElement>, CastUnit, BedFilter, bool>(elements, destination, bedFilter, insertFromCut);
-            BedInsertResult result = communicationProvider.Post<BedInsertResult, Tuple<List<PlanningElement>, CastUnit, BedFilter, bool>>(path, input);
-            return result;
+            return communicationProvider.Post<BedInsertResult, Tuple<List<PlanningElement>, CastUnit, BedFilter, bool>>(path, input);
         }
 
         public ProductionCast InsertProductionCast(ProductionCast record)
@@ -191,8 +178,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
             // The server's copy of the inserted cast is returned, so callers should use this
             // object rather than the record they passed in.
-            ProductionCast result = communicationProvider.Post<ProductionCast, ProductionCast>(path, record);
-            return result;
+            return communicationProvider.Post<ProductionCast, ProductionCast>(path, record);
         }
 
         public OccupiedDayResult SetCastOccupiedDays(OccupiedDayInput input)
@@ -200,8 +186,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "setcastoccupieddays" };
             var path = string.Join("/", segments);
 
-            OccupiedDayResult result = communicationProvider.Post<OccupiedDayResult, OccupiedDayInput>(path, input);
-            return result;
+            return communicationProvider.Post<OccupiedDayResult, OccupiedDayInput>(path, input);
         }
 
         public CastData LoadBedPlanning(BedFilter filter, CastUnit form)
@@ -214,8 +199,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 var path = string.Join("/", segments);
 
                 Tuple<BedFilter, CastUnit> input = new Tuple<BedFilter, CastUnit>(filter, form);
-                CastData result = communicationProvider.Post<CastData, Tuple<BedFilter, CastUnit>>(path, input);
-                return result;
+                return communicationProvider.Post<CastData, Tuple<BedFilter, CastUnit>>(path, input);
             }
             catch (System.Net.WebException e)
             {
@@ -237,9 +221,8 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 Tuple<BedFilter, List<DataRange>> input = new Tuple<BedFilter, List<DataRange>>(filter, ranges);
                 // A null reply becomes an empty CastScheduleData, so null from this method comes
                 // only from the catch below.
-                CastScheduleData result = communicationProvider.Post<CastScheduleData, Tuple<BedFilter, List<DataRange>>>(path, input) ??
+                return communicationProvider.Post<CastScheduleData, Tuple<BedFilter, List<DataRange>>>(path, input) ??
                                                      new CastScheduleData();
-                return result;
             }
             catch (System.Net.WebException e)
             {
@@ -257,8 +240,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
             // A missing setting comes back as an empty string rather than null, so callers cannot
             // tell "not found" apart from a stored empty value.
-            string result = communicationProvider.Post<string, ClientInfoDataModel>(path, clientInfoDataModel) ?? string.Empty;
-            return result;
+            return communicationProvider.Post<string, ClientInfoDataModel>(path, clientInfoDataModel) ?? string.Empty;
         }
 
         public List<ClientInfoDataModel> LoadNamedSettings(UserSettingInput input)
@@ -267,8 +249,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
 
             // No fallback here, so a null list can reach callers.
-            List<ClientInfoDataModel> result = communicationProvider.Post<List<ClientInfoDataModel>, UserSettingInput>(path, input);
-            return result;
+            return communicationProvider.Post<List<ClientInfoDataModel>, UserSettingInput>(path, input);
         }
 
         public List<RejectedElement> LoadRejectedElements(ErrandFilterData errandFilterData)
@@ -277,10 +258,9 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
             // A null reply becomes an empty list, so callers can enumerate the result without
             // checking it first.
-            List<RejectedElement> result =
+            return
                 communicationProvider.Post<List<RejectedElement>, ErrandFilterData>(path, errandFilterData) ??
                 new List<RejectedElement>();
-            return result;
         }
 
         public async Task<List<RejectedElement>> LoadRejectedElementsAsync(ErrandFilterData errandFilterData)
@@ -290,10 +270,9 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // This is the only call that passes an explicit timeout. It turns the provider's
             // Timeout into a TimeSpan of that many milliseconds, so changing Timeout in the
             // constructor changes this wait too.
-            List<RejectedElement> result =
+            return
                 await communicationProvider.PostAsync<ErrandFilterData, List<RejectedElement>>(path, errandFilterData, new TimeSpan(0,0,0,0,communicationProvider.Timeout)) ??
                 new List<RejectedElement>();
-            return result;
         }
 
         public BedResult MoveBedElement(BedFilter filter, CastUnit form, ProductionCast cast, ProductionCast sourcecast, List<PlanningElement> elements)
@@ -304,8 +283,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // Both the target cast and sourcecast are sent, so the server can take the elements
             // off the source and place them on the target in one request.
             Tuple<BedFilter, CastUnit, ProductionCast, ProductionCast, List<PlanningElement>> input = new Tuple<BedFilter, CastUnit, ProductionCast, ProductionCast, List<PlanningElement>>(filter, form, cast, sourcecast, elements);
-            BedResult result = communicationProvider.Post<BedResult, Tuple<BedFilter, CastUnit, ProductionCast, ProductionCast, List<PlanningElement>>>(path, input);
-            return result;
+            return communicationProvider.Post<BedResult, Tuple<BedFilter, CastUnit, ProductionCast, ProductionCast, List<PlanningElement>>>(path, input);
         }
 
         public BedResult RunAutoBed(BedFilter filter, List<CastUnit> forms, List<PlanningElement> elements, bool isCutPaste)
@@ -316,8 +294,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             Tuple<BedFilter, List<CastUnit>, List<PlanningElement>, bool> input = new Tuple<BedFilter, List<CastUnit>, List<PlanningElement>, bool>(filter, forms, elements, isCutPaste);
             // A null reply becomes a default BedResult, not one built with true as in
             // AddMultiCast.
-            BedResult result = communicationProvider.Post<BedResult, Tuple<BedFilter, List<CastUnit>, List<PlanningElement>, bool>>(path, input) ?? new BedResult();
-            return result;
+            return communicationProvider.Post<BedResult, Tuple<BedFilter, List<CastUnit>, List<PlanningElement>, bool>>(path, input) ?? new BedResult();
         }
 
         public ElementCastingGeometryResult LoadElementCastingGeometry(ElementCastingGeometryInput input)
@@ -326,8 +303,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
             // A null reply is replaced with an empty geometry result, so callers always get an
             // object.
-            ElementCastingGeometryResult result = communicationProvider.Post<ElementCastingGeometryResult, ElementCastingGeometryInput>(path, input) ?? new ElementCastingGeometryResult();
-            return result;
+            return communicationProvider.Post<ElementCastingGeometryResult, ElementCastingGeometryInput>(path, input) ?? new ElementCastingGeometryResult();
         }
 
         public DateTime GetNextWorkingDay(BedFilter filter, DateTime currentDate)
@@ -338,8 +314,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             Tuple<BedFilter, DateTime> input = new Tuple<BedFilter, DateTime>(filter, currentDate);
             // DateTime is a value type. If the provider returns default on an empty reply, callers
             // get DateTime.MinValue rather than null.
-            DateTime result = communicationProvider.Post<DateTime, Tuple<BedFilter, DateTime>>(path, input);
-            return result;
+            return communicationProvider.Post<DateTime, Tuple<BedFilter, DateTime>>(path, input);
         }
 
         public void SaveCimChanges(int productionCompanyId, int productionDivisionId, List<CimData> updated)
@@ -360,8 +335,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The XML goes as a raw string in Item2, tied to the client info in Item1 that names
             // the setting.
             Tuple<ClientInfoDataModel, string> input = new Tuple<ClientInfoDataModel, string>(clientInfoData, xml);
-            int result = communicationProvider.Post<int, Tuple<ClientInfoDataModel, string>>(path, input);
-            return result;
+            return communicationProvider.Post<int, Tuple<ClientInfoDataModel, string>>(path, input);
         }
 
         public int SetBendingScheduleFlag(List<PlanningElement> elementList, bool printStatus)
@@ -371,8 +345,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
             // printStatus is sent as given, so the same route both sets and clears the flag.
             Tuple<List<PlanningElement>, bool> input = new Tuple<List<PlanningElement>, bool>(elementList, printStatus);
-            int result = communicationProvider.Post<int, Tuple<List<PlanningElement>, bool>>(path, input);
-            return result;
+            return communicationProvider.Post<int, Tuple<List<PlanningElement>, bool>>(path, input);
         }
 
         public int SetBvbsFlag(List<PlanningElement> elementList, bool isSet)
@@ -381,8 +354,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", segments);
 
             Tuple<List<PlanningElement>, bool> input = new Tuple<List<PlanningElement>, bool>(elementList, isSet);
-            int result = communicationProvider.Post<int, Tuple<List<PlanningElement>, bool>>(path, input);
-            return result;
+            return communicationProvider.Post<int, Tuple<List<PlanningElement>, bool>>(path, input);
         }
 
         public int SetElementCheckStatus(List<PlanningElement> elementList, ElementCheckStatus type, bool isSet)
@@ -393,8 +365,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // type picks which check status to change, and isSet says whether to set it or clear
             // it.
             Tuple<List<PlanningElement>, ElementCheckStatus, bool> input = new Tuple<List<PlanningElement>, ElementCheckStatus, bool>(elementList, type, isSet);
-            int result = communicationProvider.Post<int, Tuple<List<PlanningElement>, ElementCheckStatus, bool>>(path, input);
-            return result;
+            return communicationProvider.Post<int, Tuple<List<PlanningElement>, ElementCheckStatus, bool>>(path, input);
         }
 
         public bool SortBedElements(BedFilter filter, CastUnit form, SortType sortType)
@@ -405,8 +376,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             Tuple<BedFilter, CastUnit, SortType> input = new Tuple<BedFilter, CastUnit, SortType>(filter, form, sortType);
             // bool is a value type, so an empty reply can only come back as false here, never as
             // null.
-            bool result = communicationProvider.Post<bool, Tuple<BedFilter, CastUnit, SortType>>(path, input);
-            return result;
+            return communicationProvider.Post<bool, Tuple<BedFilter, CastUnit, SortType>>(path, input);
         }
 
         public StatusEngineResult UpdateStatusProductionCast(List<ProductionCast> casts, ProductionCast status)
@@ -417,8 +387,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The second ProductionCast holds the target status and is applied to every cast in
             // the list.
             Tuple<List<ProductionCast>, ProductionCast> input = new Tuple<List<ProductionCast>, ProductionCast>(casts, status);
-            var result = communicationProvider.Post<StatusEngineResult, Tuple<List<ProductionCast>, ProductionCast>>(path, input);
-            return result;
+            return communicationProvider.Post<StatusEngineResult, Tuple<List<ProductionCast>, ProductionCast>>(path, input);
         }
 
         public PlanningResult UpdateCastNoteProductionCast(List<ProductionCast> casts)
@@ -426,8 +395,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "updatecastnoteproductioncast" };
             var path = string.Join("/", segments);
 
-            var result = communicationProvider.Post<PlanningResult, List<ProductionCast>>(path, casts);
-            return result;
+            return communicationProvider.Post<PlanningResult, List<ProductionCast>>(path, casts);
         }
 
         public StatusEngineResult UpdateStatusSelectedelements(ProductionCast casts, ProductionCast productionCastStatus, List<PlanningElement> elements)
@@ -437,8 +405,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
             // The status applies only to the listed elements of that cast, not to the whole cast.
             Tuple<ProductionCast, ProductionCast, List<PlanningElement>> input = new Tuple<ProductionCast, ProductionCast, List<PlanningElement>>(casts, productionCastStatus, elements);
-            var result = communicationProvider.Post<StatusEngineResult, Tuple<ProductionCast, ProductionCast, List<PlanningElement>>>(path, input);
-            return result;
+            return communicationProvider.Post<StatusEngineResult, Tuple<ProductionCast, ProductionCast, List<PlanningElement>>>(path, input);
         }
 
         public PlanningResult MakeSpace(List<ProductionCast> castList)
@@ -450,16 +417,14 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // what is posted. The copy is shallow, so the casts inside are shared. A null castList
             // throws ArgumentNullException here, before any request is made.
             List<ProductionCast> input = new List<ProductionCast>(castList);
-            PlanningResult result = communicationProvider.Post<PlanningResult, List<ProductionCast>>(path, input);
-            return result;
+            return communicationProvider.Post<PlanningResult, List<ProductionCast>>(path, input);
         }
 
         public ValidationResult ValidateCastDeliveryDate(ValidationInput input)
         {
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "validatecastdeliverydate" };
             var path = string.Join("/", segments);
-            ValidationResult result = communicationProvider.Post<ValidationResult, ValidationInput>(path, input);
-            return result;
+            return communicationProvider.Post<ValidationResult, ValidationInput>(path, input);
         }
 
         public BedResult UpdateElementCastPlanning(ProductionCast cast)
@@ -468,32 +433,28 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // server's routing.
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "UpdateElementCastPlanning" };
             var path = string.Join("/", segments);
-            var result = communicationProvider.Post<BedResult, ProductionCast>(path, cast);
-            return result;
+            return communicationProvider.Post<BedResult, ProductionCast>(path, cast);
         }
 
         public BedResult InsertDirectElementCasting(ProductionCast cast)
         {
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "InsertDirectElementCasting" };
             var path = string.Join("/", segments);
-            var result = communicationProvider.Post<BedResult, ProductionCast>(path, cast);
-            return result;
+            return communicationProvider.Post<BedResult, ProductionCast>(path, cast);
         }
 
         public ProjectSettingResult LoadProjectSetting(ProjectSettingInput input)
         {
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "LoadProjectSetting" };
             var path = string.Join("/", segments);
-            var result = communicationProvider.Post<ProjectSettingResult, ProjectSettingInput>(path, input);
-            return result;
+            return communicationProvider.Post<ProjectSettingResult, ProjectSettingInput>(path, input);
         }
 
         public CastUnitsResult LoadCastUnits(CastUnitsInput input)
         {
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadcastunits" };
             var path = string.Join("/", segments);
-            var result = communicationProvider.Post<CastUnitsResult, CastUnitsInput>(path, input);
-            return result;
+            return communicationProvider.Post<CastUnitsResult, CastUnitsInput>(path, input);
         }
 
         public async Task<List<ModelDetailsResult>> InsertUpdateModelDetailsAsync(ModelDetailsDataInput input)
@@ -501,8 +462,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "insertupdatemodeldetails" };
             var path = string.Join("/", segments);
             // No fallback here, so the awaited list may be null.
-            var result = await communicationProvider.PostAsync<ModelDetailsDataInput, List<ModelDetailsResult>>(path, input);
-            return result;
+            return await communicationProvider.PostAsync<ModelDetailsDataInput, List<ModelDetailsResult>>(path, input);
         }
 
         public Dictionary<int, string> LoadCastUnitsUsed(List<int> input)
@@ -510,16 +470,14 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadcastunitsused" };
             var path = string.Join("/", segments);
             // The reply is a dictionary keyed by int. With no fallback, it may be null.
-            var result = communicationProvider.Post<Dictionary<int, string>, List<int>>(path, input);
-            return result;
+            return communicationProvider.Post<Dictionary<int, string>, List<int>>(path, input);
         }
 
         public ExportBvbsFromCastResult LoadBvbsRcDataForCast(ExportBvbsFromCastInput input)
         {
             IEnumerable<string> segments = new[] { "api", "v1", "production", "productioncastplanning", "loadbvbsrcdataforcast" };
             var path = string.Join("/", segments);
-            var result = communicationProvider.Post<ExportBvbsFromCastResult, ExportBvbsFromCastInput>(path, input);
-            return result;
+            return communicationProvider.Post<ExportBvbsFromCastResult, ExportBvbsFromCastInput>(path, input);
         }
 
     }

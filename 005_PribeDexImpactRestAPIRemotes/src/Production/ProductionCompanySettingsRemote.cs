@@ -68,8 +68,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 string path = string.Join("/", new string[] { "api", "v1", "productionCompanyId/" + productionCompanyId + "/production/productioncompanysettings/loadcompanyfactoryprojectdata" });
 				// A null body becomes an empty collection. Null only comes back when a
 				// WebException was caught below.
-				var result = communicationProvider.Get<CompanyDataCollection>(path) ?? new CompanyDataCollection();
-				return result;
+				return communicationProvider.Get<CompanyDataCollection>(path) ?? new CompanyDataCollection();
 			}
             catch (System.Net.WebException exep)
             {
@@ -92,8 +91,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 string path = string.Join("/", new string[] { "api", "v1", "productionCompanyId/" + productionCompanyId + "/production/productioncompanysettings/loadproductioncompanysettings" });
                 // A null body is replaced by new ProductionCompanySettings(true). Null therefore
                 // only comes back when a WebException was caught.
-                var settings = communicationProvider.Get<ProductionCompanySettings>(path) ?? new ProductionCompanySettings(true);
-                return settings;
+                return communicationProvider.Get<ProductionCompanySettings>(path) ?? new ProductionCompanySettings(true);
             }
             catch (System.Net.WebException exep)
             {
@@ -167,8 +165,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string path = string.Join("/", new string[] { "api", "v1", "production/costEstimationsettings/loadcostestimationsettingsex/" + productionCompanyId });
             // Unlike the other loads, there is no fallback here, so a null body reaches the caller
             // as null.
-            var settings = communicationProvider.Get<CostEstimationSettings>(path);
-            return settings;
+            return communicationProvider.Get<CostEstimationSettings>(path);
         }
 
         public Task<int> SaveIssueSettings(IssueCategoryInput input)

@@ -111,9 +111,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             var path = string.Join("/", "api", "v1", "production/productiongeneralsettings/deletecastunit");
 
-            var result = communicationProvider.Put<CastUnitResult, CastUnitInput>(path, castUnitInput);
-
-            return result;
+            return communicationProvider.Put<CastUnitResult, CastUnitInput>(path, castUnitInput);
         }
 
 
@@ -426,9 +424,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 
             var request = new Tuple<Transport, List<Vehicle>>(rec, list);
 
-            var result = communicationProvider.Post<TransportResult, Tuple<Transport, List<Vehicle>>>(path, request);
-
-            return result;
+            return communicationProvider.Post<TransportResult, Tuple<Transport, List<Vehicle>>>(path, request);
         }
 
 
@@ -447,9 +443,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             var path = string.Join("/", "api", "v1", "production/productiongeneralsettings/createproductiondivisiontimes");
 
-            var result = communicationProvider.Post<int, ProductionDivisionTime>(path, inserted);
-
-            return result;
+            return communicationProvider.Post<int, ProductionDivisionTime>(path, inserted);
         }
 
 

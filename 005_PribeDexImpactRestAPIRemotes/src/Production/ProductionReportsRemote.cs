@@ -537,8 +537,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public ResultCode SaveSelection(ReportFilter record)
         {
             string resource = String.Join("/", "api", "v1", "production/reports/saveselection");
-            ResultCode result = communicationProvider.Put<ResultCode, ReportFilter>(resource, record);
-            return result;
+            return communicationProvider.Put<ResultCode, ReportFilter>(resource, record);
         }
 
         public ElementDrawingSpecData LoadDrawingSpecData(PlanningElement element)

@@ -487,9 +487,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var input = new Tuple<string, string, string, string>(factory, project, oldPhase, newPhase);
 
             // Synchronous call that returns the server's integer unchanged.
-            var result = this.communicationProvider.Post<int, Tuple<string, string, string, string>>(path, input);
-
-            return result;
+            return this.communicationProvider.Post<int, Tuple<string, string, string, string>>(path, input);
         }
 
         public async Task<int> RestoreElements(string factory, string project, List<int> elementIds)

@@ -35,8 +35,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var path = string.Join("/", "api", "v1", "production/projectproduction/loadcostcalculatedttems");
             // PostAsync takes its type arguments as input then result, the reverse of Post. A null
             // reply becomes an empty result whose members are left at their defaults.
-            CostCalculationResult result = await communicationProvider.PostAsync<CostCalculationInput, CostCalculationResult>(path, input) ?? new CostCalculationResult();
-            return result;
+            return await communicationProvider.PostAsync<CostCalculationInput, CostCalculationResult>(path, input) ?? new CostCalculationResult();
         }
 
         public ProductionCostResult LoadProductionCosts(ProductionCalculationInput input)
@@ -84,23 +83,20 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The tuple is the request body, so its item order and types are part of the request
             // shape.
             var input = new Tuple<string, string, int, bool>(factory, project, priceListId, isPropertyData);
-            var result = communicationProvider.Post<List<CimCost>, Tuple<string, string, int, bool>>(path, input) ?? new List<CimCost>();
-            return result;
+            return communicationProvider.Post<List<CimCost>, Tuple<string, string, int, bool>>(path, input) ?? new List<CimCost>();
         }
 
         public List<SummaryData> LoadSummaryData(string factory, string project)
         {
             var path = string.Join("/", "api", "v1", "production/projectproduction/loadsummarydata");
             var input = new Tuple<string, string>(factory, project);
-            var result = communicationProvider.Post<List<SummaryData>, Tuple<string, string>>(path, input) ?? new List<SummaryData>();
-            return result;
+            return communicationProvider.Post<List<SummaryData>, Tuple<string, string>>(path, input) ?? new List<SummaryData>();
         }
 
         public async Task<TimeCalculationResult> LoadTimeCalculatedItemsAsync(TimeCalculationInput input)
         {
             var path = string.Join("/", "api", "v1", "production/projectproduction/loadtimecalculateditems");
-            TimeCalculationResult result = await communicationProvider.PostAsync<TimeCalculationInput, TimeCalculationResult>(path, input) ?? new TimeCalculationResult();
-            return result;
+            return await communicationProvider.PostAsync<TimeCalculationInput, TimeCalculationResult>(path, input) ?? new TimeCalculationResult();
         }
 
         public int UpdateProjectCims(int priceListId, List<CimCost> updated)
@@ -109,8 +105,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var input = new Tuple<int, List<CimCost>>(priceListId, updated);
             // Put returns an int here, which can never be null, so there is no empty-result
             // fallback and the server's number is returned as is.
-            var result = communicationProvider.Put<int, Tuple<int, List<CimCost>>>(path, input);
-            return result;
+            return communicationProvider.Put<int, Tuple<int, List<CimCost>>>(path, input);
         }
 
         public List<OpeningProject> LoadProjectOpenings(string factory, string project, int priceListId, ElementType elementType)
@@ -118,8 +113,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // Unlike the other calls, this one goes to the costestimationproject route.
             var path = string.Join("/", "api", "v1", "production/costestimationproject/loadprojectopenings");
             var input = new Tuple<string, string, int, ElementType>(factory, project, priceListId, elementType);
-            var result = communicationProvider.Post<List<OpeningProject>, Tuple<string, string, int, ElementType>>(path, input) ?? new List<OpeningProject>();
-            return result;
+            return communicationProvider.Post<List<OpeningProject>, Tuple<string, string, int, ElementType>>(path, input) ?? new List<OpeningProject>();
         }
 
         public CalculationResult UpdateTimeCalculations(List<ProductionTime> updated)
@@ -128,8 +122,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             // The longer timeout is never reset, so it stays in force for every later call on this
             // provider, including loads.
             this.communicationProvider.Timeout = 1500000;
-            var result = communicationProvider.Put<CalculationResult, List<ProductionTime>>(path, updated) ?? new CalculationResult();
-            return result;
+            return communicationProvider.Put<CalculationResult, List<ProductionTime>>(path, updated) ?? new CalculationResult();
         }
 
         public CalculationResult UpdateCostCalculations(List<ProductionCost> updated, int costCalcId)
@@ -138,22 +131,19 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             var input = new Tuple<List<ProductionCost>, int>(updated, costCalcId);
             // Same raised timeout as the time update, and it also persists after the call.
             this.communicationProvider.Timeout = 1500000;
-            var result = communicationProvider.Put<CalculationResult, Tuple<List<ProductionCost>, int>>(path, input) ?? new CalculationResult();
-            return result;
+            return communicationProvider.Put<CalculationResult, Tuple<List<ProductionCost>, int>>(path, input) ?? new CalculationResult();
         }
 
         public int ResetElementCost(CostProject input)
         {
             var path = string.Join("/", "api", "v1", "production/projectproduction/resetelementcost");
-            var result = communicationProvider.Put<int, CostProject>(path, input);
-            return result;
+            return communicationProvider.Put<int, CostProject>(path, input);
         }
 
         public int ResetElementTime(CostProject input)
         {
             var path = string.Join("/", "api", "v1", "production/projectproduction/resetelementtime");
-            var result = communicationProvider.Put<int, CostProject>(path, input);
-            return result;
+            return communicationProvider.Put<int, CostProject>(path, input);
         }
     }
 }

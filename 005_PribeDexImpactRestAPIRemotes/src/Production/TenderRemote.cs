@@ -260,14 +260,12 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public TenderElementGroupResult GetElementGroups(TenderElementGroupInput elementGroupInput)
         {
             var path = string.Join("/", new[] { "api", "v1", "production/tender/getelementgroups" });
-            var result = _communicationProvider.Post<TenderElementGroupResult, TenderElementGroupInput>(path, elementGroupInput) ?? new TenderElementGroupResult();
-            return result;
+            return _communicationProvider.Post<TenderElementGroupResult, TenderElementGroupInput>(path, elementGroupInput) ?? new TenderElementGroupResult();
         }
         public TenderElementProductResult GetElementProducts(TenderElementProductInput elementGroupInput)
         {
             var path = string.Join("/", new[] { "api", "v1", "production/tender/getelementproducts" });
-            var result = _communicationProvider.Post<TenderElementProductResult, TenderElementProductInput>(path, elementGroupInput) ?? new TenderElementProductResult();
-            return result;
+            return _communicationProvider.Post<TenderElementProductResult, TenderElementProductInput>(path, elementGroupInput) ?? new TenderElementProductResult();
         }
         public DivisionCapacityResult InsertUpdateDivisionCapacity(DivisionCapacityInput input)
         {
@@ -290,8 +288,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             var path = string.Join("/", new[] { "api", "v1", "production/tender/loadprojectquantities" });
             // Returns an empty result when the response is null, like most calls in this class.
-            var result = _communicationProvider.Post<ProjectQuantitiesResult, ProjectQuantitiesInput>(path, input) ?? new ProjectQuantitiesResult();
-            return result;
+            return _communicationProvider.Post<ProjectQuantitiesResult, ProjectQuantitiesInput>(path, input) ?? new ProjectQuantitiesResult();
         }
         #endregion
     }

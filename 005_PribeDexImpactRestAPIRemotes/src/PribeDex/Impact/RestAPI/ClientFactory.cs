@@ -36,10 +36,9 @@ namespace PribeDex.Impact.RestAPI
             // also take the V2 provider.
             GetV2Remotes(_communicationsProvider, _communicationsProviderV2, remotes);
 
-            var client = new Client(remotes,
+            return new Client(remotes,
                                                  _restApi,
                                                  _webApi);
-            return client;
         }
 
         /// <summary>
@@ -71,11 +70,9 @@ namespace PribeDex.Impact.RestAPI
             // RestApi and WebApi are built on the V2 provider only.
             var restApi = new RestApi(communicationProviderV2);
             var webApi = new WebApi(communicationProviderV2);
-            var client = new Client(remotes,
+            return new Client(remotes,
                 restApi,
                 webApi);
-
-            return client;
         }
 
         /// <summary>
@@ -106,7 +103,7 @@ namespace PribeDex.Impact.RestAPI
         /// </summary>
         private IRemotes GetRemotes(ICommunicationProvider communicationProvider)
         {
-            var remotes = new BaseRemote(communicationProvider)
+            return new BaseRemote(communicationProvider)
             {
                 AccountRemote = new Remotes.AccountRemote(communicationProvider),
                 ActorAddressRemote = new Remotes.Production.ActorAddressRemote(communicationProvider),
@@ -179,7 +176,6 @@ namespace PribeDex.Impact.RestAPI
                 SendMailRemote = new Remotes.SendMailRemote(communicationProvider),
                 PdfNamesRemote = new Remotes.PdfNamesRemote(communicationProvider)
             };
-            return remotes;
         }
     }
 
