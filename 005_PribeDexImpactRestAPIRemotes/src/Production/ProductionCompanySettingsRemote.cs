@@ -70,12 +70,12 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
 				// WebException was caught below.
 				return communicationProvider.Get<CompanyDataCollection>(path) ?? new CompanyDataCollection();
 			}
-            catch (System.Net.WebException exep)
+            catch (System.Net.WebException exception)
             {
                 // Any WebException is swallowed. A 404 returns null here, and any other
                 // WebException also falls through to the null at the end. Callers must treat null
                 // as "not loaded", not as empty data. Exceptions of other types still propagate.
-                if (exep.Message.Contains("(404)"))
+                if (exception.Message.Contains("(404)"))
                     return default;
             }
             return default(CompanyDataCollection);
@@ -93,9 +93,9 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 // only comes back when a WebException was caught.
                 return communicationProvider.Get<ProductionCompanySettings>(path) ?? new ProductionCompanySettings(true);
             }
-            catch (System.Net.WebException exep)
+            catch (System.Net.WebException exception)
             {
-                if (exep.Message.Contains("(404)"))
+                if (exception.Message.Contains("(404)"))
                     return default;
             }
             return default(ProductionCompanySettings);
