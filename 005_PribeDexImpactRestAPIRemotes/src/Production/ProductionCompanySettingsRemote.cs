@@ -68,15 +68,14 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 string path = string.Join("/", new string[] { "api", "v1", "productionCompanyId/" + productionCompanyId + "/production/productioncompanysettings/loadcompanyfactoryprojectdata" });
 				// A null body becomes an empty collection. Null only comes back when a
 				// WebException was caught below.
-				var result = communicationProvider.Get<CompanyDataCollection>(path) ?? new CompanyDataCollection();
-				return result;
+				return communicationProvider.Get<CompanyDataCollection>(path) ?? new CompanyDataCollection();
 			}
-            catch (System.Net.WebException exep)
+            catch (System.Net.WebException exception)
             {
                 // Any WebException is swallowed. A 404 returns null here, and any other
                 // WebException also falls through to the null at the end. Callers must treat null
                 // as "not loaded", not as empty data. Exceptions of other types still propagate.
-                if (exep.Message.Contains("(404)"))
+                if (exception.Message.Contains("(404)"))
                     return default;
             }
             return default(CompanyDataCollection);
@@ -92,12 +91,11 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
                 string path = string.Join("/", new string[] { "api", "v1", "productionCompanyId/" + productionCompanyId + "/production/productioncompanysettings/loadproductioncompanysettings" });
                 // A null body is replaced by new ProductionCompanySettings(true). Null therefore
                 // only comes back when a WebException was caught.
-                var settings = communicationProvider.Get<ProductionCompanySettings>(path) ?? new ProductionCompanySettings(true);
-                return settings;
+                return communicationProvider.Get<ProductionCompanySettings>(path) ?? new ProductionCompanySettings(true);
             }
-            catch (System.Net.WebException exep)
+            catch (System.Net.WebException exception)
             {
-                if (exep.Message.Contains("(404)"))
+                if (exception.Message.Contains("(404)"))
                     return default;
             }
             return default(ProductionCompanySettings);
@@ -128,29 +126,29 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savepaletpropertydata" });
             // Items are (company id, settings) in this order.
-            var t = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
+            var tuple = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
 
-            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, t);
+            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, tuple);
         }
 
 
         public int SaveCostEstimationSettingsEx(int productionCompanyId, CostEstimationSettings settings)
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savecostestimationsettingsex" });
-            var t = new Tuple<int, CostEstimationSettings>(productionCompanyId, settings);
+            var tuple = new Tuple<int, CostEstimationSettings>(productionCompanyId, settings);
 
             // Returns the server's int reply unchanged.
-            return communicationProvider.Post<int, Tuple<int, CostEstimationSettings>>(path, t);
+            return communicationProvider.Post<int, Tuple<int, CostEstimationSettings>>(path, tuple);
         }
 
 
         public int SaveStackSettings(int productionCompanyId, ProductionCompanySettings productionCompanySettings)
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savestacksettings" });
-            var t = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
+            var tuple = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
 
             // Returns the server's int reply unchanged.
-            return communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, t);
+            return communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, tuple);
         }
 
 		public void UpdateCurrentProject(CurrentProject currentProject)
@@ -167,8 +165,7 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
             string path = string.Join("/", new string[] { "api", "v1", "production/costEstimationsettings/loadcostestimationsettingsex/" + productionCompanyId });
             // Unlike the other loads, there is no fallback here, so a null body reaches the caller
             // as null.
-            var settings = communicationProvider.Get<CostEstimationSettings>(path);
-            return settings;
+            return communicationProvider.Get<CostEstimationSettings>(path);
         }
 
         public Task<int> SaveIssueSettings(IssueCategoryInput input)
@@ -215,10 +212,10 @@ namespace PribeDex.Impact.RestAPI.Remotes.Production
         public void SaveNotificationCompanySettings(int productionCompanyId, ProductionCompanySettings productionCompanySettings)
         {
             string path = string.Join("/", new string[] { "api", "v1", "production/productioncompanysettings/savenotificationcompanysettings" });
-            var t = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
+            var tuple = new Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>(productionCompanyId, productionCompanySettings);
 
             // As with the other save calls, the int reply is discarded.
-            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, t);
+            communicationProvider.Post<int, Tuple<int, PribeDex.Impact.Design.Api.Models.Production.Common.Other.ProductionCompanySettings>>(path, tuple);
         }
         #endregion
     }
