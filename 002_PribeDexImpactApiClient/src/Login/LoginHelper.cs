@@ -68,9 +68,7 @@ namespace PribeDex.Impact.Api.Client.Login
 
                 var accessToken = JsonConvert.DeserializeObject<AccessToken>(text);
 
-                var loginResult = new LoginResult(true, accessToken); 
-
-                return loginResult;
+                return new LoginResult(true, accessToken);
             }
             catch (WebException ex)
             {
@@ -116,9 +114,7 @@ namespace PribeDex.Impact.Api.Client.Login
                 if (string.IsNullOrEmpty(text))
                     throw new Exception("Error retrieving access token.");
 
-                var accessToken = JsonConvert.DeserializeObject<AccessToken>(text);
-
-                return accessToken;
+                return JsonConvert.DeserializeObject<AccessToken>(text);
             }
             catch (WebException ex)
             {

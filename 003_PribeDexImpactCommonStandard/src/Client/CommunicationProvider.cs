@@ -152,8 +152,7 @@ namespace PribeDex.Impact.Common.Standard.Client
         /// </summary>
         public TRecive Post<TRecive, TPostObject>(string relativeUrl, TPostObject postObject, TimeSpan? timeout = null)
         {
-            var x = HttpCall<TRecive, TPostObject>(relativeUrl, "POST", postObject, timeout);
-            return x;
+            return HttpCall<TRecive, TPostObject>(relativeUrl, "POST", postObject, timeout);
         }
 
         public async Task<ReciveObject> PostAsync<SendObject, ReciveObject>(string relativeUrl, SendObject putObject, TimeSpan? timeout = null)
@@ -168,8 +167,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                 using (var writeContent = new StreamContent(writeStream))
                 {
                     string type = SerializationContentType(putObject);
-                    MediaTypeHeaderValue mht = MediaTypeHeaderValue.Parse(type);
-                    writeContent.Headers.ContentType = mht;
+                    writeContent.Headers.ContentType = MediaTypeHeaderValue.Parse(type);
                     // Passes true because StreamContent reads writeStream from its current
                     // position.
                     Serialize(putObject, writeStream, writeContent.Headers.ContentType.ToString(),true);
@@ -413,8 +411,7 @@ namespace PribeDex.Impact.Common.Standard.Client
 
                                 using (var stream = response.GetResponseStream())
                                 {
-                                    var r = Deserialize<T>(stream, response.ContentType);
-                                    return r;
+                                    return Deserialize<T>(stream, response.ContentType);
                                 }
                             }
                         // PATCH and DELETE responses are never read, so callers always get

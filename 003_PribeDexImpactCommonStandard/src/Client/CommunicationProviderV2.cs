@@ -42,9 +42,7 @@ namespace PribeDex.Impact.Common.Standard.Client
 
                     // Throws on a non-success status before the body is deserialized as TResponse.
                     CheckResponse(ref responseMessage);
-                    var response = await Deserialize<TResponse>(responseMessage);
-
-                    return response;
+                    return await Deserialize<TResponse>(responseMessage);
                 }
             }
             catch (Exception ex)
@@ -65,9 +63,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                     var content = ToStringContent(requestObj);
                     responseMessage = await httpClient.PostAsync(uri, content);
                     CheckResponse(ref responseMessage);
-                    var response = await Deserialize<TResponse>(responseMessage);
-
-                    return response;
+                    return await Deserialize<TResponse>(responseMessage);
                 }
             }
             catch (Exception ex)
@@ -90,9 +86,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                     // Only PUT passes the request object, so only its error message also includes
                     // requestObj.ToString().
                     CheckResponse(ref responseMessage, requestObj);
-                    var response = await Deserialize<TResponse>(responseMessage);
-
-                    return response;
+                    return await Deserialize<TResponse>(responseMessage);
                 }
             }
             catch (Exception ex)
@@ -116,9 +110,7 @@ namespace PribeDex.Impact.Common.Standard.Client
                     var request = new HttpRequestMessage() { Method = HttpMethod.Delete, RequestUri = new Uri(uri, UriKind.RelativeOrAbsolute), Content = content };
                     responseMessage = await httpClient.SendAsync(request);
                     CheckResponse(ref responseMessage);
-                    var response = await Deserialize<TResponse>(responseMessage);
-
-                    return response;
+                    return await Deserialize<TResponse>(responseMessage);
                 }
             }
             catch (Exception ex)
@@ -133,9 +125,7 @@ namespace PribeDex.Impact.Common.Standard.Client
         private StringContent ToStringContent(object obj)
         {
             // A null object is sent as the JSON literal "null".
-            var content = new StringContent(JsonConvert.SerializeObject(obj), System.Text.Encoding.UTF8, "application/json");
-
-            return content;
+            return new StringContent(JsonConvert.SerializeObject(obj), System.Text.Encoding.UTF8, "application/json");
         }
 
         /// <summary>
@@ -283,8 +273,7 @@ namespace PribeDex.Impact.Common.Standard.Client
             {
                 // request resource seems to NOT return a application/json content
 
-                var message = new Exception(httpResponseMessage.ReasonPhrase + "\n" + httpResponseMessage.RequestMessage.RequestUri, ex);
-                return message;
+                return new Exception(httpResponseMessage.ReasonPhrase + "\n" + httpResponseMessage.RequestMessage.RequestUri, ex);
             }
 
             return ex;

@@ -30,8 +30,7 @@ namespace PribeDex.Impact.Common.Standard.Client.Helpers
             try
             {
                 JObject json = JObject.Parse(await response.Content.ReadAsStringAsync());
-                string message = json["Message"] != null ? json["Message"].ToString() : response.StatusCode.ToString();
-                return message;
+                return json["Message"] != null ? json["Message"].ToString() : response.StatusCode.ToString();
             }
             catch (Exception)
             {
