@@ -155,7 +155,7 @@ namespace PribeDex.Impact.Common.Standard.Client
             return HttpCall<TRecive, TPostObject>(relativeUrl, "POST", postObject, timeout);
         }
 
-        public async Task<ReciveObject> PostAsync<SendObject, ReciveObject>(string relativeUrl, SendObject putObject, TimeSpan? timeout = null)
+        public async Task<ReciveObject> PostAsync<SendObject, ReciveObject>(string relativeUrl, SendObject postObject, TimeSpan? timeout = null)
             where SendObject : class
         {
 
@@ -166,11 +166,11 @@ namespace PribeDex.Impact.Common.Standard.Client
                 using (var writeStream = new MemoryStream())
                 using (var writeContent = new StreamContent(writeStream))
                 {
-                    string type = SerializationContentType(putObject);
+                    string type = SerializationContentType(postObject);
                     writeContent.Headers.ContentType = MediaTypeHeaderValue.Parse(type);
                     // Passes true because StreamContent reads writeStream from its current
                     // position.
-                    Serialize(putObject, writeStream, writeContent.Headers.ContentType.ToString(),true);
+                    Serialize(postObject, writeStream, writeContent.Headers.ContentType.ToString(),true);
                     try {
                         using (var response = await client.PostAsync(relativeUrl.TrimStart(new[] { '/' }), writeContent).ConfigureAwait(false))
 
@@ -283,23 +283,23 @@ namespace PribeDex.Impact.Common.Standard.Client
 
         private HttpWebRequest CreateDefaultSynchronousRequest(string relativeUrl)
         {
-            var client = WebRequest.CreateHttp(new Uri(UrlProvider.Url, relativeUrl.TrimStart(new[] { '/' })));
+            var request = WebRequest.CreateHttp(new Uri(UrlProvider.Url, relativeUrl.TrimStart(new[] { '/' })));
             // Zero means unset, and HttpWebRequest then keeps its own default.
             if (Timeout != 0)
             {
-                client.Timeout = Timeout;
+                request.Timeout = Timeout;
             }
 
             // This is set on the ServicePoint, so it applies to every request to the same host.
-            client.ServicePoint.Expect100Continue = false;
+            request.ServicePoint.Expect100Continue = false;
 
             string accessToken = AccessTokenProvider.GetAccessToken();
-            if (!string.IsNullOrEmpty(accessToken)) client.Headers.Add("Authorization", "Bearer " + accessToken);
+            if (!string.IsNullOrEmpty(accessToken)) request.Headers.Add("Authorization", "Bearer " + accessToken);
             string identityToken = AccessTokenProvider.GetIdentityToken();
-            AesOperation.AddIdentity(client, identityToken);
+            AesOperation.AddIdentity(request, identityToken);
             // Same preference as the async client: protobuf first, JSON at 0.5.
-            client.Accept = "application/x-protobuf, application/json;q=0.5";
-            return client;
+            request.Accept = "application/x-protobuf, application/json;q=0.5";
+            return request;
         }
 
         /// <summary>
@@ -496,15 +496,15 @@ namespace PribeDex.Impact.Common.Standard.Client
         /// </summary>
         public class WebExceptionEx : WebException
         {
-            public WebExceptionEx(WebException w, string ru, string m) : base(GenerateMessage(w, m, ru), w, w.Status, w.Response)
+            public WebExceptionEx(WebException webException, string relativeUrl, string method) : base(GenerateMessage(webException, method, relativeUrl), webException, webException.Status, webException.Response)
             {
-                RelativeUrl = ru;
-                Method = m;
+                RelativeUrl = relativeUrl;
+                Method = method;
             }
 
-            private static string GenerateMessage(WebException x, string m, string ru)
+            private static string GenerateMessage(WebException webException, string method, string relativeUrl)
             {
-                return x.Message;
+                return webException.Message;
             }
 
             public string RelativeUrl { get; }

@@ -30,7 +30,7 @@ namespace PribeDex.Impact.Common.Standard.Client
 
 		Task<ReciveObject> PutAsync<SendObject, ReciveObject>(string relativeUrl, SendObject putObject, TimeSpan timeout = default) where SendObject : class;
 
-		Task<ReciveObject> PostAsync<SendObject, ReciveObject>(string relativeUrl, SendObject putObject, TimeSpan? timeout = default) where SendObject : class;
+		Task<ReciveObject> PostAsync<SendObject, ReciveObject>(string relativeUrl, SendObject postObject, TimeSpan? timeout = default) where SendObject : class;
 		
         int Timeout { get; set; }
 
