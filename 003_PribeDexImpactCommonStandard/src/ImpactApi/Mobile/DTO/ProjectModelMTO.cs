@@ -23,9 +23,9 @@ namespace PribeDex.Impact.Common.Standard.ImpactApi.Mobile.DTO
           /// "P1 " with title " Roof" gives "P1 - Roof". A blank or whitespace-only title gives
           /// "P1".
           /// </summary>
-          public string ProjectAndTitle => GetProjectAndDescription();
+          public string ProjectAndTitle => GetProjectAndTitle();
 
-          private string GetProjectAndDescription()
+          private string GetProjectAndTitle()
           {
               if (string.IsNullOrWhiteSpace(Title))
               {
