@@ -44,14 +44,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other {
 		/// </summary>
 		public string ProjectAndTitle 
         { 
-			get => GetProjectAndDescription();
+			get => GetProjectAndTitle();
         }
 
 		/// <summary>
 		/// Project must not be null or this throws. With Project "P1 " and Title " Hall", the
 		/// result is "P1 - Hall"; a blank title leaves just "P1".
 		/// </summary>
-		private string GetProjectAndDescription() {
+		private string GetProjectAndTitle() {
 			if (string.IsNullOrWhiteSpace(Title)) {
                 return Project.Trim();
 			} 
