@@ -63,7 +63,7 @@ public class Call
     /// <summary>Reads the body as the client wrote it: protobuf-net for application/x-protobuf, else JSON (BOM allowed).</summary>
     public T Read<T>()
     {
-        if (ContentType != null && ContentType.StartsWith("application/x-protobuf", StringComparison.OrdinalIgnoreCase))
+        if (ContentType != null && ContentType.StartsWith(Api.ProtobufType, StringComparison.OrdinalIgnoreCase))
             return ProtoBuf.Serializer.Deserialize<T>(new MemoryStream(Body));
         return JsonConvert.DeserializeObject<T>(Text);
     }
