@@ -10,7 +10,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
     /// </summary>
     public enum CastStatus
     {
-        // Values follow the .2.cs piece, which 004 expects (ElementStatusManager cast columns
+        // Values are the ones 004 expects (ElementStatusManager cast columns
         // -2, -1, 3, 30, 4, 40, 5; GeneralTypeLists.GetCastStatus hides -2, 30 and 40). The names
         // 004 uses (Disabled, NotPlanned, ProductionStarted, ...WithControlMethod) are aliases
         // declared right after the member with the same value, which keeps Enum.ToString()

@@ -23,7 +23,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// </summary>
         Erection,
 
-        // The piece had Other = 3 and Erection = 4. The main values above are kept, so the members
+        // Another copy of this enum had Other = 3 and Erection = 4. The main values above are kept, so the members
         // below take the next free values. Their original values are unknown.
 
         /// <summary>

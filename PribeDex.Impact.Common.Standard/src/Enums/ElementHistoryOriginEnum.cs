@@ -8,7 +8,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
     /// </summary>
     public enum ElementHistoryOriginEnum
     {
-        // Each long name comes from the merged .2.cs piece and is an alias declared right after
+        // Each long name comes from another copy of this enum and is an alias declared right after
         // the short name with the same value. That order keeps Enum.ToString() returning the
         // short name; stored ints and ToName are unchanged.
 
