@@ -673,9 +673,8 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 		}
 
 		var oelements = list.OrderBy(g => g.Placement);
-		var list2 = oelements.ToList();
 
-		return list2;
+		return oelements.ToList();
 	    }
 
 	    /// <summary>
