@@ -23,8 +23,8 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// </summary>
         Erection,
 
-        // Another copy of this enum had Other = 3 and Erection = 4. The main values above are kept, so the members
-        // below take the next free values. Their original values are unknown.
+        // Another copy of this enum had Other = 3 and Erection = 4. The main values above are kept,
+        // so the members below take the next free values. Their original values are unknown.
 
         /// <summary>
         /// The other. ToName already names it (and every undefined value) with the Other text.

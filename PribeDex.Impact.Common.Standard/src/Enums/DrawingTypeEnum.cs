@@ -10,7 +10,8 @@ namespace PribeDex.Impact.Common.Standard.Enums
     {
         /// <summary>
         /// The type of the drawing to extension invalid.
-        /// -1 keeps the main values below unchanged (another copy of this enum used 0 and shifted the rest by one).
+        /// -1 keeps the main values below unchanged (another copy of this enum used 0 and shifted the
+        /// rest by one).
         /// </summary>
         [EnumMember(Value = "Invalid")]
         Invalid = -1,
