@@ -22,7 +22,7 @@ namespace ImpactGo.Core.Pages.IssuesPage.Views
                         System.Diagnostics.Debug.WriteLine($"[DisorderMainPage] Card tapped: IssueId={errand.IssueId}");
 
                         // Taps arriving before the view model is bound are logged and ignored.
-                        if (BindingContext is not Core.Pages.IssuesPage.DisorderMainViewModel vm)
+                        if (BindingContext is not Core.Pages.IssuesPage.ViewModels.DisorderMainPageViewModel vm)
                         {
                             System.Diagnostics.Debug.WriteLine("[DisorderMainPage] ERROR: BindingContext not set!");
                             return;
@@ -32,7 +32,7 @@ namespace ImpactGo.Core.Pages.IssuesPage.Views
                         // tapped again and keeps it from staying highlighted.
                         MyIssuesColView.SelectedItem = null;
 
-                        vm.SelectMyErrandIssueCommand?.Execute(errand);
+                        vm.OpenDisorderCommand?.Execute(errand);
                     }
                 };
             }
