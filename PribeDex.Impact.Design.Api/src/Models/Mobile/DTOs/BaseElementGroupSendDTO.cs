@@ -8,6 +8,7 @@ namespace PribeDex.Impact.Design.Api.Models.Mobile.DTOs
     /// <summary>
     /// Base send shape for element groups; StatusUpdateElementGroupSendDTO extends it.
     /// </summary>
+    [ProtoInclude(1000, typeof(StatusUpdateElementGroupSendDTO))]
     [ProtoContract]
     public class BaseElementGroupSendDTO
     {

@@ -3,10 +3,9 @@ using ProtoBuf;
 namespace PribeDex.Impact.Design.Api.Models.Mobile.DTOs
 {
     /// <summary>
-    /// Derives from BaseElementGroupSendDTO and also names it in ProtoInclude; the tag 1000 must
+    /// Derives from BaseElementGroupSendDTO, which names it in ProtoInclude; the tag 1000 must
     /// stay fixed.
     /// </summary>
-    [ProtoInclude(1000, typeof(BaseElementGroupSendDTO))]
     [ProtoContract]
     public class StatusUpdateElementGroupSendDTO : BaseElementGroupSendDTO
     {
