@@ -102,9 +102,14 @@ public class ServerConnectPipeJobsTests
     [Fact]
     public void HungUpServerConnect_IsAskedAgain()
     {
-        using (var serverConnect = new ServerConnectStandIn(Replies, hangUps: 1))
+        var asks = new (string Reply, Func<string> Ask)[]
         {
-            Assert.Equal("anna", UserNameProvider.UserName);
+            ("token-7", new AccessTokenProvider().GetAccessToken), ("identity-7", new AccessTokenProvider().GetIdentityToken), ("anna", () => UserNameProvider.UserName),
+        };
+        foreach (var (reply, ask) in asks)
+        {
+            using var serverConnect = new ServerConnectStandIn(Replies, hangUps: 1);
+            Assert.Equal(reply, ask());
             Assert.Equal(2, serverConnect.Commands.Count);
         }
     }

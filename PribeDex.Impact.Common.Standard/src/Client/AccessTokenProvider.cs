@@ -22,14 +22,13 @@ namespace PribeDex.Impact.Common.Standard.Client
             var success = false;
             var max = 3;
 
-            // The pipe is on the local machine ("."). The stream is created once, before the loop,
-            // and the same instance is passed to every attempt.
-            var namedPipeClientStream = new NamedPipeClientStream(".",
-                ServerConnectHelper.PipeName, PipeDirection.InOut, PipeOptions.None,
-                TokenImpersonationLevel.Impersonation);
-
             while (!success)
             {
+                // The pipe is on the local machine ("."). Each attempt gets a new stream, as a
+                // stream that has been connected cannot connect again.
+                var namedPipeClientStream = new NamedPipeClientStream(".",
+                    ServerConnectHelper.PipeName, PipeDirection.InOut, PipeOptions.None,
+                    TokenImpersonationLevel.Impersonation);
                 try
                 {
                     var task =
@@ -105,12 +104,11 @@ namespace PribeDex.Impact.Common.Standard.Client
             var success = false;
             var max = 3;
 
-            var namedPipeClientStream = new NamedPipeClientStream(".",
-                ServerConnectHelper.PipeName, PipeDirection.InOut, PipeOptions.None,
-                TokenImpersonationLevel.Impersonation);
-
             while (!success)
             {
+                var namedPipeClientStream = new NamedPipeClientStream(".",
+                    ServerConnectHelper.PipeName, PipeDirection.InOut, PipeOptions.None,
+                    TokenImpersonationLevel.Impersonation);
                 try
                 {
                     var task =
