@@ -15,8 +15,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// <exception cref="ArgumentOutOfRangeException">Range exception on value input.</exception>
         public static bool IsSlab(this ElementType value)
         {
-            // Invalid has no case here, so it reaches the default and throws. IsWall instead
-            // returns false for Invalid, so the two checks differ on that value.
+            // Invalid is not a slab, as IsWall also returns false for it.
             switch (value)
             {
                 case ElementType.HollowCore:
@@ -26,6 +25,7 @@ namespace PribeDex.Impact.Common.Standard.Enums
                 case ElementType.PrestressedFormSlab:
                     return true;
 
+                case ElementType.Invalid:
                 case ElementType.Beam:
                 case ElementType.Column:
                 case ElementType.Wall:
