@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System.Text;
 using Newtonsoft.Json;
 using PribeDex.Impact.Common.Standard.Client;
@@ -37,6 +38,24 @@ public class CommonStandardTests
     {
         Assert.Equal(ExtentionsResources.CastStatusExtension_ToName_Planned, CastStatus.Planned.ToName());
         Assert.False(string.IsNullOrWhiteSpace(CastStatus.Planned.ToName()));
+    }
+
+    [Fact]
+    public void ElementType_AnUnknownCodeIsInvalid_WhichIsNeitherSlabNorWall()
+    {
+        var unknown = "X".ToElementType();
+        Assert.Equal((ElementType.Invalid, false, false), (unknown, unknown.IsSlab(), unknown.IsWall()));
+        Assert.True("HD/F".ToElementType().IsSlab());
+    }
+
+    [Fact]
+    public void NodeType_IsWrittenAndReadByTheDataContractSerializer()
+    {
+        var serializer = new DataContractSerializer(typeof(NodeType));
+        var stream = new MemoryStream();
+        serializer.WriteObject(stream, NodeType.ProductionFactory);
+        stream.Position = 0;
+        Assert.Equal(NodeType.ProductionFactory, serializer.ReadObject(stream));
     }
 
     [Fact]

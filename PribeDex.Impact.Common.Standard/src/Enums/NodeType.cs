@@ -1,3 +1,5 @@
+using System.Runtime.Serialization;
+
 namespace PribeDex.Impact.Common.Standard.Enums
 {
     /// <summary>
@@ -10,153 +12,153 @@ namespace PribeDex.Impact.Common.Standard.Enums
         /// Invalid is 0, the default. Every value comes from position alone, so inserting a node
         /// renumbers all later ones.
         /// </summary>
-        Invalid,
+        [EnumMember] Invalid,
 
-        All,
+        [EnumMember] All,
 
-        Company,
+        [EnumMember] Company,
 
-        ProductionFactory,
+        [EnumMember] ProductionFactory,
 
-        Factory,
+        [EnumMember] Factory,
 
-        Projects,
+        [EnumMember] Projects,
 
-        ElementMarks,
+        [EnumMember] ElementMarks,
 
-        ProductionTime,
+        [EnumMember] ProductionTime,
 
-        ProductionCost,
+        [EnumMember] ProductionCost,
 
-        Linked,
+        [EnumMember] Linked,
 
-        PrestressedLinked,
+        [EnumMember] PrestressedLinked,
 
-        PrestressedFormSlab,
+        [EnumMember] PrestressedFormSlab,
 
-        Sandwich,
+        [EnumMember] Sandwich,
 
-        Slab,
+        [EnumMember] Slab,
 
-        Beam,
+        [EnumMember] Beam,
 
-        PrestressedBeam,
+        [EnumMember] PrestressedBeam,
 
-        Wall,
+        [EnumMember] Wall,
 
-        InsulatedWall,
+        [EnumMember] InsulatedWall,
 
-        DoubleWall,
+        [EnumMember] DoubleWall,
 
-        HollowCore,
+        [EnumMember] HollowCore,
 
-        PrestressedSlab,
+        [EnumMember] PrestressedSlab,
 
-        FormSlab,
+        [EnumMember] FormSlab,
 
-        Column,
+        [EnumMember] Column,
 
-        TimeLists,
+        [EnumMember] TimeLists,
 
-        PriceLists,
+        [EnumMember] PriceLists,
 
-        PriceList,
+        [EnumMember] PriceList,
 
-        OperatingCost,
+        [EnumMember] OperatingCost,
         
-        Curves,
+        [EnumMember] Curves,
         
-        CurveValue,
+        [EnumMember] CurveValue,
         
-        ComponentsCurves,
+        [EnumMember] ComponentsCurves,
         
-        ComponentsConcrete,
+        [EnumMember] ComponentsConcrete,
 
-        ReinforcementTime,
+        [EnumMember] ReinforcementTime,
 
-        ReinforcementCost,
+        [EnumMember] ReinforcementCost,
 
-        ProjectReinforcement,
+        [EnumMember] ProjectReinforcement,
         
-        CastInMaterials,
+        [EnumMember] CastInMaterials,
 
-        Formwork,
+        [EnumMember] Formwork,
 
-        Personnel,
+        [EnumMember] Personnel,
 
-        Concrete,
+        [EnumMember] Concrete,
 
-        Recipies,
+        [EnumMember] Recipies,
 
-        Insulation,
+        [EnumMember] Insulation,
 
-        Parameters,
+        [EnumMember] Parameters,
 
-        Bar,
+        [EnumMember] Bar,
 
-        Strands,
+        [EnumMember] Strands,
 
-        Stirrups,
+        [EnumMember] Stirrups,
 
-        Mesh,
+        [EnumMember] Mesh,
 
-        BendedMesh,
+        [EnumMember] BendedMesh,
 
-        Group,
+        [EnumMember] Group,
 
-        RcGroup,
+        [EnumMember] RcGroup,
 
-        Common,
+        [EnumMember] Common,
 
-        Formaterial,
+        [EnumMember] Formaterial,
 
-        Settings,
+        [EnumMember] Settings,
 
-        Components,
+        [EnumMember] Components,
 
-        ConcreteMaterial,
+        [EnumMember] ConcreteMaterial,
 
-        Openings,
+        [EnumMember] Openings,
 
-        InsulationTime,
+        [EnumMember] InsulationTime,
 
-        ComponentSurface,
+        [EnumMember] ComponentSurface,
 
-        EndcapsCost,
+        [EnumMember] EndcapsCost,
 
-        EndcapsTime,
+        [EnumMember] EndcapsTime,
 
-        SurfaceTime,
+        [EnumMember] SurfaceTime,
 
-        SurfaceCost,
+        [EnumMember] SurfaceCost,
 
-        ProjectEndcaps,
+        [EnumMember] ProjectEndcaps,
 
-        SettingFixedCost,
+        [EnumMember] SettingFixedCost,
 
-        StrandsHollowcore,
+        [EnumMember] StrandsHollowcore,
 
-        StrandsPrestressedSlab,
+        [EnumMember] StrandsPrestressedSlab,
 
-        StrandPrestressedBeam,
+        [EnumMember] StrandPrestressedBeam,
 
-        StrandPrestressedLinked,
+        [EnumMember] StrandPrestressedLinked,
 
-        StrandPrestressedFormSlab,
+        [EnumMember] StrandPrestressedFormSlab,
 
-        FixedCostMethod,
+        [EnumMember] FixedCostMethod,
 
-        ProductionCompanySetting,
+        [EnumMember] ProductionCompanySetting,
 
-        Sync,
+        [EnumMember] Sync,
         
-        Corbel,
+        [EnumMember] Corbel,
 
-        ProjectCorbels,
+        [EnumMember] ProjectCorbels,
 
         /// <summary>
         /// Add new nodes after FixedTimeMethod so that existing values stay unchanged.
         /// </summary>
-        FixedTimeMethod
+        [EnumMember] FixedTimeMethod
     }
 }
