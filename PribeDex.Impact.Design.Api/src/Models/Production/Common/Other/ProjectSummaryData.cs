@@ -20,12 +20,14 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other {
         }
 
 		/// <summary>
-		/// NumberOfElementMarks and NumberOfElements are not copied and stay zero in the copy.
+		/// Copies every value of the record.
 		/// </summary>
 		public ProjectSummaryData(ProjectSummaryData record)
 		{
 			ElementMark = record.ElementMark;
 			ElementType = record.ElementType;
+			NumberOfElementMarks = record.NumberOfElementMarks;
+			NumberOfElements = record.NumberOfElements;
 			Area = record.Area;
 			Mass = record.Mass;
 			Time = record.Time;
