@@ -24,6 +24,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
 
         public RecentProjectProduction(RecentProjectProduction ceProject)
         {
+            ProjectId = ceProject.ProjectId;
             Company = Util.FactoryToCompany(ceProject.Factory);
             CompanyName = ceProject.CompanyName ?? string.Empty;
             Factory = ceProject.Factory;
@@ -34,7 +35,7 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         }
 
         /// <summary>
-        /// Only this constructor sets ProjectId; the other paths leave it at 0.
+        /// Only this constructor and the copy set ProjectId; a CostProject leaves it at 0.
         /// </summary>
         public RecentProjectProduction(TenderProject tenderProject)
         {
