@@ -81,14 +81,11 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.Other
         public double Mass { get; set; }
 
         /// <summary>
-        /// Mto has no ProtoMember, so it is lost on the wire and the receiver always sees zero.
+        /// Mto takes the next free number, 27, so the numbers already given stay as they are.
         /// </summary>
+        [ProtoMember(27)]
         public int Mto { get; set; }
 
-        /// <summary>
-        /// Numbers continue at 22 after Mass at 21, because Mto takes no number. Do not give number
-        /// 22 to Mto.
-        /// </summary>
         [ProtoMember(22)]
         public string Name { get; set; }
 
