@@ -106,6 +106,18 @@ public class ExportJobsTests
         return new ElematicElementProxy(planned, element, recesses, new List<DB.ImpCim>(), cores, fillings ?? new(), new(), new(), 1200, 1200, 2, false);
     }
 
+    [Fact]
+    public void ElematicProxy_AHalfTurnedSlab_SwapsItsEndcaps()
+    {
+        var planned = new PlanningElement(true) { Id = 7, Mark = "hd1", BedX = 6000, BedY = 1200, BedRotation = Math.PI };
+        var element = new DB.ImpElement { Project = "P1", ElementMark = "HD1", ElementLength = 6000, ElementWidth = 1198, ElementHeight = 265 };
+        List<DB.ImpEndcapGeometryStd> vk = new(), hk = new();
+        var proxy = new ElematicElementProxy(planned, element, null, new(), new(), new(), vk, hk, 1200, 1200, 2, false);
+        Assert.True(proxy.IsRotated180);
+        Assert.Same(hk, proxy.EndcapVK);
+        Assert.Same(vk, proxy.EndcapHK);
+    }
+
     private static List<DB.ImpRecessGeometry> Outline(params (double X, double Y)[] points) =>
         points.Select(p => new DB.ImpRecessGeometry { PointX = p.X, PointY = p.Y }).ToList();
 

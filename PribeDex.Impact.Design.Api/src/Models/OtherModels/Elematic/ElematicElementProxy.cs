@@ -55,6 +55,10 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
 
             if (Math.Abs(Width - PlanningWidth) < 5) Width = PlanningWidth;
 
+            // A bed rotation within 0.1 rad of pi counts as a half turn. Any other rotation is
+            // treated as unrotated.
+            IsRotated180 = Math.Abs(planningElement.BedRotation - Math.PI) < 0.1;
+
             if (!IsRotated180)
             {
                 EndcapVK = endcapVK;
@@ -65,10 +69,6 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
                 EndcapVK = endcapHK;
                 EndcapHK = endcapVK;
             }
-
-            // A bed rotation within 0.1 rad of pi counts as a half turn. Any other rotation is
-            // treated as unrotated.
-            IsRotated180 = Math.Abs(planningElement.BedRotation - Math.PI) < 0.1;
 
             Vector2 start = new Vector2(planningElement.BedX, planningElement.BedY);
 
