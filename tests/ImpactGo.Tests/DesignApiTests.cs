@@ -2,11 +2,14 @@ using System.Globalization;
 using AutoMapper;
 using PribeDex.Impact.Common.Standard.Enums;
 using PribeDex.Impact.Design.Api.DTO;
+using PribeDex.Impact.Design.Api.Models.CustomerSpecific.RALNELIA;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
+using PribeDex.Impact.Design.Api.Models.Mobile.DTOs;
 using PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModels;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Graphics;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
 using PribeDex.Impact.Design.Api.Models.Production.Planning;
+using PribeDex.Impact.Design.Api.Models.Production.Tender;
 using PribeDex.Impact.Design.Api.Models.UnitSystem;
 using ProtoBuf;
 using Xunit;
@@ -111,5 +114,33 @@ public class DesignApiTests
         Assert.Equal(entity.CreatedDate.Value.ToUniversalTime(), copy.CreatedDate.Value.ToUniversalTime());
         Assert.Equal((5, "Length", 12.5), (dto.Id, dto.Name, dto.DesignValue));
         Assert.Equal((9, 12.5), (back.ControlId, back.DesignValue));
+    }
+
+    private static T ThroughProtobuf<T>(T value)
+    {
+        var stream = new MemoryStream();
+        Serializer.Serialize(stream, value);
+        stream.Position = 0;
+        return Serializer.Deserialize<T>(stream);
+    }
+
+    [Fact]
+    public void Contracts_CarryEveryFieldOverProtobuf()
+    {
+        var from = new DateTime(2026, 3, 2, 0, 0, 0, DateTimeKind.Utc);
+        var input = ThroughProtobuf(new CastPlanningInput { CastId = 4, CastUnit = 2, Shift = 1, ProductionDateFrom = from, ProductionCompanyId = 9 });
+        Assert.Equal((4, 2, 1, from, 9), (input.CastId, input.CastUnit, input.Shift, input.ProductionDateFrom.ToUniversalTime(), input.ProductionCompanyId));
+        Assert.Equal(3, ThroughProtobuf(new CastInMaterialExtendedStd { Mto = 3 }).Mto);
+        var update = ThroughProtobuf(new StatusUpdateElementGroupSendDTO { GroupId = 5, ProductionCompanyId = 2, UpdatedStatus = 3 });
+        Assert.Equal((5, 2, 3), (update.GroupId, update.ProductionCompanyId, update.UpdatedStatus));
+    }
+
+    [Fact]
+    public void Copies_KeepEveryValueOfTheirSource()
+    {
+        var summary = new ProjectSummaryData(new ProjectSummaryData { ElementMark = "W1", NumberOfElementMarks = 2, NumberOfElements = 7, Area = 3.5 });
+        Assert.Equal(("W1", 2, 7, 3.5), (summary.ElementMark, summary.NumberOfElementMarks, summary.NumberOfElements, summary.Area));
+        var recent = new RecentProjectProduction(new RecentProjectProduction(new TenderProject { Id = 12, Factory = "F100", Project = "P1" }));
+        Assert.Equal((12, "F100", "P1"), (recent.ProjectId, recent.Factory, recent.Project));
     }
 }
