@@ -153,9 +153,9 @@ namespace PribeDex.Impact.RestAPI.Remotes
 
         public async Task<Attachment> LoadFileForAttchment(Attachment attachment)
         {
-            // Fetches from the provider's base path with an empty route; the attachment object is
-            // modified in place and returned.
-            attachment.FileContent = await communicationProvider.GetAsync<byte[]>("");
+            // Fetches the file by the attachment's Guid; the attachment object is modified in place
+            // and returned.
+            attachment.FileContent = await communicationProvider.GetAsync<byte[]>($"api/v1/filecloud/{attachment.Guid}");
             return attachment;
         }
 

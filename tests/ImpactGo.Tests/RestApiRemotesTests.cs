@@ -1,5 +1,6 @@
 using System.Net;
 using PribeDex.Impact.Common.Standard.Client;
+using PribeDex.Impact.Design.Api.Models.FileCloud.FileStorageTypes;
 using PribeDex.Impact.Design.Api.Models.Mobile.SendObjects;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
@@ -66,6 +67,16 @@ public class RestApiRemotesTests
         Assert.Equal(("POST", "/base/api/v1/mobile/element/getelementsbyfilter"), (sent.Request.Method, sent.Request.PathAndQuery));
         Assert.Equal(("E-1", 4), (Proto<ElementExtendedSendObject>(sent.Request).Mark, Proto<ElementExtendedSendObject>(sent.Request).ProductionFactoryId));
         Assert.Equal((9, "P1"), (sent.Result.Single().ElementId, sent.Result.Single().Project));
+    }
+
+    [Fact]
+    public async Task FileCloud_LoadsAnAttachmentsFileByItsGuid()
+    {
+        // The method is public on the remote but not on IFileCloudRemote, so it is reached by name.
+        var sent = await Send("\"AQID\"", r => (Task<Attachment>)r.FileCloudRemote.GetType().GetMethod("LoadFileForAttchment")!.Invoke(r.FileCloudRemote, new object[] { new ErrandAttachment { Guid = "g-1" } })!);
+
+        Assert.Equal(("GET", "/base/api/v1/filecloud/g-1"), (sent.Request.Method, sent.Request.PathAndQuery));
+        Assert.Equal(new byte[] { 1, 2, 3 }, sent.Result.FileContent);
     }
 
     [Fact]
