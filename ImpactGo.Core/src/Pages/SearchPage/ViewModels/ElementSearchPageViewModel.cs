@@ -262,14 +262,15 @@ public class ElementSearchPageViewModel : BaseViewModelWithDataProvider
                 if (_selectedProject != null)
                 {
                     SetState(ElementSearchModelStateTypes.ProjectSelected);
-                    if (string.IsNullOrWhiteSpace(_selectedFactory) || _selectedFactory.Equals("<All>"))
-                        Projects = _projectsData.GetAllProjects();
-                    else
-                        Projects = _projectsData.GetProjectsByFactoryId(_productionFactoriesData.GetFactoryIdByName(_selectedFactory));
                 }
                 else
                     SetState(ElementSearchModelStateTypes.Idle);
             }
+
+            if (string.IsNullOrWhiteSpace(_selectedFactory) || _selectedFactory.Equals("<All>"))
+                Projects = _projectsData.GetAllProjects();
+            else
+                Projects = _projectsData.GetProjectsByFactoryId(_productionFactoriesData.GetFactoryIdByName(_selectedFactory));
 
             // A project that is no longer in Projects is cleared so the selection always comes
             // from the shown list.
