@@ -229,8 +229,8 @@ public partial class ErrandFormPage : ContentPage
         // Binds through this page's BindingContext (the page view model), since the item's own
         // BindingContext is the attachment view model and has no such command.
         deleteButton.SetBinding(Button.CommandProperty, new Binding("BindingContext.DeleteAttachmentCommand", source: this));
-        // "." on the page source passes the page's BindingContext as the parameter, not the
-        // attachment item.
+        // "." on the page source passes the page itself as the parameter; the command takes none
+        // and deletes the attachment at SelectedAttachmentIndex, the one shown.
         deleteButton.SetBinding(Button.CommandParameterProperty, new Binding(".", source: this));
         buttonGrid.Children.Add(deleteButton);
 
@@ -238,8 +238,8 @@ public partial class ErrandFormPage : ContentPage
         Grid.SetRow(editButton, 0);
         Grid.SetColumn(editButton, 2);
         editButton.SetBinding(Button.CommandProperty, new Binding("BindingContext.OpenPhotoViewerCommand", source: this));
-        // Passes the slide view's BindingContext, resolved from the named element when this view
-        // is built, so the command sees that context rather than this item.
+        // Passes the slide view itself, resolved from the named element when this view is built;
+        // the command opens the viewer at SelectedAttachmentIndex whatever it is given.
         editButton.SetBinding(Button.CommandParameterProperty, new Binding(".", source: FindByName("slideView")));
         buttonGrid.Children.Add(editButton);
 
