@@ -116,22 +116,14 @@ public class DesignApiTests
         Assert.Equal((9, 12.5), (back.ControlId, back.DesignValue));
     }
 
-    private static T ThroughProtobuf<T>(T value)
-    {
-        var stream = new MemoryStream();
-        Serializer.Serialize(stream, value);
-        stream.Position = 0;
-        return Serializer.Deserialize<T>(stream);
-    }
-
     [Fact]
     public void Contracts_CarryEveryFieldOverProtobuf()
     {
         var from = new DateTime(2026, 3, 2, 0, 0, 0, DateTimeKind.Utc);
-        var input = ThroughProtobuf(new CastPlanningInput { CastId = 4, CastUnit = 2, Shift = 1, ProductionDateFrom = from, ProductionCompanyId = 9 });
+        var input = PlanningJobsTests.RoundTrip(new CastPlanningInput { CastId = 4, CastUnit = 2, Shift = 1, ProductionDateFrom = from, ProductionCompanyId = 9 });
         Assert.Equal((4, 2, 1, from, 9), (input.CastId, input.CastUnit, input.Shift, input.ProductionDateFrom.ToUniversalTime(), input.ProductionCompanyId));
-        Assert.Equal(3, ThroughProtobuf(new CastInMaterialExtendedStd { Mto = 3 }).Mto);
-        var update = ThroughProtobuf(new StatusUpdateElementGroupSendDTO { GroupId = 5, ProductionCompanyId = 2, UpdatedStatus = 3 });
+        Assert.Equal(3, PlanningJobsTests.RoundTrip(new CastInMaterialExtendedStd { Mto = 3 }).Mto);
+        var update = PlanningJobsTests.RoundTrip(new StatusUpdateElementGroupSendDTO { GroupId = 5, ProductionCompanyId = 2, UpdatedStatus = 3 });
         Assert.Equal((5, 2, 3), (update.GroupId, update.ProductionCompanyId, update.UpdatedStatus));
     }
 

@@ -18,7 +18,7 @@ namespace ImpactGo.Tests;
 
 public class PlanningJobsTests
 {
-    private static T RoundTrip<T>(T value)
+    internal static T RoundTrip<T>(T value)
     {
         var stream = new MemoryStream();
         Serializer.Serialize(stream, value);
