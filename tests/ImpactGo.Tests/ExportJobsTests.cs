@@ -98,9 +98,9 @@ public class ExportJobsTests
         Assert.Throws<ArgumentNullException>(() => imported.MakeSureThatTheDataIsUnique());
     }
 
-    private static ElematicElementProxy HollowCore(Dictionary<DB.ImpRecess, List<DB.ImpRecessGeometry>> recesses, List<DB.ImpHollowCoreCoreFilling> fillings = null)
+    private static ElematicElementProxy HollowCore(Dictionary<DB.ImpRecess, List<DB.ImpRecessGeometry>> recesses, List<DB.ImpHollowCoreCoreFilling> fillings = null, double angleLeft = 0, double angleRight = 0)
     {
-        var planned = new PlanningElement(true) { Id = 7, Mark = "hd1", BedX = 0, BedY = 0 };
+        var planned = new PlanningElement(true) { Id = 7, Mark = "hd1", BedX = 0, BedY = 0, AngleLeft = angleLeft, AngleRight = angleRight };
         var element = new DB.ImpElement { Project = "P1", ElementMark = "HD1", ElementLength = 6000, ElementWidth = 1198, ElementHeight = 265 };
         var cores = new List<DB.ImpSectionCoreStd> { new() { CoreId = 1, CoreCenterX = 150, CoreCenterY = 130, CoreWidth = 180 } };
         return new ElematicElementProxy(planned, element, recesses, new List<DB.ImpCim>(), cores, fillings ?? new(), new(), new(), 1200, 1200, 2, false);
@@ -148,6 +148,10 @@ public class ExportJobsTests
         slab.Tasks.ForEach(t => t.Verify(slab.Label, slab.SlabNr, ref warnings));
         Assert.Empty(warnings);
         Assert.Equal((2, 8), (slabNr, lineNr));
+
+        // Angles under the square-cut limit give square cuts, which leave the filling where it is.
+        var nearlySquare = HollowCore(new(), fillings, -0.02, 0.02).ToElematic(ref slabNr, ref lineNr, 1200, 0);
+        Assert.Equal((100, 600), nearlySquare.Tasks.Where(t => t.Code == 131).Select(t => (t.StartXA, t.EndXB)).Single());
     }
 
     [Fact]

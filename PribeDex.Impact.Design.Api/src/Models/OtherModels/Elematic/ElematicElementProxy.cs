@@ -628,12 +628,13 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
 
                 // These values give the signed vertical distance from the filling's corners to the
                 // start cut line at its left X. A sign on the wrong side of the line means the
-                // corner lies outside the slab and is pulled back along X.
+                // corner lies outside the slab and is pulled back along X. A cut treated as square
+                // has a delta of 0 and pulls nothing back.
                 double ptOnLinetl = upperRight.y - GetYValueForLine(lowerLeft.x, startCutDelta, defaultStartCut.StartXA);
                 double ptOnLinebr = lowerLeft.y - GetYValueForLine(lowerLeft.x, startCutDelta, defaultStartCut.StartXA);
 
                 //Step 3: look at start cut.
-                if (AngleStart > 0)
+                if (AngleStart > 0 && startCutDelta != 0)
                 {
                     if (ptOnLinebr < 0)
                     {
@@ -641,7 +642,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
                         lowerLeft.x += deltaX;
                     }
                 }
-                else if (AngleStart < 0)
+                else if (AngleStart < 0 && startCutDelta != 0)
                 {
                     if (ptOnLinetl > 0)
                     {
@@ -655,7 +656,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
                 double ptOnLinebl = lowerLeft.y - GetYValueForLine(upperRight.x, endCutDelta, defaultEndCut.StartXA);
 
                 //Step 4: look at end cut.
-                if (AngleEnd > 0)
+                if (AngleEnd > 0 && endCutDelta != 0)
                 {
                     if (ptOnLinetr > 0)
                     {
@@ -663,7 +664,7 @@ namespace PribeDex.Impact.Design.Api.Models.OtherModels.Elematic
                         upperRight.x += deltaX;
                     }
                 }
-                else if (AngleEnd < 0)
+                else if (AngleEnd < 0 && endCutDelta != 0)
                 {
                     if (ptOnLinebl < 0)
                     {
