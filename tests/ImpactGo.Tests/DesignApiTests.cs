@@ -5,6 +5,8 @@ using PribeDex.Impact.Design.Api.DTO;
 using PribeDex.Impact.Design.Api.Models.CustomerSpecific.RALNELIA;
 using PribeDex.Impact.Design.Api.Models.DatabaseModels;
 using PribeDex.Impact.Design.Api.Models.Mobile.DTOs;
+using PribeDex.Impact.Design.Api.Models.OtherModels.Phases;
+using PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity.Data;
 using PribeDex.Impact.Design.Api.Models.Production.Common.ElementStatusModels;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Graphics;
 using PribeDex.Impact.Design.Api.Models.Production.Common.Other;
@@ -125,6 +127,18 @@ public class DesignApiTests
         Assert.Equal(3, PlanningJobsTests.RoundTrip(new CastInMaterialExtendedStd { Mto = 3 }).Mto);
         var update = PlanningJobsTests.RoundTrip(new StatusUpdateElementGroupSendDTO { GroupId = 5, ProductionCompanyId = 2, UpdatedStatus = 3 });
         Assert.Equal((5, 2, 3), (update.GroupId, update.ProductionCompanyId, update.UpdatedStatus));
+    }
+
+    [Fact]
+    public void CompositeElementMark_ComparesMarksWhosePhaseOrBuildingIsNotSetYet()
+    {
+        var filled = new CompositeElementMarkVM { PhaseData = new PhaseData { Name = "1" }, Building = new Building { BuildingNr = "A " }, ElementMark = "W1" };
+        var unfilled = new CompositeElementMarkVM { ElementMark = "W1" };
+
+        Assert.False(new List<CompositeElementMarkVM> { filled }.Contains(unfilled));
+        Assert.False(filled.Equals(unfilled));
+        Assert.True(unfilled.Equals(new CompositeElementMarkVM { ElementMark = "W1" }));
+        Assert.True(filled.Equals(new CompositeElementMarkVM { PhaseData = new PhaseData { Name = "1" }, Building = new Building { BuildingNr = "A" }, ElementMark = "W1" }));
     }
 
     [Fact]

@@ -406,10 +406,9 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Common.ElementQuantity.Da
             var compares = obj as CompositeElementMarkVM;
             if (compares == null) return false;
 
-            // PhaseData, Building and ElementMark must be set on both objects, since each is
-            // dereferenced. Comparison is ordinal and case-sensitive, and the building numbers are
-            // compared trimmed.
-            return phaseData.Name.Equals(compares.phaseData.Name) && building.BuildingNr.Equals(compares.building.BuildingNr) && elementMark.Equals(compares.elementMark);
+            // A value not yet set equals only a value not yet set, as in GetHashCode. Comparison
+            // is ordinal and case-sensitive, and the building numbers are compared trimmed.
+            return Equals(phaseData?.Name, compares.phaseData?.Name) && Equals(building?.BuildingNr, compares.building?.BuildingNr) && Equals(elementMark, compares.elementMark);
         }
 
         /// <summary>
