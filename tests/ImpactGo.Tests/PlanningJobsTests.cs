@@ -142,6 +142,13 @@ public class PlanningJobsTests
         var division = new RecCalendarBaseEx { InvalidDays = new() { new() { Day = new DateTime(2026, 5, 4), DayType = (int)DayType.Holiday } } };
         Assert.Equal(new DateTime(2026, 5, 5), calendar.Combine(division).GetNextWorkingDay(thursday));
         Assert.Equal(2, calendar.InvalidDays.Count);
+
+        // Without a working weekday only a working-day override ends the search; with none in
+        // the direction searched, the search fails instead of running on.
+        var noWorkdays = new RecCalendarBaseEx { WorkDays = new(), InvalidDays = new() { new() { Day = new DateTime(2026, 5, 9), DayType = (int)DayType.WorkingDay } } };
+        Assert.Equal(new DateTime(2026, 5, 9), noWorkdays.GetNextWorkingDay(thursday));
+        Assert.Throws<InvalidOperationException>(() => noWorkdays.GetNextWorkingDay(new DateTime(2026, 5, 9)));
+        Assert.Throws<InvalidOperationException>(() => noWorkdays.GetPreviousWorkingDay(thursday));
     }
 
     // Transport stacks

@@ -175,7 +175,8 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
         }
 
         /// <summary>
-        /// Gets the next valid working day starting from currentDate.
+        /// Gets the next valid working day starting from currentDate. Throws when the calendar has
+        /// no working day after currentDate.
         /// </summary>
         /// <param name="currentDate">The current Day.</param>
         /// <param name="occupiedDayes">The occupied dayes for you as reference.</param>
@@ -183,6 +184,13 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
         /// <returns>The next valid working day</returns>
         public DateTime GetNextWorkingDay(DateTime currentDate, List<DateTime?> occupiedDayes = null, List<DateTime?> specialWorkingDayes = null)
         {
+            // With no working weekday and no working-day override or special working day ahead, no
+            // day would end the search below.
+            if (!this.HasWorkingDay(currentDate, 1) && !(specialWorkingDayes != null && specialWorkingDayes.Any(day => day?.Date > currentDate.Date)))
+            {
+                throw new InvalidOperationException("The calendar has no working day after " + currentDate.ToShortDateString() + ".");
+            }
+
             var nextDay = currentDate.AddDays(1);
 
             // A special working day is returned before the occupied and holiday checks, so it wins
@@ -206,10 +214,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
         }
 
         /// <summary>
-        /// Steps backwards past holidays only; occupied days are not considered.
+        /// Steps backwards past holidays only; occupied days are not considered. Throws when the
+        /// calendar has no working day before currentDate.
         /// </summary>
         public DateTime GetPreviousWorkingDay(DateTime currentDate)
         {
+            if (!this.HasWorkingDay(currentDate, -1))
+            {
+                throw new InvalidOperationException("The calendar has no working day before " + currentDate.ToShortDateString() + ".");
+            }
+
             var previousDay = currentDate.AddDays(-1);
 
             if (this.IsHoliday(previousDay))
@@ -376,6 +390,16 @@ namespace PribeDex.Impact.Design.Api.Models.Production.Planning
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// True when a weekday rule gives a working day, or a working-day override lies after the
+        /// date (direction 1) or before it (direction -1).
+        /// </summary>
+        private bool HasWorkingDay(DateTime date, int direction)
+        {
+            return Enumerable.Range(0, 7).Any(i => this.IsValidWorkDay(date.AddDays(i)))
+                || (this.InvalidDays != null && this.InvalidDays.Any(day => day.DayType == (int)DayType.WorkingDay && day.Day != null && (day.Day.Value.Date - date.Date).Days * direction > 0));
         }
 
         /// <summary>
